@@ -5,7 +5,7 @@ namespace FEX100DP
     using System.Collections.Generic;
     using System.Drawing;
     using System.Text;
-    using ABB.DTM500.Library;
+    using DRAVEVIO.DTM500.Library;
 
     /// <summary>
     /// Implementation class for the IStartAlways

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using System.Globalization;
 using System.Windows.Forms;
 using System.Drawing;

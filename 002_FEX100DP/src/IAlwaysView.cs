@@ -22,15 +22,15 @@ namespace FEX100DP
 
 		bool IsCommunicationSet();
 
-		ABB.DTM500.Library.IAppletItemManager GetIAppletItemManager { get; }
+		DRAVEVIO.DTM500.Library.IAppletItemManager GetIAppletItemManager { get; }
 
 		/// <summary>
 		/// Both sequence calls return a GeneralCodes result instead of throwing, so callers must
 		/// check it.
 		/// </summary>
-		ABB.DTM500.Library.GeneralCodes StartSequence(string sequenceName, bool blnSquenceForce);
+		DRAVEVIO.DTM500.Library.GeneralCodes StartSequence(string sequenceName, bool blnSquenceForce);
 
-		ABB.DTM500.Library.GeneralCodes ForceSequence(string sequenceName, bool blnSquenceForce);
+		DRAVEVIO.DTM500.Library.GeneralCodes ForceSequence(string sequenceName, bool blnSquenceForce);
 
 		System.Globalization.CultureInfo CurrentFrameCulture { get; }
 
