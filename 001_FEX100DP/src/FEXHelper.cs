@@ -20,6 +20,8 @@ namespace FEX100DP
         internal static IAlwaysView objAlwaysView;
         internal static IDlg objDlg;
         internal static DTGDebuggerHelper objDebugger;
+        /// <summary>Values of TB2.MID_STATUS; US (2, as DTMConstants.MID_STATUS_LOCKED) locks the units.</summary>
+        internal enum MIDElectronicUnit { US = DTMConstants.MID_STATUS_LOCKED }
         #endregion
 
         #region Constructor
