@@ -1,0 +1,100 @@
+// Stand-in for the flowmeter on the bus: a table of parameter values loaded from a data file (stubs/device.txt,
+// or the file FEX100DP_DEVICE names). Reads give its values; writes change the table and are logged.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+
+namespace DRAVEVIO.DTM500.Library
+{
+    /// <summary>The device: parameter values by item name.</summary>
+    public class Device
+    {
+        #region Fields
+
+        private readonly Dictionary<string, object> objValues = new Dictionary<string, object>();
+
+        #endregion
+
+        /// <summary>Loads the data file: one "NAME = VALUE" a line; VALUE an integer, a decimal, "text" or [n, n, ...].</summary>
+        public Device(string strFile)
+        {
+            foreach (string strLine in File.ReadAllLines(strFile))
+            {
+                string strText = strLine.Trim();
+                int intEquals = strText.IndexOf('=');
+                if (strText.Length == 0 || strText.StartsWith("#") || intEquals < 0)
+                {
+                    continue;
+                }
+                objValues[strText.Substring(0, intEquals).Trim()] = Parse(strText.Substring(intEquals + 1).Trim());
+            }
+        }
+
+        /// <summary>The data file beside the stand-ins, unless FEX100DP_DEVICE names another.</summary>
+        public static string DefaultFile
+        {
+            get
+            {
+                return Environment.GetEnvironmentVariable("FEX100DP_DEVICE")
+                    ?? Path.Combine(Path.GetDirectoryName(typeof(Device).Assembly.Location), "device.txt");
+            }
+        }
+
+        /// <summary>Every parameter name of the device.</summary>
+        public IEnumerable<string> Names
+        {
+            get { return new List<string>(objValues.Keys); }
+        }
+
+        /// <summary>True when the device has this parameter.</summary>
+        public bool Has(string strName)
+        {
+            return objValues.ContainsKey(strName);
+        }
+
+        /// <summary>The parameter's value, or null.</summary>
+        public object Read(string strName)
+        {
+            object objValue;
+            return objValues.TryGetValue(strName, out objValue) ? objValue : null;
+        }
+
+        /// <summary>Writes a parameter and logs it.</summary>
+        public void Write(string strName, object objValue)
+        {
+            objValues[strName] = objValue;
+            DebugTrace.LogError("Device", "wrote " + strName + " = " + Format(objValue));
+        }
+
+        private static object Parse(string strValue)
+        {
+            int intValue;
+            double dblValue;
+            if (strValue.StartsWith("\"") && strValue.EndsWith("\"") && strValue.Length > 1)
+            {
+                return strValue.Substring(1, strValue.Length - 2);
+            }
+            if (strValue.StartsWith("[") && strValue.EndsWith("]"))
+            {
+                string strList = strValue.Substring(1, strValue.Length - 2).Trim();
+                return strList.Length == 0 ? new int[0] : Array.ConvertAll(strList.Split(','), s => int.Parse(s.Trim(), CultureInfo.InvariantCulture));
+            }
+            if (int.TryParse(strValue, NumberStyles.Integer, CultureInfo.InvariantCulture, out intValue))
+            {
+                return intValue;
+            }
+            if (double.TryParse(strValue, NumberStyles.Float, CultureInfo.InvariantCulture, out dblValue))
+            {
+                return (float)dblValue;
+            }
+            return strValue;
+        }
+
+        private static string Format(object objValue)
+        {
+            int[] intValues = objValue as int[];
+            return intValues != null ? "[" + string.Join(", ", intValues) + "]" : Convert.ToString(objValue, CultureInfo.InvariantCulture);
+        }
+    }
+}
