@@ -67,6 +67,12 @@ namespace DRAVEVIO.DTM500.Library
 
         public IAppletItemManager AppletItemManager { get; private set; }
 
+        /// <summary>The store behind the handle API.</summary>
+        internal AppletItemManager Store
+        {
+            get { return objStore; }
+        }
+
         #region Register
 
         public DTGSVItem Register(DataTypeId enmType, string strName, bool blnShadow, DTGSVItemType enmItemType)
@@ -129,6 +135,11 @@ namespace DRAVEVIO.DTM500.Library
             return objItems.Find(i => i.ItemName == strName);
         }
 
+        public DTGSVItem GetItemByName(string strName, bool blnShadow)
+        {
+            return objItems.Find(i => i.ItemName == strName && i.Shadow == blnShadow);
+        }
+
         public DTGSVItem GetItemByHandle(int intHandle)
         {
             return objItems.Find(i => i.ItemHandle == intHandle);
@@ -177,17 +188,17 @@ namespace DRAVEVIO.DTM500.Library
 
         public GeneralCodes StartSequence(string strName)
         {
-            return GeneralCodes.OK;
+            return objStore.RunSequence(strName, false);
         }
 
         public GeneralCodes ForceSequence(string strName)
         {
-            return GeneralCodes.OK;
+            return objStore.RunSequence(strName, false);
         }
 
         public GeneralCodes StartAdjust(string strName)
         {
-            return GeneralCodes.OK;
+            return objStore.RunSequence(strName, true);
         }
 
         public GeneralCodes Connect(string strChannel)
@@ -269,9 +280,12 @@ namespace DRAVEVIO.DTM500.Library
     /// <summary>A named sequence of device reads or writes.</summary>
     public class DTGSequence
     {
-        public DTGSequence(string strIdentifier)
+        private readonly AppletItemManager objStore;
+
+        internal DTGSequence(string strIdentifier, AppletItemManager objStore)
         {
             Identifier = strIdentifier;
+            this.objStore = objStore;
         }
 
         public string Identifier { get; private set; }
@@ -280,22 +294,22 @@ namespace DRAVEVIO.DTM500.Library
 
         public SequenceResultCode Force()
         {
-            return new SequenceResultCode(0);
+            return new SequenceResultCode((int)objStore.RunSequence(Identifier, false));
         }
 
         public GeneralCodes Start()
         {
-            return GeneralCodes.OK;
+            return objStore.RunSequence(Identifier, false);
         }
 
         public GeneralCodes Adjust()
         {
-            return GeneralCodes.OK;
+            return objStore.RunSequence(Identifier, true);
         }
 
         public GeneralCodes DOAction(Sequence enmAction)
         {
-            return GeneralCodes.OK;
+            return objStore.SequenceAction(Identifier, enmAction);
         }
 
         /// <summary>Raises SequenceStateChanged for a state that arrived as the sequence's item.</summary>
@@ -325,7 +339,7 @@ namespace DRAVEVIO.DTM500.Library
             DTGSequence objSequence = GetSequenceByIdentifier(strName);
             if (objSequence == null)
             {
-                objSequence = new DTGSequence(strName);
+                objSequence = new DTGSequence(strName, objItems.Store);
                 objSequences.Add(objSequence);
                 objItems.Register(default(DataTypeId), SEQUENCE_STATE + strName, false, DTGSVItemType.DTM_SV_ITEM_SEQUENCE);
             }

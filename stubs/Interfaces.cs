@@ -58,6 +58,7 @@ namespace DRAVEVIO.DTM500.Library
         bool NormalSequenceRequest(string strInvokeId, string strSequenceName);
         void OnItemListChanged(ItemListtype enmType);
         void ReleaseStartAlwaysViewRef();
+        void ProcessAuditTrailVariableEvent(string strParameterName, string strChangedFrom, string strChangedTo);
     }
 
     /// <summary>A dialog the frame opens.</summary>
@@ -74,6 +75,30 @@ namespace Jigfdt.Fdt100
 {
     /// <summary>The FDT DTM object as the frame hands it to a dialog.</summary>
     public interface IDtm
+    {
+    }
+}
+
+namespace DRAVEVIO.DTM500.Library.General
+{
+    /// <summary>Marks the namespace DRAVEVIO.DTM500.Library.General that a view imports.</summary>
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DRAVEVIO.DTM500.Framework
+{
+    /// <summary>Marks the namespace DRAVEVIO.DTM500.Framework that a view imports.</summary>
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DRAVEVIO.DTM500.CustomCtrls
+{
+    /// <summary>Marks the namespace DRAVEVIO.DTM500.CustomCtrls that a view imports.</summary>
+    internal static class NamespaceMarker
     {
     }
 }

@@ -54,7 +54,7 @@ namespace DRAVEVIO.DTM500.Library
     }
 
     /// <summary>The item store of one connection with its handle API; notifies registered views synchronously.</summary>
-    public class AppletItemManager : IAppletItemManager
+    public partial class AppletItemManager : IAppletItemManager
     {
         #region Fields
 
@@ -139,7 +139,14 @@ namespace DRAVEVIO.DTM500.Library
         public StoreItem RegisterView(string strName, int intViewHandle, int intUserLong, bool blnShadow)
         {
             StoreItem objItem = Item(strName);
-            objItem.Registrations.Add(new int[] { intViewHandle, intUserLong, blnShadow ? 1 : 0 });
+            int[] intRegistration = new int[] { intViewHandle, intUserLong, blnShadow ? 1 : 0 };
+            objItem.Registrations.Add(intRegistration);
+            IView objView = intViewHandle > 0 && intViewHandle <= objViews.Count ? objViews[intViewHandle - 1] : null;
+            if (objView != null && (blnShadow ? objItem.Shadow : objItem.Value) != null)
+            {
+                // A value the item already holds reaches the new registration at once.
+                objView.NotifyChanged(objItem.Handle, blnShadow, (int)EventMask.VALUECHANGE, intUserLong);
+            }
             return objItem;
         }
 
