@@ -474,36 +474,36 @@ namespace DRAVEVIO.DTM500.Library
         public bool Enabled { get; set; }
     }
 
-    /// <summary>The frame menus of the DTM, enabled by connect state.</summary>
+    /// <summary>The frame menus of the DTM, kept in the store for the frame; enabled by connect state.</summary>
     public class DTGMenuManager
     {
-        private readonly DTGSVItems objItems;
-        private readonly Dictionary<string, DTGMenu> objMenus = new Dictionary<string, DTGMenu>();
+        private readonly List<DTGMenu> objMenus;
 
         public DTGMenuManager(DTGSVItems objItems)
         {
-            this.objItems = objItems;
+            objMenus = objItems.Store.Menus;
         }
 
         public GeneralCodes AddMenu(string strName, MenuType enmType)
         {
-            objMenus[strName] = new DTGMenu { Caption = strName, Type = enmType, Enabled = enmType != MenuType.DTG_MENU_CONDITIONAL };
+            objMenus.RemoveAll(m => m.Caption == strName);
+            objMenus.Add(new DTGMenu { Caption = strName, Type = enmType, Enabled = enmType != MenuType.DTG_MENU_UNCONDITIONAL });
             return GeneralCodes.OK;
         }
 
         public DTGMenu GetMenu(string strName)
         {
-            DTGMenu objMenu;
-            return objMenus.TryGetValue(strName, out objMenu) ? objMenu : null;
+            return objMenus.Find(m => m.Caption == strName);
         }
 
+        /// <summary>Conditional menus (Connect) are for the offline state, unconditional ones for the online state; containers always.</summary>
         public void EnableDisableMenus(ConnectState enmState)
         {
-            foreach (DTGMenu objMenu in objMenus.Values)
+            foreach (DTGMenu objMenu in objMenus)
             {
-                if (objMenu.Type == MenuType.DTG_MENU_CONDITIONAL)
+                if (objMenu.Type != MenuType.DTG_MENU_CONTAINER)
                 {
-                    objMenu.Enabled = enmState == ConnectState.ConnectState_Connected;
+                    objMenu.Enabled = (enmState == ConnectState.ConnectState_Connected) == (objMenu.Type == MenuType.DTG_MENU_UNCONDITIONAL);
                 }
             }
         }

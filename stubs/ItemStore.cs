@@ -62,6 +62,9 @@ namespace DRAVEVIO.DTM500.Library
         private readonly List<StoreItem> objItems = new List<StoreItem>();
         private readonly List<IView> objViews = new List<IView>();
 
+        /// <summary>The frame menus the views added.</summary>
+        public readonly List<DTGMenu> Menus = new List<DTGMenu>();
+
         #endregion
 
         #region Store
