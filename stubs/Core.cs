@@ -98,8 +98,9 @@ namespace DRAVEVIO.DTM500.Library
             {
                 return false;
             }
-            objItem.ItemHandle = objStore.RegisterView(objItem.ItemName, intViewHandle, 0, objItem.Shadow).Handle;
+            objItem.ItemHandle = objStore.Item(objItem.ItemName).Handle;
             objItems.Add(objItem);
+            objStore.RegisterView(objItem.ItemName, intViewHandle, 0, objItem.Shadow);
             return true;
         }
 
