@@ -31,13 +31,13 @@ namespace DRAVEVIO.DTM500.Library
             }
         }
 
-        /// <summary>The data file beside the stand-ins, unless FEX100DP_DEVICE names another.</summary>
+        /// <summary>The data file beside the program, unless FEX100DP_DEVICE names another.</summary>
         public static string DefaultFile
         {
             get
             {
                 return Environment.GetEnvironmentVariable("FEX100DP_DEVICE")
-                    ?? Path.Combine(Path.GetDirectoryName(typeof(Device).Assembly.Location), "device.txt");
+                    ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device.txt");
             }
         }
 

@@ -377,7 +377,7 @@ namespace FEX100DP
                 if (!blnConnected)
                 {
                     // The flag must be set before Connect. The Connect notification that reports
-                    // CONNECTED is what starts the EasySetup_Upload sequence and clears the flag
+                    // CONNECTED is what starts the EasySetUp_Upload sequence and clears the flag
                     // again. When the device is still connected at this point, no upload sequence
                     // is started.
                     blnIsResetButtonClicked = true;
@@ -559,7 +559,7 @@ namespace FEX100DP
 							{
                                 GeneralCodes eRetVal = GeneralCodes.OK;
                                 //Create an instance of the download sequence.
-                                DTGSequence objFEXSequence = objSequenceManager.RegisterSequence("EasySetup_Upload", (short)0);
+                                DTGSequence objFEXSequence = objSequenceManager.RegisterSequence("EasySetUp_Upload", (short)0);
                                 //Start Always view sequence.
                                 eRetVal = objFEXSequence.Start();
 

@@ -136,7 +136,7 @@ namespace FEX100DP
 							if (blnEasySetupRead)
 							{
 								blnEasySetupRead = false;
-								GeneralCodes res = objDtgItems.StartAdjust("EasySetup_Upload");
+								GeneralCodes res = objDtgItems.StartAdjust("EasySetUp_Upload");
 								if (res != GeneralCodes.GENERALCODE_SUCCESS)
 									objDlg.DTGErrorMsg(COMPONENT_NAME, SeverityLevel.ERROR_MIDDLE, "Failed to do EASYSETUP_UPLOAD Adjust");
 								else

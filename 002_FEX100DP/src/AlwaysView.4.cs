@@ -729,9 +729,7 @@ namespace FEX100DP
                             objDebugger.DTGDebugMessage(AlwaysView.COMPONENT_NAME, Severity.Error, "Failed to Get the value for " + strSVDObjectName);
                         }
 
-                        // The float is written back as its integer part, so any fraction is
-                        // dropped before the write is checked.
-                        enmRetCode = this.objAppItmMgr.PutFloatValue(intItmHdl, (int)floatGetValue, false);
+                        enmRetCode = this.objAppItmMgr.PutFloatValue(intItmHdl, floatGetValue, false);
                         if (enmRetCode != GeneralCodes.OK)
                         {
                             blnstatus = false;

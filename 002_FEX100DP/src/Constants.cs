@@ -101,7 +101,7 @@ namespace FEX100DP
         /// case-sensitive if ordinal string comparison is used.
         /// </summary>
         internal const string SEQ_UPLOAD = "upload";
-        internal const string SEQ_EASYSETUPUPLOAD = "EasySetup_Upload";
+        internal const string SEQ_EASYSETUPUPLOAD = "EasySetUp_Upload";
         internal const string SEQ_IDENTIFYUPLOAD = "Identify_Upload";
         internal const double PULSEPERUNIT = 0.0;
         internal const double FULLSCALEFREQUENCY = 1.0;

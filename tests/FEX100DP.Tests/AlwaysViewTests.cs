@@ -1,0 +1,168 @@
+using System;
+using System.Linq;
+using DRAVEVIO.DTM500.Library;
+using Xunit;
+
+namespace FEX100DP.Tests
+{
+	/// <summary>
+	/// Jobs A1-A7: AlwaysView joined to the stand-in DTM object as the example joins it.
+	/// </summary>
+	public class AlwaysViewTests
+	{
+		#region Fields
+
+		private readonly AlwaysView objAlwaysView = new AlwaysView();
+		private readonly DtmObject objDtm;
+
+		#endregion
+
+		public AlwaysViewTests()
+		{
+			objDtm = new DtmObject(objAlwaysView);
+		}
+
+		#region Tests
+
+		/// <summary>
+		/// A1: Connect enables the online menus, registers the sequences (a load runs through them) and Disconnect
+		/// disables them again.
+		/// </summary>
+		[Fact]
+		public void A1_ConnectEnablesMenusAndRegistersSequences()
+		{
+			Assert.False(Menu("Simulation").Enabled);
+			objDtm.Connect();
+			Assert.True(((IAlwaysView)objAlwaysView).IsConnected);
+			Assert.True(Menu("Simulation").Enabled);
+			Assert.False(Menu("Connect").Enabled);
+			Assert.Contains(objDtm.ItemManager.Items, i => i.Name == "&&Sequence_State&&UPLOAD" && i.Registrations.Count > 0);
+			objDtm.Disconnect();
+			Assert.False(Menu("Simulation").Enabled);
+		}
+
+		/// <summary>
+		/// A2: StartSequence runs the sequence when connected and raises its completion event; refused offline.
+		/// </summary>
+		[Fact]
+		public void A2_StartSequenceRunsWhenConnected()
+		{
+			IAlwaysView objView = objAlwaysView;
+			int intWritten = 0;
+			objView.MainsFrequencyWritten += (s, e) => intWritten++;
+			Assert.Equal(GeneralCodes.E_INCORRECT_INPUT_PARAM, objView.StartSequence("NominalMainsFrequencyDownload", false));
+			objDtm.Connect();
+			Assert.Equal(GeneralCodes.OK, objView.StartSequence("NominalMainsFrequencyDownload", true));
+			Assert.Equal(1, intWritten);
+		}
+
+		/// <summary>
+		/// A3: in constant pulse mode, pulses per unit and Q_MAX give the full-scale frequency written to the device.
+		/// </summary>
+		[Fact]
+		public void A3_PulsesPerUnitAndQmaxGiveFullScaleFrequency()
+		{
+			objDtm.Connect();
+			objDtm.LoadFromDevice();
+			Put("TB1.VOLUME_FLOW_UNITS", 1349);
+			Put("TB3.VOLUME_AND_PULSE_UNIT", 1034);
+			Put("TB3.PULSE_MODE", (int)PulseMode.CONSTANT);
+			Put("TB3.PULSES_PER_UNIT", 100.0);
+			Put("TB1.Q_MAX", 36.0);
+			Assert.Equal(1.0, Value("TB3.FULLSCALE_FREQUENCY"), 4);
+			objDtm.SaveToDevice();
+			Assert.Equal(1.0, Convert.ToDouble(objDtm.ItemManager.Device.Read("TB3.FULLSCALE_FREQUENCY")), 4);
+		}
+
+		/// <summary>
+		/// A4: a flow-unit change from m3/h to l/s converts Q_MAX.
+		/// </summary>
+		[Fact]
+		public void A4_FlowUnitChangeConvertsQmax()
+		{
+			objDtm.Connect();
+			objDtm.LoadFromDevice();
+			Put("TB1.VOLUME_FLOW_UNITS", 1349);
+			Put("TB1.Q_MAX", 36.0);
+			Put("TB1.VOLUME_FLOW_UNITS", 1351);
+			Assert.Equal(10.0, Value("TB1.Q_MAX"), 4);
+		}
+
+		/// <summary>
+		/// A5: a tag the user edits is copied to the frame's tag name; a tag name edited in the frame comes back cut to
+		/// 8 characters and upper-cased.
+		/// </summary>
+		[Fact]
+		public void A5_TagSyncsWithTagName()
+		{
+			Put("TAG", "FT-101");
+			Assert.Equal("FT-101", objDtm.ItemManager.Item("&&private_PM&&TagName").Value);
+			objDtm.PutFrameItem("&&private_PM&&TagName", "ft-102 line");
+			Assert.Equal("FT-102 L", objDtm.ItemManager.Item("TAG").Value);
+		}
+
+		/// <summary>
+		/// A6: a country code change raises CultureChanged with the new LCID; user level and lock raise their events.
+		/// </summary>
+		[Fact]
+		public void A6_CountryCodeUserLevelAndLockEvents()
+		{
+			IAlwaysView objView = objAlwaysView;
+			int intCulture = 0, intLevel = 0, intLock = -1;
+			objView.CultureChanged += (s, e) => intCulture = e.GetValue;
+			objView.UserLevelUpdate += (s, e) => intLevel = e.GetValue;
+			objView.FDTLockStatus += (s, e) => intLock = e.GetValue;
+			objDtm.PutFrameItem("&&private&&CountryCode", 1031);
+			objDtm.PutFrameItem("&&private&&UserLevel", 2);
+			objDtm.PutFrameItem("&&private_Fdt&&Locked", true);
+			Assert.Equal(1031, intCulture);
+			Assert.Equal(2, intLevel);
+			Assert.Equal(1, intLock);
+		}
+
+		/// <summary>
+		/// A7: an active alarm in the device is listed by GetOnlineDeviceStatus; VerifyDataset fails on a value out of
+		/// its range.
+		/// </summary>
+		[Fact]
+		public void A7_DeviceStatusAndDatasetChecks()
+		{
+			IDTMStartAlwaysCallback objStartAlways = objAlwaysView;
+			objDtm.ItemManager.Device.Write("RAMError", 1);
+			objDtm.Connect();
+			objDtm.LoadFromDevice();
+			DeviceStatusFlag enmStatus = DeviceStatusFlag.eGood;
+			StatusInformation[] objInfo = null;
+			objStartAlways.GetOnlineDeviceStatus(ref enmStatus, ref objInfo);
+			Assert.Equal(DeviceStatusFlag.eErrorDevice, enmStatus);
+			Assert.Contains(objInfo, i => i.name == "RAM Error in Transmitter");
+			Assert.True(objStartAlways.VerifyDataset());
+			Put("TB1.PROBE_PIPE_BORE", 9999.0);
+			Assert.False(objStartAlways.VerifyDataset());
+		}
+
+		#endregion
+
+		#region Helpers
+
+		private DTGMenu Menu(string strName)
+		{
+			return objDtm.ItemManager.Menus.Single(m => m.Caption == strName);
+		}
+
+		/// <summary>
+		/// A user's edit, as a bound control writes it.
+		/// </summary>
+		private void Put(string strName, object objValue)
+		{
+			objDtm.ItemManager.Put(objDtm.ItemManager.Item(strName), objValue, false);
+		}
+
+		private double Value(string strName)
+		{
+			return Convert.ToDouble(objDtm.ItemManager.Item(strName).Value);
+		}
+
+		#endregion
+	}
+}
