@@ -206,26 +206,36 @@ namespace DRAVEVIO.DTM500.Library
 
         public GeneralCodes GetUInt(int intHandle, ref int intValue, bool blnShadow)
         {
-            intValue = Convert.ToInt32(Read(intHandle, blnShadow, false) ?? 0, CultureInfo.InvariantCulture);
-            return GeneralCodes.OK;
+            return ReadNumber(Read(intHandle, blnShadow, false), ref intValue);
         }
 
         public GeneralCodes GetUIntOldValue(int intHandle, ref int intValue)
         {
-            intValue = Convert.ToInt32(Read(intHandle, false, true) ?? 0, CultureInfo.InvariantCulture);
-            return GeneralCodes.OK;
+            return ReadNumber(Read(intHandle, false, true), ref intValue);
         }
 
         public GeneralCodes GetFloat(int intHandle, ref float fltValue, bool blnShadow)
         {
-            fltValue = Convert.ToSingle(Read(intHandle, blnShadow, false) ?? 0f, CultureInfo.InvariantCulture);
-            return GeneralCodes.OK;
+            return ReadNumber(Read(intHandle, blnShadow, false), ref fltValue);
         }
 
         public GeneralCodes GetFloatOldValue(int intHandle, ref float fltValue)
         {
-            fltValue = Convert.ToSingle(Read(intHandle, false, true) ?? 0f, CultureInfo.InvariantCulture);
-            return GeneralCodes.OK;
+            return ReadNumber(Read(intHandle, false, true), ref fltValue);
+        }
+
+        /// <summary>A number of the item's value; a value of another type (a text) is refused.</summary>
+        private static GeneralCodes ReadNumber<T>(object objValue, ref T objNumber)
+        {
+            try
+            {
+                objNumber = (T)Convert.ChangeType(objValue ?? 0, typeof(T), CultureInfo.InvariantCulture);
+                return GeneralCodes.OK;
+            }
+            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException)
+            {
+                return GeneralCodes.E_FAIL;
+            }
         }
 
         public GeneralCodes fncGetString(int intHandle, ref string strValue, bool blnShadow)
