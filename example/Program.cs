@@ -102,11 +102,54 @@ namespace Example
                 case "SaveToDevice":
                     objDtm.SaveToDevice();
                     break;
+                case "EasySetUp":
+                case "Simulation":
+                case "Parameterize":
+                case "Diagnosis":
+                    OpenView(strMenu == "EasySetUp" ? "FEX100DP.EasySetup" : "FEX100DP." + strMenu);
+                    return;
                 default:
                     Show(strMenu + ": not offered by this frame");
                     return;
             }
             Show(strMenu + " done; log: " + DebugTrace.LogFile);
+        }
+
+        /// <summary>Opens a view in a window as the frame does: Init with the DTM object; closes it when the view asks.</summary>
+        private void OpenView(string strClass)
+        {
+            Type objType = typeof(AlwaysView).Assembly.GetType(strClass);
+            if (objType == null)
+            {
+                Show(strClass + ": not in this DTM");
+                return;
+            }
+            Control objView = (Control)Activator.CreateInstance(objType, true);
+            string strInvokeId = Guid.NewGuid().ToString();
+            Form objForm = new Form { Text = strClass, Size = new Size(900, 700) };
+            objView.Dock = DockStyle.Fill;
+            objForm.Controls.Add(objView);
+            bool blnClosedByView = false;
+            Action<string> objOnClose = strId =>
+            {
+                if (strId == strInvokeId && !objForm.IsDisposed)
+                {
+                    blnClosedByView = true;
+                    objForm.Close();
+                }
+            };
+            objDtm.ItemManager.ActiveXClosed += objOnClose;
+            objForm.FormClosing += (s, e) =>
+            {
+                if (!blnClosedByView)
+                {
+                    ((IDtmActiveXControl)objView).PrepareToRelease();
+                }
+                objDtm.ItemManager.ActiveXClosed -= objOnClose;
+                objDtm.ItemManager.fncUnRegisterView((IView)objView);
+            };
+            objForm.Show(this);
+            Show(strClass + " Init: " + ((IDtmActiveXControl)objView).Init(strInvokeId, strClass, objDtm));
         }
 
         private void Put(string strItem, object objValue)

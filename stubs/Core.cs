@@ -3,6 +3,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 
 namespace DRAVEVIO.DTM500.Library
 {
@@ -212,8 +213,10 @@ namespace DRAVEVIO.DTM500.Library
             return GeneralCodes.OK;
         }
 
+        /// <summary>Asks the frame to close the dialog of this invoke id.</summary>
         public void CloseActivex(string strInvokeId)
         {
+            objStore.CloseActivex(strInvokeId);
         }
 
         public string FetchHelpFileName()
@@ -221,16 +224,48 @@ namespace DRAVEVIO.DTM500.Library
             return string.Empty;
         }
 
-        /// <summary>The menu data of a view's page tree: keys "Sections" and "FunctionName".</summary>
+        /// <summary>The menu data of a view's page tree: keys "Sections" and "FunctionName"; none for an unknown menu.</summary>
         public Hashtable GetNormalMenuData(string strMenu)
         {
-            return new Hashtable { { "Sections", string.Empty }, { "FunctionName", strMenu } };
+            string[] strData;
+            if (!MenuData.TryGetValue(strMenu, out strData))
+            {
+                return new Hashtable();
+            }
+            return new Hashtable { { "FunctionName", strData[0] }, { "Sections", strData[1] } };
         }
 
+        /// <summary>True when the name is a menu of its own in the menu data.</summary>
         public bool CheckForMenuItem(string strItem)
         {
-            return true;
+            return MenuData.ContainsKey(strItem.Trim());
         }
+
+        /// <summary>The DTM's menu data file (MenuData.txt beside the program): "NAME = FUNCTION | SECTIONS" a line.</summary>
+        private static Dictionary<string, string[]> MenuData
+        {
+            get
+            {
+                if (objMenuData == null)
+                {
+                    objMenuData = new Dictionary<string, string[]>();
+                    string strFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MenuData.txt");
+                    foreach (string strLine in File.Exists(strFile) ? File.ReadAllLines(strFile) : new string[0])
+                    {
+                        int intEquals = strLine.IndexOf('=');
+                        if (strLine.TrimStart().StartsWith("#") || intEquals < 0)
+                        {
+                            continue;
+                        }
+                        string[] strParts = (strLine.Substring(intEquals + 1) + "|").Split('|');
+                        objMenuData[strLine.Substring(0, intEquals).Trim()] = new string[] { strParts[0].Trim(), strParts[1].Replace(" ", string.Empty) };
+                    }
+                }
+                return objMenuData;
+            }
+        }
+
+        private static Dictionary<string, string[]> objMenuData;
 
         #endregion
 

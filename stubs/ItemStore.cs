@@ -65,6 +65,18 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>The frame menus the views added.</summary>
         public readonly List<DTGMenu> Menus = new List<DTGMenu>();
 
+        /// <summary>Raised when a view asks the frame to close its dialog (the invoke id).</summary>
+        public event Action<string> ActiveXClosed;
+
+        /// <summary>Hands a view's close request to the frame.</summary>
+        public void CloseActivex(string strInvokeId)
+        {
+            if (ActiveXClosed != null)
+            {
+                ActiveXClosed(strInvokeId);
+            }
+        }
+
         #endregion
 
         #region Store
