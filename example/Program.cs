@@ -216,6 +216,10 @@ namespace Example
             StringBuilder objText = new StringBuilder();
             foreach (StatusInformation objEntry in objInfo ?? new StatusInformation[0])
             {
+                if (objEntry.name == null)
+                {
+                    continue;
+                }
                 objText.Append(Environment.NewLine + "  " + objEntry.index + " " + objEntry.name + ": " + objEntry.description);
             }
             return objText.ToString();
@@ -226,6 +230,10 @@ namespace Example
             StringBuilder objText = new StringBuilder();
             foreach (DatasetItem objEntry in objDataset ?? new DatasetItem[0])
             {
+                if (objEntry.Parameter == null)
+                {
+                    continue;
+                }
                 objText.Append(Environment.NewLine + "  " + objEntry.Parameter + " = " + objEntry.Value);
             }
             return objText.ToString();

@@ -20,9 +20,9 @@ namespace DRAVEVIO.DTM500.Library
             PutFrameItem("&&private&&UserLevel", (int)DRAVEVIO.DTM500.Library.Interfaces.DTGUserLevel.Maintenance);
             PutFrameItem("&&private_Fdt&&Locked", false);
             PutFrameItem("&&private&&Connect", (int)ConnectState.ConnectState_NotConnected);
-            PutFrameItem("&&private_PM&&TagName", "FEX100DP");
             objAlwaysView.Initialize(this);
             ItemManager.fncRegisterView((IView)objAlwaysView);
+            PutFrameItem("&&private_PM&&TagName", "FEX100DP");
         }
 
         #region Frame

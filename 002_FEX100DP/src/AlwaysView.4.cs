@@ -218,7 +218,7 @@ namespace FEX100DP
                     break;
 
                 case DataTypeId.DTG_FLOAT:
-                    strGetValue = this.GetUIntObjectValue(strSVDObjectName, false).ToString();
+                    strGetValue = this.GetFloatObjectValue(strSVDObjectName, false).ToString();
                     if (!string.IsNullOrEmpty(strGetValue))
                     {
                         Dataset[intCount].Parameter = strSVDObjectName;
@@ -233,7 +233,7 @@ namespace FEX100DP
                     break;
 
                 case DataTypeId.DTG_ASCII:
-                    strGetValue = this.GetUIntObjectValue(strSVDObjectName, false).ToString();
+                    strGetValue = this.GetStringObjectValue(strSVDObjectName, false);
                     if (!string.IsNullOrEmpty(strGetValue))
                     {
                         Dataset[intCount].Parameter = strSVDObjectName;
