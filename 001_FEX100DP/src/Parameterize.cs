@@ -26,7 +26,7 @@ namespace FEX100DP
         private readonly Parameterize_Totalizer objTotalizer = new Parameterize_Totalizer();
         private readonly Analog_Input_1 objAnalogInput1 = new Analog_Input_1();
         private readonly Analog_Input_3 objAnalogInput3 = new Analog_Input_3();
-        private readonly Dictionary<string, Control> objPages = new Dictionary<string, Control>();
+        private readonly Dictionary<string, UserControl> objPages = new Dictionary<string, UserControl>();
         private IFDTManagerCallback objFDTManagerRef;
         private IAlwaysView objAlwaysView;
         private IAppletItemManager objAppletItemManager;
@@ -49,12 +49,13 @@ namespace FEX100DP
             objPages.Add(DTMConstants.ANALOG_INPUT1, objAnalogInput1);
             objPages.Add(DTMConstants.ANALOG_INPUT3, objAnalogInput3);
             Size = new Size(1000, 660);
-            splitContainer1.SplitterDistance = 180;
+            splitContainer1.SplitterDistance = 160;
             splitContainer1.Panel1.Controls.Add(radTreeView1);
-            splitContainer1.Panel2.AutoScroll = true;
-            foreach (Control objPage in objPages.Values)
+            foreach (UserControl objPage in objPages.Values)
             {
                 objPage.Visible = false;
+                objPage.Dock = DockStyle.Fill;
+                objPage.AutoScroll = true;
                 splitContainer1.Panel2.Controls.Add(objPage);
             }
             Controls.Add(splitContainer1);
@@ -89,7 +90,7 @@ namespace FEX100DP
         /// </summary>
         private void ShowPage(string strSection)
         {
-            Control objPage;
+            UserControl objPage;
             if (strSection == null || !objPages.TryGetValue(strSection, out objPage) || objPage == objShownPage)
                 return;
             if (objShownPage != null)
