@@ -102,7 +102,10 @@ namespace Telerik.WinControls.UI
     /// </summary>
     public class RadTreeNode : TreeNode
     {
+        private static int intAdded;
         private bool blnVisible = true;
+        private int intOrder;
+        private TreeNode objHiddenParent;
 
         /// <summary>Creates an empty node.</summary>
         public RadTreeNode() { }
@@ -138,11 +141,39 @@ namespace Telerik.WinControls.UI
         /// <summary>Whether the node shows a check box (stored only).</summary>
         public bool ShowCheckBox { get; set; }
 
-        /// <summary>Whether the node is shown (stored only).</summary>
+        /// <summary>
+        /// Whether the node is shown: a hidden node leaves its parent's nodes but keeps its place (Level, parents by
+        /// depth) and comes back there, in the order it was added, when shown again.
+        /// </summary>
         public bool Visible
         {
             get { return blnVisible; }
-            set { blnVisible = value; }
+            set
+            {
+                if (value == blnVisible) return;
+                blnVisible = value;
+                if (!value && Parent != null)
+                {
+                    objHiddenParent = Parent;
+                    Remove();
+                }
+                else if (value && objHiddenParent != null)
+                {
+                    int intIndex = 0;
+                    foreach (TreeNode objSibling in objHiddenParent.Nodes)
+                    {
+                        if (objSibling is RadTreeNode && ((RadTreeNode)objSibling).intOrder < intOrder) intIndex++;
+                    }
+                    objHiddenParent.Nodes.Insert(intIndex, this);
+                    objHiddenParent = null;
+                }
+            }
+        }
+
+        /// <summary>Depth of the node (0 = top level); a hidden node keeps the depth of its place.</summary>
+        public new int Level
+        {
+            get { return objHiddenParent != null ? LevelOf(objHiddenParent) + 1 : base.Level; }
         }
 
         /// <summary>
@@ -151,8 +182,19 @@ namespace Telerik.WinControls.UI
         public RadTreeNode GetParentByDepth(int intDepth)
         {
             TreeNode objNode = this;
-            while (objNode != null && objNode.Level > intDepth) objNode = objNode.Parent;
-            return objNode != null && objNode.Level == intDepth ? objNode as RadTreeNode : null;
+            while (objNode != null && LevelOf(objNode) > intDepth) objNode = (objNode as RadTreeNode)?.objHiddenParent ?? objNode.Parent;
+            return objNode != null && LevelOf(objNode) == intDepth ? objNode as RadTreeNode : null;
+        }
+
+        /// <summary>Marks the order a node was added in (Visible puts it back in that order).</summary>
+        internal void MarkAdded()
+        {
+            if (intOrder == 0) intOrder = ++intAdded;
+        }
+
+        private static int LevelOf(TreeNode objNode)
+        {
+            return objNode is RadTreeNode ? ((RadTreeNode)objNode).Level : objNode.Level;
         }
     }
 
@@ -183,6 +225,7 @@ namespace Telerik.WinControls.UI
         /// <summary>Appends a node and returns it.</summary>
         public RadTreeNode Add(RadTreeNode objNode)
         {
+            objNode.MarkAdded();
             objNodes.Add(objNode);
             return objNode;
         }
