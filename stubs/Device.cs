@@ -65,6 +65,25 @@ namespace DRAVEVIO.DTM500.Library
         {
             objValues[strName] = objValue;
             DebugTrace.LogError("Device", "wrote " + strName + " = " + Format(objValue));
+            FollowTargetMode(strName, objValue);
+        }
+
+        /// <summary>A block takes the target mode written to it: its actual mode (MODE_BLK.Actual or ACTUAL) follows.</summary>
+        private void FollowTargetMode(string strName, object objValue)
+        {
+            if (!strName.EndsWith(".TARGET_MODE"))
+            {
+                return;
+            }
+            string strModeBlock = strName.Substring(0, strName.Length - "TARGET_MODE".Length) + "MODE_BLK.";
+            foreach (string strActual in new[] { strModeBlock + "Actual", strModeBlock + "ACTUAL" })
+            {
+                if (objValues.ContainsKey(strActual))
+                {
+                    objValues[strActual] = objValue;
+                    DebugTrace.LogError("Device", "block mode " + strActual + " = " + Format(objValue));
+                }
+            }
         }
 
         private static object Parse(string strValue)

@@ -3,6 +3,7 @@
 // states each caller in this repo waits for.
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 
 namespace DRAVEVIO.DTM500.Library
 {
@@ -120,9 +121,13 @@ namespace DRAVEVIO.DTM500.Library
             string strUpper = strName.ToUpperInvariant();
             if (strUpper.Contains("READ") || strUpper.Contains("UPLOAD"))
             {
+                string strScope = ReadScope(strUpper);
                 foreach (string strParameter in Device.Names)
                 {
-                    Put(Item(strParameter), Device.Read(strParameter), true);
+                    if (strScope == null || strParameter.StartsWith(strScope, StringComparison.OrdinalIgnoreCase))
+                    {
+                        Put(Item(strParameter), Device.Read(strParameter), true);
+                    }
                 }
                 return;
             }
@@ -134,6 +139,20 @@ namespace DRAVEVIO.DTM500.Library
                     objItem.Shadow = objItem.Value;
                 }
             }
+        }
+
+        /// <summary>
+        /// A block's mode read (AI1MODEBLOCKREAD, READ_TOT1_TARGET_MODE, ...) reads that block's mode items only, so the
+        /// values a user typed for the block are kept; null (every item) for any other read.
+        /// </summary>
+        private static string ReadScope(string strUpper)
+        {
+            Match objMatch = Regex.Match(strUpper, @"^(?:(AI\d|TOT\d)MODEBLOCKREAD|READ_(AI\d|TOT\d)[A-Z]*_TARGET_MODE)$");
+            if (!objMatch.Success)
+            {
+                return null;
+            }
+            return objMatch.Groups[1].Success ? objMatch.Groups[1].Value + ".MODE_BLK." : objMatch.Groups[2].Value + ".TARGET_MODE";
         }
 
         #endregion

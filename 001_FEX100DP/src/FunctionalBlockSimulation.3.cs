@@ -416,7 +416,7 @@ namespace FEX100DP
             //Committing the parameter change to buffer
             txtAI4DiagnosticSignal_Out.CommitParameterChange();
             txtAI4DiagnosticSignal_Out_UnitText.CommitParameterChange();
-            txtAI4DiagnosticSignal_Out.CommitParameterChange();
+            txtAI4DiagnosticSignal_Simulate.CommitParameterChange();
             cboAI4Mode.CommitParameterChange();
             cboAI4OUTStatus.CommitParameterChange();
             cboAI4SimulateStatus.CommitParameterChange();

@@ -416,7 +416,7 @@ namespace FEX100DP
                             {
                                 blnWriteActive = false;
                                 GeneralCodes objGeneralCodes = GeneralCodes.OK;
-                                objSequenceManager.UnRegisterSequence("WRITE_AI1VOLFLOW_SIMULATION_AUTO");
+                                objSequenceManager.UnRegisterSequence("WRITE_ALL_SIMULATION_OFF");
                                 // blnOkPressed means this all-off sequence was part of a close
                                 // rather than a mode change. It is set by CloseSimulationGUI and
                                 // ShowMessageForSimulationGUI.
@@ -476,13 +476,13 @@ namespace FEX100DP
                         }
                         break;
                     default:
-                        if (e.SeqState != Sequence.OK && objDownloadSim != null) objDownloadSim.DOAction(Sequence.Me_Execute);
+                        if (e.SeqState != Sequence.OK && objSequence != null) objSequence.DOAction(Sequence.Me_Execute);
                         break;
                 }
             }
             catch (Exception)
             {
-                if (e.SeqState != Sequence.OK && objDownloadSim != null) objDownloadSim.DOAction(Sequence.Me_Execute);
+                if (e.SeqState != Sequence.OK && objSequence != null) objSequence.DOAction(Sequence.Me_Execute);
             }
         }
 
