@@ -14,6 +14,8 @@ namespace DRAVEVIO.DTM500.Library
         private const string SEQUENCE_STATE = "&&Sequence_State&&";
         private readonly Queue<Action> objPending = new Queue<Action>();
         private bool blnRunning;
+        private const int TRANSFER = -1;
+        private readonly Dictionary<string, KeyValuePair<int, Queue<int[]>>> objWaitingSequences = new Dictionary<string, KeyValuePair<int, Queue<int[]>>>();
 
         #endregion
 
@@ -24,7 +26,8 @@ namespace DRAVEVIO.DTM500.Library
 
         /// <summary>
         /// Runs a sequence (or its adjust) after the one now running: each state is put on the state item and every view
-        /// registered there is notified; after the first state the values are read from or written to the device.
+        /// registered there is notified; a state that its callers answer waits for that answer (DOAction) before the
+        /// next one; after the first state the values are read from or written to the device.
         /// </summary>
         public GeneralCodes RunSequence(string strName, bool blnAdjust)
         {
@@ -32,22 +35,25 @@ namespace DRAVEVIO.DTM500.Library
             {
                 return GeneralCodes.E_FAIL;
             }
-            int[] intStates = StatesOf(strName, blnAdjust);
             DebugTrace.LogError("Sequencer", (blnAdjust ? "adjust " : "run ") + strName);
-            for (int intIndex = 0; intIndex < intStates.Length; intIndex++)
+            Queue<int[]> objSteps = new Queue<int[]>();
+            foreach (int[] intStep in StepsOf(strName, blnAdjust))
             {
-                int intState = intStates[intIndex];
-                Enqueue(() => PutState(strName, intState));
-                if (intIndex == 0 && !blnAdjust)
+                objSteps.Enqueue(intStep);
+                if (objSteps.Count == 1 && !blnAdjust)
                 {
-                    Enqueue(() => Transfer(strName));
+                    objSteps.Enqueue(new int[] { TRANSFER, 0 });
                 }
             }
+            Enqueue(() => NextStep(strName, objSteps));
             return GeneralCodes.OK;
         }
 
-        /// <summary>The states a caller of this sequence waits for, by the family of the name.</summary>
-        private static int[] StatesOf(string strName, bool blnAdjust)
+        /// <summary>
+        /// The states a caller of this sequence waits for, by the family of the name: {state, the action that answers
+        /// it or 0 where the state goes on by itself}.
+        /// </summary>
+        private static int[][] StepsOf(string strName, bool blnAdjust)
         {
             string strUpper = strName.ToUpperInvariant();
             if (strUpper == "EASYSETUP_UPLOAD" || strUpper == "AI4TARGETMODEWRITE" || strUpper == "AI4PARAMETERIZEMODEBLOCKREAD")
@@ -56,34 +62,85 @@ namespace DRAVEVIO.DTM500.Library
                 AppletSequenceState enmState = strUpper == "EASYSETUP_UPLOAD" ? AppletSequenceState.APPLETSTATE_UPLOAD
                     : strUpper == "AI4TARGETMODEWRITE" ? AppletSequenceState.APPLETSTATE_AI4TARGETMODEWRITE
                     : AppletSequenceState.APPLETSTATE_AI4PARAMETERIZEMODEBLOCKREAD;
-                return blnAdjust ? new int[0] : new int[] { (int)enmState, (int)SequenceResult.SEQUENCERESULT_SUCCESS };
+                return blnAdjust ? new int[0][] : Steps((int)enmState, 0, (int)SequenceResult.SEQUENCERESULT_SUCCESS, 0);
             }
             if (strUpper.StartsWith("READ_") && strUpper.EndsWith("_TARGET_MODE"))
             {
-                return blnAdjust ? new int[] { (int)Sequence.SC_INACTIVE } : new int[] { (int)Sequence.SC_COMMUNICATION_OP, (int)Sequence.SC_INACTIVE };
+                return blnAdjust ? Steps((int)Sequence.SC_INACTIVE, 0)
+                    : Steps((int)Sequence.SC_COMMUNICATION_OP, (int)Sequence.SA_STOP, (int)Sequence.SC_INACTIVE, 0);
             }
             if (strUpper.EndsWith("MODEBLOCKREAD"))
             {
-                return blnAdjust ? new int[] { (int)Sequence.Idle } : new int[] { (int)Sequence.Fault, (int)Sequence.Idle };
+                return blnAdjust ? Steps((int)Sequence.Idle, 0) : Steps((int)Sequence.Fault, (int)Sequence.Repeat, (int)Sequence.Idle, 0);
             }
             if ((strUpper.StartsWith("SIMULATION_") && strUpper != "SIMULATION_READ") || strUpper == "DATA_SIMULATION_OFF" || strUpper == "WRITE_ALL_SIMULATION_OFF")
             {
-                return blnAdjust ? new int[] { (int)Sequence.OK } : new int[] { (int)Sequence.Started, (int)Sequence.Executing, (int)Sequence.OK };
+                return blnAdjust ? Steps((int)Sequence.OK, 0)
+                    : Steps((int)Sequence.Started, (int)Sequence.Me_Execute, (int)Sequence.Executing, 0, (int)Sequence.OK, 0);
             }
             if (strUpper.StartsWith("WRITE_"))
             {
-                return blnAdjust ? new int[] { (int)Sequence.NONE } : new int[] { (int)Sequence.SEQUENCE_BUSY, (int)Sequence.SEQUENCE_COMPLETED, (int)Sequence.NONE };
+                return blnAdjust ? Steps((int)Sequence.NONE, 0)
+                    : Steps((int)Sequence.SEQUENCE_BUSY, 0, (int)Sequence.SEQUENCE_COMPLETED, (int)Sequence.RESPONSE_OK, (int)Sequence.NONE, 0);
             }
+            int intContinue = (int)Sequence.SEQ_ACT_AV_USER_CONT;
             return blnAdjust
-                ? new int[] { (int)Sequence.SEQ_STS_AV_SEQ_START_REQ, (int)Sequence.SEQ_STS_AV_SEQ_END }
-                : new int[] { (int)Sequence.SEQ_STS_AV_SEQ_START_REQ, (int)Sequence.SEQ_STS_PREPARED, (int)Sequence.SEQ_STS_EXECUTED, (int)Sequence.SEQ_STS_AV_SEQ_END };
+                ? Steps((int)Sequence.SEQ_STS_AV_SEQ_START_REQ, intContinue, (int)Sequence.SEQ_STS_AV_SEQ_END, 0)
+                : Steps((int)Sequence.SEQ_STS_AV_SEQ_START_REQ, intContinue, (int)Sequence.SEQ_STS_PREPARED, intContinue,
+                    (int)Sequence.SEQ_STS_EXECUTED, intContinue, (int)Sequence.SEQ_STS_AV_SEQ_END, 0);
         }
 
-        /// <summary>An action a view answered a state with; logged (the states advance by themselves).</summary>
+        private static int[][] Steps(params int[] intPairs)
+        {
+            int[][] intSteps = new int[intPairs.Length / 2][];
+            for (int intIndex = 0; intIndex < intSteps.Length; intIndex++)
+            {
+                intSteps[intIndex] = new int[] { intPairs[2 * intIndex], intPairs[2 * intIndex + 1] };
+            }
+            return intSteps;
+        }
+
+        /// <summary>The answer a view gives a state: it lets a sequence waiting for it go on; an abort ends it.</summary>
         public GeneralCodes SequenceAction(string strName, Sequence enmAction)
         {
             DebugTrace.LogError("Sequencer", strName + " " + enmAction);
+            KeyValuePair<int, Queue<int[]>> objWaiting;
+            if (objWaitingSequences.TryGetValue(strName, out objWaiting) && (objWaiting.Key == (int)enmAction || enmAction == Sequence.SEQUENCE_ACTION_ABORT))
+            {
+                objWaitingSequences.Remove(strName);
+                if (enmAction != Sequence.SEQUENCE_ACTION_ABORT)
+                {
+                    Enqueue(() => NextStep(strName, objWaiting.Value));
+                }
+            }
             return GeneralCodes.OK;
+        }
+
+        /// <summary>Does the next step of a run; a state that waits for an answer parks the rest until it comes.</summary>
+        private void NextStep(string strName, Queue<int[]> objSteps)
+        {
+            if (objSteps.Count == 0)
+            {
+                return;
+            }
+            int[] intStep = objSteps.Dequeue();
+            if (intStep[0] == TRANSFER)
+            {
+                Transfer(strName);
+            }
+            else
+            {
+                if (intStep[1] != 0)
+                {
+                    objWaitingSequences[strName] = new KeyValuePair<int, Queue<int[]>>(intStep[1], objSteps);
+                }
+                PutState(strName, intStep[0]);
+                if (intStep[1] != 0)
+                {
+                    return;
+                }
+            }
+            Enqueue(() => NextStep(strName, objSteps));
         }
 
         private void Enqueue(Action objStep)
