@@ -1,9 +1,13 @@
 // Stand-in for the vendor framework's bound controls (DRAVEVIO.DTM500.Library): label/text/unit, label/combo/unit,
 // label, check box, the control item handler and the register interface; written from their callers in this repo.
-// Plain WinForms controls that store what the designers set; binding to the item store comes later.
+// WinForms controls that keep what the designers set and, once registered, show their items from the item store, write
+// the user's edits back (refusing one outside the limit items), offer an item's enumeration from the device file and
+// follow every change of their items.
 
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
@@ -24,6 +28,273 @@ namespace DRAVEVIO.DTM500.Library
 
     #endregion
 
+    #region ItemBinding
+
+    /// <summary>
+    /// Binds a control to items of the store: an internal view registered through the handle API on the control's
+    /// items calls the control back (synchronously) on every change; reads and writes values, gives enumerations and
+    /// re-reads the device on a cycle.
+    /// </summary>
+    internal sealed class ItemBinding : IView
+    {
+        #region Fields
+
+        private const string OBJECT_LIMIT = "&&ObjectLimit&&";
+        private readonly Action objChanged;
+        private readonly List<Timer> objCycles = new List<Timer>();
+        private IAppletItemManager objManager;
+        private int intViewHandle;
+
+        #endregion
+
+        /// <summary>Creates the binding; objChanged shows the items again.</summary>
+        internal ItemBinding(Action objChanged)
+        {
+            this.objChanged = objChanged;
+        }
+
+        /// <summary>True while registered on items.</summary>
+        internal bool IsRegistered
+        {
+            get { return objManager != null; }
+        }
+
+        #region Register
+
+        /// <summary>Registers on every named item (empty names skipped; none: nothing), then shows the values.</summary>
+        internal GeneralCodes Register(IAppletItemManager objAppletItemManager, params string[] strNames)
+        {
+            UnRegister();
+            if (objAppletItemManager == null || Array.TrueForAll(strNames, string.IsNullOrEmpty))
+            {
+                return objAppletItemManager == null ? GeneralCodes.E_INCORRECT_INPUT_PARAM : GeneralCodes.OK;
+            }
+            objManager = objAppletItemManager;
+            GeneralCodes enmResult = objManager.fncRegisterView(this);
+            foreach (string strName in strNames)
+            {
+                int intItemHandle = 0;
+                if (enmResult == GeneralCodes.OK && !string.IsNullOrEmpty(strName))
+                {
+                    enmResult = objManager.fncRegisterViewAtAppletItem(strName, false, intViewHandle, ref intItemHandle, 0, 0);
+                }
+            }
+            objChanged();
+            return enmResult;
+        }
+
+        /// <summary>Ends the registration and the cyclic reads.</summary>
+        internal void UnRegister()
+        {
+            objCycles.ForEach(t => t.Dispose());
+            objCycles.Clear();
+            if (objManager != null)
+            {
+                objManager.fncUnRegisterView(this);
+                objManager = null;
+            }
+        }
+
+        /// <summary>Above 0 seconds: copies the item's device value into the store on that cycle while connected.</summary>
+        internal void Cycle(short shtSeconds, string strName)
+        {
+            AppletItemManager objStore = objManager as AppletItemManager;
+            if (shtSeconds <= 0 || objStore == null || objStore.Device == null || string.IsNullOrEmpty(strName))
+            {
+                return;
+            }
+            Timer objTimer = new Timer { Interval = shtSeconds * 1000 };
+            objTimer.Tick += (objSender, objArgs) =>
+            {
+                if (Convert.ToInt32(objStore.Item("&&private&&Connect").Value ?? 0) == (int)ConnectState.ConnectState_Connected && objStore.Device.Has(strName))
+                {
+                    objStore.Put(objStore.Item(strName), objStore.Device.Read(strName), true);
+                }
+            };
+            objCycles.Add(objTimer);
+            objTimer.Start();
+        }
+
+        #endregion
+
+        #region Values
+
+        /// <summary>The item's current value, or null.</summary>
+        internal object Value(string strName)
+        {
+            AppletItemManager objStore = objManager as AppletItemManager;
+            return objStore == null || string.IsNullOrEmpty(strName) ? null : objStore.Item(strName).Value;
+        }
+
+        /// <summary>The item's value as shown: its enumeration text, a number with the precision's decimals, or the text.</summary>
+        internal string Text(string strName, int intPrecision)
+        {
+            object objValue = Value(strName);
+            KeyValuePair<int, string>? objEntry = Entry(Enumeration(strName), objValue);
+            if (objValue == null || objEntry.HasValue)
+            {
+                return objEntry.HasValue ? objEntry.Value.Value : string.Empty;
+            }
+            if (objValue is float || objValue is double)
+            {
+                return Convert.ToDouble(objValue).ToString("F" + Math.Max(0, intPrecision), CultureInfo.CurrentCulture);
+            }
+            return objValue is int[] ? string.Join(" ", (int[])objValue) : Convert.ToString(objValue, CultureInfo.CurrentCulture);
+        }
+
+        /// <summary>
+        /// The user's text as a value of the item's type (a text item, or an empty one given no number, takes the text),
+        /// when a number lies within the values of the limit items (inclusive); else null: the edit is refused.
+        /// </summary>
+        internal object Accept(string strName, string strText, string strMin, string strMax)
+        {
+            object objStored = Value(strName);
+            double dblValue;
+            if (!double.TryParse(strText.Trim(), NumberStyles.Float, CultureInfo.CurrentCulture, out dblValue))
+            {
+                return objStored is string || objStored == null ? strText : null;
+            }
+            if (objStored is string || objStored is bool || objStored is int[] || (objStored is int && dblValue != Math.Floor(dblValue)))
+            {
+                return objStored is string ? strText : null;
+            }
+            double? dblMin = Number(strMin), dblMax = Number(strMax);
+            if ((dblMin.HasValue && dblValue < dblMin.Value) || (dblMax.HasValue && dblValue > dblMax.Value))
+            {
+                return null;
+            }
+            return objStored is int ? (object)(int)dblValue : dblValue;
+        }
+
+        /// <summary>Writes a value through the handle API as the user's edit (not a device value).</summary>
+        internal GeneralCodes Write(string strName, object objValue)
+        {
+            int intHandle;
+            objManager.GetItemHandle(strName, out intHandle);
+            if (objValue is int)
+            {
+                return objManager.PutUIntValue(intHandle, (int)objValue, false);
+            }
+            if (objValue is bool)
+            {
+                return objManager.PutBooleanValue(intHandle, (bool)objValue, false);
+            }
+            if (objValue is string)
+            {
+                return objManager.PutStringValue(intHandle, (string)objValue, false);
+            }
+            return objManager.PutFloatValue(intHandle, Convert.ToSingle(objValue, CultureInfo.InvariantCulture), false);
+        }
+
+        /// <summary>True when two values hold the same code or number.</summary>
+        internal static bool Same(object objA, object objB)
+        {
+            return Convert.ToString(objA, CultureInfo.InvariantCulture) == Convert.ToString(objB, CultureInfo.InvariantCulture);
+        }
+
+        private double? Number(string strName)
+        {
+            object objValue = Value(strName);
+            return objValue == null || objValue is string || objValue is Array ? (double?)null : Convert.ToDouble(objValue, CultureInfo.InvariantCulture);
+        }
+
+        #endregion
+
+        #region Enumerations
+
+        /// <summary>The item's enumeration from the device file, or null.</summary>
+        internal IList<KeyValuePair<int, string>> Enumeration(string strName)
+        {
+            AppletItemManager objStore = objManager as AppletItemManager;
+            return objStore == null || objStore.Device == null ? null : objStore.Device.Enumeration(strName);
+        }
+
+        /// <summary>
+        /// The entries a combo offers: entry i of the enumeration when the item has no "&amp;&amp;ObjectLimit&amp;&amp;" array or
+        /// the array's element i is nonzero; null when the item has no enumeration.
+        /// </summary>
+        internal List<KeyValuePair<int, string>> Offered(string strName)
+        {
+            IList<KeyValuePair<int, string>> objAll = Enumeration(strName);
+            if (objAll == null)
+            {
+                return null;
+            }
+            int[] intLimit = Value(OBJECT_LIMIT + strName) as int[];
+            List<KeyValuePair<int, string>> objOffered = new List<KeyValuePair<int, string>>();
+            for (int intIndex = 0; intIndex < objAll.Count; intIndex++)
+            {
+                if (intLimit == null || (intIndex < intLimit.Length && intLimit[intIndex] != 0))
+                {
+                    objOffered.Add(objAll[intIndex]);
+                }
+            }
+            return objOffered;
+        }
+
+        /// <summary>Name of the item that limits a combo's entries.</summary>
+        internal static string LimitOf(string strName)
+        {
+            return string.IsNullOrEmpty(strName) ? null : OBJECT_LIMIT + strName;
+        }
+
+        /// <summary>The entry of this code, or null.</summary>
+        internal static KeyValuePair<int, string>? Entry(IList<KeyValuePair<int, string>> objEntries, object objValue)
+        {
+            foreach (KeyValuePair<int, string> objEntry in objEntries ?? new KeyValuePair<int, string>[0])
+            {
+                if (objValue != null && Same(objEntry.Key, objValue))
+                {
+                    return objEntry;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>A text of the view's resources, else the text the control has.</summary>
+        internal static string Resource(IResource objResource, string strId, string strElse)
+        {
+            string strText = objResource != null && !string.IsNullOrEmpty(strId) ? objResource.GetTextFromResource(strId) : null;
+            return string.IsNullOrEmpty(strText) ? strElse : strText;
+        }
+
+        #endregion
+
+        #region IView
+
+        ViewResult IView.SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
+        {
+            intViewHandle = lViewHandle;
+            return ViewResult.VIEW_RESULT_OK;
+        }
+
+        ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
+        {
+            objChanged();
+            return ViewResult.VIEW_RESULT_OK;
+        }
+
+        ViewResult IView.Show()
+        {
+            return ViewResult.VIEW_RESULT_OK;
+        }
+
+        ViewResult IView.Hide()
+        {
+            return ViewResult.VIEW_RESULT_OK;
+        }
+
+        ViewResult IView.Destroy()
+        {
+            UnRegister();
+            return ViewResult.VIEW_RESULT_OK;
+        }
+
+        #endregion
+    }
+
+    #endregion
+
     #region DTGLabelTextUnit
 
     /// <summary>
@@ -35,13 +306,25 @@ namespace DRAVEVIO.DTM500.Library
         private readonly TextBox txtValue = new TextBox();
         private readonly Label lblUnit = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
         private readonly ToolTip objToolTip = new ToolTip();
+        private readonly ItemBinding objBinding;
         private int intLeftUnit;
-        private string strToolTipText;
+        private bool blnShowing;
+        private bool blnEdited;
 
-        /// <summary>Creates the control with its three parts.</summary>
+        /// <summary>Creates the control with its three parts; Enter or leaving the text box commits the edit.</summary>
         public DTGLabelTextUnit()
         {
             Controls.AddRange(new Control[] { lblCaption, txtValue, lblUnit });
+            objBinding = new ItemBinding(ShowValue);
+            txtValue.TextChanged += (objSender, objArgs) => blnEdited |= !blnShowing;
+            txtValue.KeyDown += (objSender, objArgs) =>
+            {
+                if (objArgs.KeyCode == Keys.Enter)
+                {
+                    CommitParameterChange();
+                }
+            };
+            txtValue.Leave += (objSender, objArgs) => CommitParameterChange();
         }
 
         #region Items and display
@@ -58,7 +341,7 @@ namespace DRAVEVIO.DTM500.Library
         public string MaxLimt { get; set; }
         /// <summary>Decimal places shown.</summary>
         public int SetPrecision { get; set; }
-        /// <summary>State icon.</summary>
+        /// <summary>State icon (no art: nothing is drawn).</summary>
         public ParameterIcon SetIcon { get; set; }
         /// <summary>Whether the state icon is shown.</summary>
         public bool ShowIcon { get; set; }
@@ -79,12 +362,8 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Icon of the tool tip.</summary>
         public Image ToolTipIcon { get; set; }
 
-        /// <summary>Tool tip of the text box.</summary>
-        public string ToolTipText
-        {
-            get { return strToolTipText; }
-            set { strToolTipText = value; objToolTip.SetToolTip(txtValue, value); }
-        }
+        /// <summary>Tool tip of the text box (shown from Register on).</summary>
+        public string ToolTipText { get; set; }
 
         #endregion
 
@@ -118,8 +397,8 @@ namespace DRAVEVIO.DTM500.Library
         public Color BackColorControl { get { return txtValue.BackColor; } set { txtValue.BackColor = value; } }
         /// <summary>Border of the text box.</summary>
         public new BorderStyle BorderStyle { get { return txtValue.BorderStyle; } set { txtValue.BorderStyle = value; } }
-        /// <summary>Text of the text box.</summary>
-        public override string Text { get { return txtValue.Text; } set { txtValue.Text = value; } }
+        /// <summary>Text of the text box (set by the view: shown, not an edit).</summary>
+        public override string Text { get { return txtValue.Text; } set { ShowText(value); } }
         /// <summary>Alignment of the text box.</summary>
         public HorizontalAlignment TextAlign { get { return txtValue.TextAlign; } set { txtValue.TextAlign = value; } }
         /// <summary>Whether the text box is read-only.</summary>
@@ -158,22 +437,84 @@ namespace DRAVEVIO.DTM500.Library
 
         #region Register
 
-        /// <summary>Registers the control's items.</summary>
+        /// <summary>Registers on the text (or display) item and the unit item; caption and tool tip applied.</summary>
         public GeneralCodes Register(IAppletItemManager objAppletItemManager, IResource objResource)
         {
-            return GeneralCodes.OK;
+            lblCaption.Text = ItemBinding.Resource(objResource, LabelTextId, lblCaption.Text);
+            objToolTip.SetToolTip(txtValue, ToolTipText);
+            GeneralCodes enmResult = objBinding.Register(objAppletItemManager, ObjectNameText, ObjectNameDispVal, ObjectNameUnit);
+            objBinding.Cycle(CycleTimeText, ShownItem);
+            objBinding.Cycle(CycleTimeUnit, ObjectNameUnit);
+            return enmResult;
         }
 
         /// <summary>Unregisters the control's items.</summary>
         public GeneralCodes UnRegister()
         {
+            objBinding.UnRegister();
             return GeneralCodes.OK;
         }
 
-        /// <summary>Writes the edited value to the item.</summary>
+        /// <summary>
+        /// Writes the user's edit to the text item; an edit that is no value of the item or lies outside the MinLimt /
+        /// MaxLimt items is refused and the stored value shown again.
+        /// </summary>
         public GeneralCodes CommitParameterChange()
         {
-            return GeneralCodes.OK;
+            if (!blnEdited || !objBinding.IsRegistered || string.IsNullOrEmpty(ObjectNameText))
+            {
+                return GeneralCodes.OK;
+            }
+            blnEdited = false;
+            object objValue = objBinding.Accept(ObjectNameText, txtValue.Text, MinLimt, MaxLimt);
+            GeneralCodes enmResult = GeneralCodes.E_INCORRECT_INPUT_PARAM;
+            if (objValue == null)
+            {
+                DebugTrace.LogError("DTGLabelTextUnit", "refused " + ObjectNameText + " = " + txtValue.Text);
+            }
+            else
+            {
+                enmResult = objBinding.Write(ObjectNameText, objValue);
+            }
+            ShowValue();
+            return enmResult;
+        }
+
+        private string ShownItem
+        {
+            get { return string.IsNullOrEmpty(ObjectNameDispVal) ? ObjectNameText : ObjectNameDispVal; }
+        }
+
+        /// <summary>Shows the stored value (the precision's decimals) and the unit item's text.</summary>
+        private void ShowValue()
+        {
+            if (!string.IsNullOrEmpty(ShownItem))
+            {
+                ShowText(objBinding.Text(ShownItem, SetPrecision));
+            }
+            string strUnit = objBinding.Text(ObjectNameUnit, 0);
+            if (strUnit.Length > 0)
+            {
+                lblUnit.Text = strUnit;
+            }
+        }
+
+        private void ShowText(string strText)
+        {
+            blnShowing = true;
+            txtValue.Text = strText;
+            blnShowing = false;
+            blnEdited = false;
+        }
+
+        /// <summary>Unregisters before the control goes.</summary>
+        protected override void Dispose(bool blnDisposing)
+        {
+            if (blnDisposing)
+            {
+                objBinding.UnRegister();
+            }
+            base.Dispose(blnDisposing);
         }
 
         #endregion
@@ -192,13 +533,22 @@ namespace DRAVEVIO.DTM500.Library
         private readonly ComboBox cboValue = new ComboBox();
         private readonly Label lblUnit = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
         private readonly ToolTip objToolTip = new ToolTip();
+        private readonly ItemBinding objBinding;
         private int intLeftUnit;
-        private string strToolTipText;
+        private bool blnShowing;
 
-        /// <summary>Creates the control with its three parts.</summary>
+        /// <summary>Creates the control with its three parts; a selection is written at once.</summary>
         public DTGLblCmbUnit()
         {
             Controls.AddRange(new Control[] { lblCaption, cboValue, lblUnit });
+            objBinding = new ItemBinding(ShowValue);
+            cboValue.SelectedIndexChanged += (objSender, objArgs) =>
+            {
+                if (!blnShowing)
+                {
+                    CommitParameterChange();
+                }
+            };
         }
 
         #region Items and display
@@ -207,7 +557,7 @@ namespace DRAVEVIO.DTM500.Library
         public string ObjectNameCombo { get; set; }
         /// <summary>Name of the item giving the unit.</summary>
         public string ObjectNameUnit { get; set; }
-        /// <summary>State icon.</summary>
+        /// <summary>State icon (no art: nothing is drawn).</summary>
         public ComboParameterIcon SetIcon { get; set; }
         /// <summary>Whether the state icon is shown.</summary>
         public bool ShowIcon { get; set; }
@@ -228,12 +578,8 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Icon of the tool tip.</summary>
         public Image ToolTipIcon { get; set; }
 
-        /// <summary>Tool tip of the combo box.</summary>
-        public string ToolTipText
-        {
-            get { return strToolTipText; }
-            set { strToolTipText = value; objToolTip.SetToolTip(cboValue, value); }
-        }
+        /// <summary>Tool tip of the combo box (shown from Register on).</summary>
+        public string ToolTipText { get; set; }
 
         #endregion
 
@@ -293,8 +639,8 @@ namespace DRAVEVIO.DTM500.Library
         public DrawMode DrawMode { get { return cboValue.DrawMode; } set { cboValue.DrawMode = value; } }
         /// <summary>Flat style.</summary>
         public FlatStyle FlatStyle { get { return cboValue.FlatStyle; } set { cboValue.FlatStyle = value; } }
-        /// <summary>Item height.</summary>
-        public int ItemHeight { get { return cboValue.ItemHeight; } set { cboValue.ItemHeight = value; } }
+        /// <summary>Item height (stored: a list drawn normally keeps the font's height; Mono's would clip its texts).</summary>
+        public int ItemHeight { get; set; }
         /// <summary>Whether the list shows whole items only.</summary>
         public bool IntegralHeight { get { return cboValue.IntegralHeight; } set { cboValue.IntegralHeight = value; } }
         /// <summary>Auto-complete mode.</summary>
@@ -311,22 +657,99 @@ namespace DRAVEVIO.DTM500.Library
 
         #region Register
 
-        /// <summary>Registers the control's items.</summary>
+        /// <summary>Registers on the combo item, its limit item and the unit item; caption and tool tip applied.</summary>
         public GeneralCodes Register(IAppletItemManager objAppletItemManager, IResource objResource)
         {
-            return GeneralCodes.OK;
+            lblCaption.Text = ItemBinding.Resource(objResource, LabelTextId, lblCaption.Text);
+            objToolTip.SetToolTip(cboValue, ToolTipText);
+            GeneralCodes enmResult = objBinding.Register(objAppletItemManager, ObjectNameCombo, ItemBinding.LimitOf(ObjectNameCombo), ObjectNameUnit);
+            objBinding.Cycle(CycleTimeCombo, ObjectNameCombo);
+            return enmResult;
         }
 
         /// <summary>Unregisters the control's items.</summary>
         public GeneralCodes UnRegister()
         {
+            objBinding.UnRegister();
             return GeneralCodes.OK;
         }
 
-        /// <summary>Writes the selected value to the item.</summary>
+        /// <summary>Writes the selected entry's code to the item when it differs from the stored one.</summary>
         public GeneralCodes CommitParameterChange()
         {
-            return GeneralCodes.OK;
+            ComboEntry objEntry = cboValue.SelectedItem as ComboEntry;
+            if (objEntry == null || !objBinding.IsRegistered || ItemBinding.Same(objEntry.Code, objBinding.Value(ObjectNameCombo)))
+            {
+                return GeneralCodes.OK;
+            }
+            return objBinding.Write(ObjectNameCombo, objEntry.Code);
+        }
+
+        /// <summary>
+        /// Fills the combo with the entries the item's enumeration offers (without one: the stored value alone), selects
+        /// the stored code and shows the unit item's text.
+        /// </summary>
+        private void ShowValue()
+        {
+            if (string.IsNullOrEmpty(ObjectNameCombo))
+            {
+                return;
+            }
+            object objValue = objBinding.Value(ObjectNameCombo);
+            List<KeyValuePair<int, string>> objEntries = objBinding.Offered(ObjectNameCombo);
+            blnShowing = true;
+            cboValue.Items.Clear();
+            foreach (KeyValuePair<int, string> objEntry in objEntries ?? new List<KeyValuePair<int, string>>())
+            {
+                cboValue.Items.Add(new ComboEntry(objEntry.Key, objEntry.Value));
+            }
+            if (objEntries == null && objValue != null)
+            {
+                cboValue.Items.Add(new ComboEntry(objValue, objBinding.Text(ObjectNameCombo, 0)));
+            }
+            cboValue.SelectedIndex = -1;
+            foreach (ComboEntry objEntry in cboValue.Items)
+            {
+                if (objValue != null && ItemBinding.Same(objEntry.Code, objValue))
+                {
+                    cboValue.SelectedItem = objEntry;
+                }
+            }
+            blnShowing = false;
+            string strUnit = objBinding.Text(ObjectNameUnit, 0);
+            if (strUnit.Length > 0)
+            {
+                lblUnit.Text = strUnit;
+            }
+        }
+
+        /// <summary>Unregisters before the control goes.</summary>
+        protected override void Dispose(bool blnDisposing)
+        {
+            if (blnDisposing)
+            {
+                objBinding.UnRegister();
+            }
+            base.Dispose(blnDisposing);
+        }
+
+        /// <summary>One entry of the combo: a code and its text.</summary>
+        private sealed class ComboEntry
+        {
+            public ComboEntry(object objCode, string strText)
+            {
+                Code = objCode;
+                Text = strText;
+            }
+
+            public object Code { get; private set; }
+
+            public string Text { get; private set; }
+
+            public override string ToString()
+            {
+                return Text;
+            }
         }
 
         #endregion
@@ -337,31 +760,62 @@ namespace DRAVEVIO.DTM500.Library
     #region DTGLabel
 
     /// <summary>
-    /// Label showing an item's value (ObjectNameLabel).
+    /// Label showing an item's value (ObjectNameLabel: its enumeration text or the value with SetPrecision decimals).
     /// </summary>
     public class DTGLabel : Label, IRegUnregister
     {
+        private readonly ItemBinding objBinding;
+
+        /// <summary>Creates the label.</summary>
+        public DTGLabel()
+        {
+            objBinding = new ItemBinding(ShowValue);
+        }
+
         /// <summary>Name of the item shown.</summary>
         public string ObjectNameLabel { get; set; }
         /// <summary>Decimal places shown.</summary>
         public int SetPrecision { get; set; }
-        /// <summary>Resource key of the text.</summary>
+        /// <summary>Resource key of the text (shown when no item is named).</summary>
         public string LabelTextID { get; set; }
         /// <summary>Resource key of the tool tip.</summary>
         public string ToolTipTextID { get; set; }
         /// <summary>Caption (the label text).</summary>
         public string Caption { get { return Text; } set { Text = value; } }
 
-        /// <summary>Registers the label's item.</summary>
+        /// <summary>Registers on the label's item.</summary>
         public GeneralCodes Register(IAppletItemManager objAppletItemManager, IResource objResource)
         {
-            return GeneralCodes.OK;
+            if (string.IsNullOrEmpty(ObjectNameLabel))
+            {
+                Text = ItemBinding.Resource(objResource, LabelTextID, Text);
+            }
+            return objBinding.Register(objAppletItemManager, ObjectNameLabel);
         }
 
         /// <summary>Unregisters the label's item.</summary>
         public GeneralCodes UnRegister()
         {
+            objBinding.UnRegister();
             return GeneralCodes.OK;
+        }
+
+        private void ShowValue()
+        {
+            if (!string.IsNullOrEmpty(ObjectNameLabel))
+            {
+                Text = objBinding.Text(ObjectNameLabel, SetPrecision);
+            }
+        }
+
+        /// <summary>Unregisters before the label goes.</summary>
+        protected override void Dispose(bool blnDisposing)
+        {
+            if (blnDisposing)
+            {
+                objBinding.UnRegister();
+            }
+            base.Dispose(blnDisposing);
         }
     }
 
@@ -370,12 +824,62 @@ namespace DRAVEVIO.DTM500.Library
     #region DTGCheckBox
 
     /// <summary>
-    /// Check box; setting CheckState raises CheckStateChanged at once.
+    /// Check box; setting CheckState raises CheckStateChanged at once. Bound (ObjectNameCheckBox), it is checked while
+    /// the item is nonzero (or true) and writes 1 or 0 (true or false) when the user checks it.
     /// </summary>
-    public class DTGCheckBox : CheckBox
+    public class DTGCheckBox : CheckBox, IRegUnregister
     {
+        private readonly ItemBinding objBinding;
+        private bool blnShowing;
+
+        /// <summary>Creates the check box.</summary>
+        public DTGCheckBox()
+        {
+            objBinding = new ItemBinding(ShowValue);
+            CheckedChanged += (objSender, objArgs) =>
+            {
+                if (!blnShowing && objBinding.IsRegistered)
+                {
+                    objBinding.Write(ObjectNameCheckBox, objBinding.Value(ObjectNameCheckBox) is bool ? (object)Checked : Checked ? 1 : 0);
+                }
+            };
+        }
+
         /// <summary>Text beside the box.</summary>
         public string CheckBoxText { get { return Text; } set { Text = value; } }
+        /// <summary>Name of the item shown.</summary>
+        public string ObjectNameCheckBox { get; set; }
+
+        /// <summary>Registers on the item.</summary>
+        public GeneralCodes Register(IAppletItemManager objAppletItemManager, IResource objResource)
+        {
+            return objBinding.Register(objAppletItemManager, ObjectNameCheckBox);
+        }
+
+        /// <summary>Unregisters the item.</summary>
+        public GeneralCodes UnRegister()
+        {
+            objBinding.UnRegister();
+            return GeneralCodes.OK;
+        }
+
+        private void ShowValue()
+        {
+            object objValue = objBinding.Value(ObjectNameCheckBox);
+            blnShowing = true;
+            Checked = objValue != null && !ItemBinding.Same(objValue, 0) && !ItemBinding.Same(objValue, false);
+            blnShowing = false;
+        }
+
+        /// <summary>Unregisters before the box goes.</summary>
+        protected override void Dispose(bool blnDisposing)
+        {
+            if (blnDisposing)
+            {
+                objBinding.UnRegister();
+            }
+            base.Dispose(blnDisposing);
+        }
     }
 
     #endregion
@@ -383,29 +887,68 @@ namespace DRAVEVIO.DTM500.Library
     #region DTGCtrlItemHandler
 
     /// <summary>
-    /// Invisible helper that registers and commits the bound controls of its parent view.
+    /// Invisible helper that registers, unregisters and commits every bound control of its parent view, through child
+    /// containers at any depth.
     /// </summary>
     public class DTGCtrlItemHandler : UserControl
     {
         /// <summary>Whether the controls are registered.</summary>
         public bool RegisterStatus { get; set; }
 
-        /// <summary>Registers the parent's bound controls.</summary>
+        /// <summary>Registers the parent's bound controls with the view's resources; the first failure is returned.</summary>
         public GeneralCodes Register(IAppletItemManager objAppletItemManager, IResource objResource)
         {
-            return GeneralCodes.OK;
+            GeneralCodes enmResult = GeneralCodes.OK;
+            foreach (IRegUnregister objControl in BoundControls(Parent))
+            {
+                GeneralCodes enmControl = objControl.Register(objAppletItemManager, objResource);
+                enmResult = enmResult == GeneralCodes.OK ? enmControl : enmResult;
+            }
+            RegisterStatus = enmResult == GeneralCodes.OK;
+            return enmResult;
         }
 
         /// <summary>Unregisters the parent's bound controls.</summary>
         public GeneralCodes UnRegister()
         {
+            BoundControls(Parent).ForEach(c => c.UnRegister());
+            RegisterStatus = false;
             return GeneralCodes.OK;
         }
 
-        /// <summary>Commits every edited value of the parent's bound controls.</summary>
+        /// <summary>Commits every pending edit of the parent's text and combo controls.</summary>
         public GeneralCodes CommitDataChanges()
         {
+            foreach (IRegUnregister objControl in BoundControls(Parent))
+            {
+                if (objControl is DTGLabelTextUnit)
+                {
+                    ((DTGLabelTextUnit)objControl).CommitParameterChange();
+                }
+                else if (objControl is DTGLblCmbUnit)
+                {
+                    ((DTGLblCmbUnit)objControl).CommitParameterChange();
+                }
+            }
             return GeneralCodes.OK;
+        }
+
+        /// <summary>The bound controls in the container and its child containers.</summary>
+        private static List<IRegUnregister> BoundControls(Control objContainer)
+        {
+            List<IRegUnregister> objFound = new List<IRegUnregister>();
+            foreach (Control objChild in objContainer == null ? new Control[0] : (System.Collections.IEnumerable)objContainer.Controls)
+            {
+                if (objChild is IRegUnregister)
+                {
+                    objFound.Add((IRegUnregister)objChild);
+                }
+                else
+                {
+                    objFound.AddRange(BoundControls(objChild));
+                }
+            }
+            return objFound;
         }
     }
 

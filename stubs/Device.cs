@@ -1,5 +1,6 @@
 // Stand-in for the flowmeter on the bus: a table of parameter values loaded from a data file (stubs/device.txt,
-// or the file FEX100DP_DEVICE names). Reads give its values; writes change the table and are logged.
+// or the file FEX100DP_DEVICE names). Reads give its values; writes change the table and are logged. The file also
+// holds the device description's enumerations: "NAME.ENUM = code text; code text; ..." (the combos' entries).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -13,10 +14,15 @@ namespace DRAVEVIO.DTM500.Library
         #region Fields
 
         private readonly Dictionary<string, object> objValues = new Dictionary<string, object>();
+        private readonly Dictionary<string, List<KeyValuePair<int, string>>> objEnumerations = new Dictionary<string, List<KeyValuePair<int, string>>>();
+        private const string ENUM_SUFFIX = ".ENUM";
 
         #endregion
 
-        /// <summary>Loads the data file: one "NAME = VALUE" a line; VALUE an integer, a decimal, "text" or [n, n, ...].</summary>
+        /// <summary>
+        /// Loads the data file: one "NAME = VALUE" a line; VALUE an integer, a decimal, "text" or [n, n, ...]; or
+        /// "NAME.ENUM = code text; code text; ...", the item's enumeration in the order the device describes it.
+        /// </summary>
         public Device(string strFile)
         {
             foreach (string strLine in File.ReadAllLines(strFile))
@@ -27,7 +33,14 @@ namespace DRAVEVIO.DTM500.Library
                 {
                     continue;
                 }
-                objValues[strText.Substring(0, intEquals).Trim()] = Parse(strText.Substring(intEquals + 1).Trim());
+                string strName = strText.Substring(0, intEquals).Trim();
+                string strValue = strText.Substring(intEquals + 1).Trim();
+                if (strName.EndsWith(ENUM_SUFFIX))
+                {
+                    objEnumerations[strName.Substring(0, strName.Length - ENUM_SUFFIX.Length)] = ParseEnumeration(strValue);
+                    continue;
+                }
+                objValues[strName] = Parse(strValue);
             }
         }
 
@@ -60,6 +73,13 @@ namespace DRAVEVIO.DTM500.Library
             return objValues.TryGetValue(strName, out objValue) ? objValue : null;
         }
 
+        /// <summary>The item's enumeration (code and text, in the device's order), or null when it has none.</summary>
+        public IList<KeyValuePair<int, string>> Enumeration(string strName)
+        {
+            List<KeyValuePair<int, string>> objEntries;
+            return strName != null && objEnumerations.TryGetValue(strName, out objEntries) ? objEntries.AsReadOnly() : null;
+        }
+
         /// <summary>Writes a parameter and logs it.</summary>
         public void Write(string strName, object objValue)
         {
@@ -89,6 +109,21 @@ namespace DRAVEVIO.DTM500.Library
                 return (float)dblValue;
             }
             return strValue;
+        }
+
+        private static List<KeyValuePair<int, string>> ParseEnumeration(string strValue)
+        {
+            List<KeyValuePair<int, string>> objEntries = new List<KeyValuePair<int, string>>();
+            foreach (string strEntry in strValue.Split(';'))
+            {
+                string[] strParts = strEntry.Trim().Split(new[] { ' ' }, 2);
+                int intCode;
+                if (int.TryParse(strParts[0], NumberStyles.Integer, CultureInfo.InvariantCulture, out intCode))
+                {
+                    objEntries.Add(new KeyValuePair<int, string>(intCode, strParts.Length > 1 ? strParts[1].Trim() : strParts[0]));
+                }
+            }
+            return objEntries;
         }
 
         private static string Format(object objValue)

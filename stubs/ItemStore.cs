@@ -380,13 +380,20 @@ namespace DRAVEVIO.DTM500.Library
             return GeneralCodes.OK;
         }
 
-        /// <summary>Starts a view: registers it, hands it this store and shows it.</summary>
+        /// <summary>
+        /// Starts a view: registers it, hands it this store and shows it. The Easy Setup applet started online then
+        /// uploads its values (the EasySetUp_Upload sequence, which the view runs again after a mains frequency reset).
+        /// </summary>
         public GeneralCodes fncStartFormbyRef(ref IView objView, string strClassName)
         {
             GeneralCodes enmResult = fncRegisterView(objView);
             if (enmResult == GeneralCodes.OK)
             {
                 objView.Show();
+                if (strClassName == "FEX100DP.EasySetup" && Equals(Item("&&private&&Connect").Value, (int)ConnectState.ConnectState_Connected))
+                {
+                    enmResult = RunSequence("EasySetUp_Upload", false);
+                }
             }
             return enmResult;
         }

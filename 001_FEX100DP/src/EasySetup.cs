@@ -922,6 +922,7 @@ namespace FEX100DP
                 // FEXHelper fields are static, so every view using the helper sees the references
                 // of the view initialized last.
                 FEXHelper.objAlwaysView = objAlwaysView;
+                FEXHelper.objDebugger = objDebugger;
                 objIView = this;
                 //Register this view with FDT.
                 bRetVal = objFDTManagerRef.InvokeSVAppletRegisterView(ref objIView,invokeId, functionCall);

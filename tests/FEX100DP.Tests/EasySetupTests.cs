@@ -1,0 +1,184 @@
+using System;
+using System.Diagnostics;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+using Xunit;
+
+namespace FEX100DP.Tests
+{
+	/// <summary>
+	/// Job E1: Easy Setup opened as the example opens it (Init with the stand-in DTM object, in a window of its own),
+	/// and the bound-control rules it rests on. Views share FEXHelper's statics: view tests run one at a time.
+	/// </summary>
+	[Collection("Views")]
+	public sealed class EasySetupTests : IDisposable
+	{
+		#region Fields
+
+		private readonly AlwaysView objAlwaysView = new AlwaysView();
+		private readonly DtmObject objDtm;
+		private readonly Form frmView = new Form();
+		private readonly EasySetup objView = new EasySetup();
+
+		#endregion
+
+		public EasySetupTests()
+		{
+			objDtm = new DtmObject(objAlwaysView);
+		}
+
+		public void Dispose()
+		{
+			if (frmView.Visible)
+			{
+				((IDtmActiveXControl)objView).PrepareToRelease();
+			}
+			frmView.Dispose();
+		}
+
+		#region Tests
+
+		/// <summary>
+		/// E1: the fields hold the device's values; a Qmax edit makes AlwaysView recompute the full-scale frequency the
+		/// field shows; one above the range's upper item is refused and the field shows the stored value again; Save
+		/// writes the edit to the device.
+		/// </summary>
+		[Fact]
+		public void E1_ShowsDeviceValuesAndQmaxDrivesFullScaleFrequency()
+		{
+			Open();
+			Assert.Equal(100.0.ToString("F5", CultureInfo.CurrentCulture), Find<DTGLabelTextUnit>("txtQmax").Text);
+			Assert.Equal("m3/h", Find<DTGLabelTextUnit>("txtQmax").CaptionUnit);
+			Assert.Equal("m3/h", Find<DTGLblCmbUnit>("cboQFlowrateUnit").SelectedItem.ToString());
+			Assert.Equal("m3", Find<DTGLblCmbUnit>("cboVolumeandPulseUnit").SelectedItem.ToString());
+			Assert.Equal("50 Hz", Find<DTGLblCmbUnit>("cboMainsFrequency").SelectedItem.ToString());
+			Assert.Equal(27.7778, Shown("txtFullscaleFrequency"), 3);
+
+			Edit("txtQmax", 500.0);
+			Assert.Equal(100.0, Stored("TB1.Q_MAX"));
+			Assert.Equal(100.0.ToString("F5", CultureInfo.CurrentCulture), Find<DTGLabelTextUnit>("txtQmax").Text);
+			Edit("txtQmax", 180.0);
+			Assert.Equal(50.0, Shown("txtFullscaleFrequency"), 3);
+
+			objDtm.SaveToDevice();
+			Assert.Equal(180.0, Convert.ToDouble(objDtm.ItemManager.Device.Read("TB1.Q_MAX")), 3);
+		}
+
+		/// <summary>
+		/// E1: pulse mode 1 (frequency) enables the full-scale frequency and greys pulses per unit, 0 the reverse; MID
+		/// status 2 greys the volume and pulse unit.
+		/// </summary>
+		[Theory]
+		[InlineData(0, 0)]
+		[InlineData(1, 2)]
+		public void E1_PulseModeAndMidStatusRules(int intPulseMode, int intMidStatus)
+		{
+			objDtm.ItemManager.Device.Write("TB3.PULSE_MODE", intPulseMode);
+			objDtm.ItemManager.Device.Write("TB2.MID_STATUS", intMidStatus);
+			Open();
+			Assert.Equal(intPulseMode == 1, Find<Control>("txtFullscaleFrequency").Enabled);
+			Assert.Equal(intPulseMode == 0, Find<Control>("txtPulsesperUnit").Enabled);
+			Assert.Equal(intMidStatus != 2, Find<Control>("cboVolumeandPulseUnit").Enabled);
+		}
+
+		/// <summary>
+		/// E1: Reset writes the chosen mains frequency to the device, greys the groups while the bar fills and at its
+		/// end writes the frequency captured at Reset back to the item.
+		/// </summary>
+		[Fact]
+		public void E1_ResetWritesMainsFrequencyBack()
+		{
+			Open();
+			Find<DTGLblCmbUnit>("cboMainsFrequency").SelectedIndex = 1;
+			Find<Button>("btnReset").PerformClick();
+			Assert.Equal(60, objDtm.ItemManager.Device.Read("TB1.MAINS_FREQUENCY"));
+			Assert.False(Find<GroupBox>("grpFlow").Enabled);
+
+			// The device answers the reset with its default; the bar's last tick writes the captured value back.
+			objDtm.ItemManager.Put(objDtm.ItemManager.Item("TB1.MAINS_FREQUENCY"), 50, true);
+			Find<ProgressBar>("pbrMainsFrequency").Value = 30;
+			Stopwatch objWatch = Stopwatch.StartNew();
+			while (!Find<GroupBox>("grpFlow").Enabled && objWatch.ElapsedMilliseconds < 8000)
+			{
+				Application.DoEvents();
+			}
+			Assert.True(Find<GroupBox>("grpFlow").Enabled);
+			Assert.Equal(60.0, Stored("TB1.MAINS_FREQUENCY"));
+			Assert.Equal("60 Hz", Find<DTGLblCmbUnit>("cboMainsFrequency").SelectedItem.ToString());
+		}
+
+		/// <summary>
+		/// Combos: entry i of the enumeration is offered when the item's "&amp;&amp;ObjectLimit&amp;&amp;" array has a
+		/// nonzero element i (or there is no array), whatever the entry's code; a new array reaches the combo at once.
+		/// </summary>
+		[Fact]
+		public void ObjectLimitArrayLimitsComboEntries()
+		{
+			using (DTGLblCmbUnit cboMode = new DTGLblCmbUnit { ObjectNameCombo = "TB5.SIMULATION_MODE" })
+			{
+				objDtm.LoadFromDevice();
+				cboMode.Register(objDtm.ItemManager, null);
+				Assert.Equal(9, Entries(cboMode).Length);
+				objDtm.ItemManager.PutOctetsValue(Handle("&&ObjectLimit&&TB5.SIMULATION_MODE"), new byte[] { 255, 0, 0, 0, 255, 255, 0, 0, 255 }, false);
+				Assert.Equal(new[] { "Off", "Pulse output 1", "Pulse output 2", "Logic output 3" }, Entries(cboMode));
+				Assert.Equal("Off", cboMode.SelectedItem.ToString());
+
+				cboMode.SelectedIndex = 3;
+				Assert.Equal(9.0, Stored("TB5.SIMULATION_MODE"));
+			}
+		}
+
+		#endregion
+
+		#region Helpers
+
+		/// <summary>Connect and open Easy Setup as the example does (it starts with an upload of the device's values).</summary>
+		private void Open()
+		{
+			objDtm.Connect();
+			objView.Dock = DockStyle.Fill;
+			frmView.Controls.Add(objView);
+			frmView.Show();
+			Assert.True(((IDtmActiveXControl)objView).Init(Guid.NewGuid().ToString(), "FEX100DP.EasySetup", objDtm));
+		}
+
+		private T Find<T>(string strName) where T : Control
+		{
+			return (T)objView.Controls.Find(strName, true).Single();
+		}
+
+		/// <summary>The user types a value into a text field and leaves it.</summary>
+		private void Edit(string strName, double dblValue)
+		{
+			DTGLabelTextUnit txtField = Find<DTGLabelTextUnit>(strName);
+			txtField.Controls.OfType<TextBox>().Single().Text = dblValue.ToString(CultureInfo.CurrentCulture);
+			txtField.CommitParameterChange();
+		}
+
+		private double Shown(string strName)
+		{
+			return double.Parse(Find<DTGLabelTextUnit>(strName).Text, CultureInfo.CurrentCulture);
+		}
+
+		private double Stored(string strName)
+		{
+			return Convert.ToDouble(objDtm.ItemManager.Item(strName).Value);
+		}
+
+		private int Handle(string strName)
+		{
+			int intHandle;
+			objDtm.ItemManager.GetItemHandle(strName, out intHandle);
+			return intHandle;
+		}
+
+		private static string[] Entries(DTGLblCmbUnit cboField)
+		{
+			return cboField.Controls.OfType<ComboBox>().Single().Items.Cast<object>().Select(o => o.ToString()).ToArray();
+		}
+
+		#endregion
+	}
+}
