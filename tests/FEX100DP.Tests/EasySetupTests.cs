@@ -6,13 +6,15 @@ using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using Xunit;
 
+// The views share FEXHelper's statics and the dialog's test answer: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace FEX100DP.Tests
 {
 	/// <summary>
 	/// Job E1: Easy Setup opened as the example opens it (Init with the stand-in DTM object, in a window of its own),
-	/// and the bound-control rules it rests on. Views share FEXHelper's statics: view tests run one at a time.
+	/// and the bound-control rules it rests on.
 	/// </summary>
-	[Collection("Views")]
 	public sealed class EasySetupTests : IDisposable
 	{
 		#region Fields
@@ -118,6 +120,7 @@ namespace FEX100DP.Tests
 		{
 			using (DTGLblCmbUnit cboMode = new DTGLblCmbUnit { ObjectNameCombo = "TB5.SIMULATION_MODE" })
 			{
+				objDtm.Connect();
 				objDtm.LoadFromDevice();
 				cboMode.Register(objDtm.ItemManager, null);
 				Assert.Equal(9, Entries(cboMode).Length);
