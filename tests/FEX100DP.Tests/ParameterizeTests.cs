@@ -12,7 +12,6 @@ namespace FEX100DP.Tests
 	/// Job P1: the Parameterize view opened as the example opens it (connected, loaded from the device), its pages
 	/// chosen in its tree.
 	/// </summary>
-	[Collection("FEXHelper statics")]
 	public class ParameterizeTests : IDisposable
 	{
 		#region Fields
