@@ -199,7 +199,7 @@ namespace FEX100DP
         #region IDtmActiveXControl
 
         /// <summary>
-        /// Starts the view as Simulation does, then registers the pages (their bound controls first), gives them
+        /// Starts the view as Simulation does, then registers the pages (then their bound controls), gives them
         /// AlwaysView, this view as parent and their captions, and builds the tree.
         /// </summary>
         bool IDtmActiveXControl.Init(string invokeId, string functionCall, IDtm dtm)
@@ -229,10 +229,11 @@ namespace FEX100DP
                 objAnalogInput3.SetParent(this);
                 if (objFDTManagerRef.FetchAppletItemmanager().fncStartFormbyRef(ref objIView, "FEX100DP.Parameterize") != GeneralCodes.OK)
                     return false;
+                // Bound controls last: the pages' rules set precision, units and tooltips before they register.
                 foreach (Control objPage in objPages.Values)
                 {
-                    RegisterBoundControls(objPage, true);
                     objAppletItemManager.fncRegisterView((IView)objPage);
+                    RegisterBoundControls(objPage, true);
                 }
                 objDevice.RefreshUI(objAlwaysView);
                 objDeviceInfo.RefreshUI(objAlwaysView);
