@@ -295,64 +295,41 @@ namespace DRAVEVIO.DTM500.Library
 
     #endregion
 
-    #region DTGLabelTextUnit
+    #region DTGCaptionUnitControl
 
     /// <summary>
-    /// Caption label, text box and unit label showing an item (ObjectNameText) and its unit (ObjectNameUnit).
+    /// The parts the framework's text and combo controls share: caption label, value control and unit label, bound to
+    /// items through an ItemBinding.
     /// </summary>
-    public class DTGLabelTextUnit : UserControl, IRegUnregister
+    public abstract class DTGCaptionUnitControl : UserControl, IRegUnregister
     {
-        private readonly Label lblCaption = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
-        private readonly TextBox txtValue = new TextBox();
-        private readonly Label lblUnit = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
+        protected readonly Label lblCaption = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
+        protected readonly Label lblUnit = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
         private readonly ToolTip objToolTip = new ToolTip();
-        private readonly ItemBinding objBinding;
+        internal readonly ItemBinding objBinding;
         private int intLeftUnit;
-        private bool blnShowing;
-        private bool blnEdited;
 
-        /// <summary>Creates the control with its three parts; Enter or leaving the text box commits the edit.</summary>
-        public DTGLabelTextUnit()
+        /// <summary>Adds the three parts; the binding shows the items' values through ShowValue.</summary>
+        protected DTGCaptionUnitControl()
         {
-            Controls.AddRange(new Control[] { lblCaption, txtValue, lblUnit });
+            Controls.AddRange(new Control[] { lblCaption, ValueControl, lblUnit });
             objBinding = new ItemBinding(ShowValue);
-            txtValue.TextChanged += (objSender, objArgs) => blnEdited |= !blnShowing;
-            txtValue.KeyDown += (objSender, objArgs) =>
-            {
-                if (objArgs.KeyCode == Keys.Enter)
-                {
-                    CommitParameterChange();
-                }
-            };
-            txtValue.Leave += (objSender, objArgs) => CommitParameterChange();
         }
+
+        /// <summary>The text or combo box between caption and unit.</summary>
+        protected abstract Control ValueControl { get; }
+
+        /// <summary>Shows the items' stored values.</summary>
+        protected abstract void ShowValue();
 
         #region Items and display
 
-        /// <summary>Name of the item shown in the text box.</summary>
-        public string ObjectNameText { get; set; }
         /// <summary>Name of the item giving the unit.</summary>
         public string ObjectNameUnit { get; set; }
-        /// <summary>Name of the item giving the display value.</summary>
-        public string ObjectNameDispVal { get; set; }
-        /// <summary>Lower limit of the value.</summary>
-        public string MinLimt { get; set; }
-        /// <summary>Upper limit of the value.</summary>
-        public string MaxLimt { get; set; }
-        /// <summary>Decimal places shown.</summary>
-        public int SetPrecision { get; set; }
-        /// <summary>State icon (no art: nothing is drawn).</summary>
-        public ParameterIcon SetIcon { get; set; }
         /// <summary>Whether the state icon is shown.</summary>
         public bool ShowIcon { get; set; }
-        /// <summary>Whether the text item is registered.</summary>
-        public bool RegisterStatusText { get; set; }
         /// <summary>Whether the unit item is registered.</summary>
         public bool RegisterStatusUnit { get; set; }
-        /// <summary>Refresh cycle of the text item.</summary>
-        public short CycleTimeText { get; set; }
-        /// <summary>Refresh cycle of the unit item.</summary>
-        public short CycleTimeUnit { get; set; }
         /// <summary>Resource key of the caption.</summary>
         public string LabelTextId { get; set; }
         /// <summary>Resource key of the unit.</summary>
@@ -361,8 +338,7 @@ namespace DRAVEVIO.DTM500.Library
         public bool SuppressResize { get; set; }
         /// <summary>Icon of the tool tip.</summary>
         public Image ToolTipIcon { get; set; }
-
-        /// <summary>Tool tip of the text box (shown from Register on).</summary>
+        /// <summary>Tool tip of the value control (shown from Register on).</summary>
         public string ToolTipText { get; set; }
 
         #endregion
@@ -385,16 +361,115 @@ namespace DRAVEVIO.DTM500.Library
         public int LeftLabel { get { return lblCaption.Left; } set { lblCaption.Left = value; } }
         /// <summary>Width of the caption.</summary>
         public int WidthLabel { get { return lblCaption.Width; } set { lblCaption.Width = value; } }
+        /// <summary>Left of the unit (moved right of the value control when they would overlap).</summary>
+        public int LeftUnit { get { return lblUnit.Left; } set { intLeftUnit = value; PlaceUnit(); } }
+        /// <summary>Width of the unit.</summary>
+        public int WidthUnit { get { return lblUnit.Width; } set { lblUnit.Width = value; } }
+        /// <summary>Back colour of the value control.</summary>
+        public Color BackColorControl { get { return ValueControl.BackColor; } set { ValueControl.BackColor = value; } }
+
+        /// <summary>Keeps the unit right of the value control.</summary>
+        protected void PlaceUnit()
+        {
+            lblUnit.Left = Math.Max(intLeftUnit, ValueControl.Right + 2);
+        }
+
+        #endregion
+
+        #region Register
+
+        /// <summary>Registers the control's items.</summary>
+        public abstract GeneralCodes Register(IAppletItemManager objAppletItemManager, IResource objResource);
+
+        /// <summary>Caption from LabelTextId through the view's resources; the tool tip.</summary>
+        protected void ApplyCaptionAndToolTip(IResource objResource)
+        {
+            lblCaption.Text = ItemBinding.Resource(objResource, LabelTextId, lblCaption.Text);
+            objToolTip.SetToolTip(ValueControl, ToolTipText);
+        }
+
+        /// <summary>Unregisters the control's items.</summary>
+        public GeneralCodes UnRegister()
+        {
+            objBinding.UnRegister();
+            return GeneralCodes.OK;
+        }
+
+        /// <summary>Unregisters before the control goes.</summary>
+        protected override void Dispose(bool blnDisposing)
+        {
+            if (blnDisposing)
+            {
+                objBinding.UnRegister();
+            }
+            base.Dispose(blnDisposing);
+        }
+
+        #endregion
+    }
+
+    #endregion
+
+    #region DTGLabelTextUnit
+
+    /// <summary>
+    /// Caption label, text box and unit label showing an item (ObjectNameText) and its unit (ObjectNameUnit).
+    /// </summary>
+    public class DTGLabelTextUnit : DTGCaptionUnitControl
+    {
+        private readonly TextBox txtValue = new TextBox();
+        private bool blnShowing;
+        private bool blnEdited;
+
+        /// <summary>The text box.</summary>
+        protected override Control ValueControl
+        {
+            get { return txtValue; }
+        }
+
+        /// <summary>Creates the control with its three parts; Enter or leaving the text box commits the edit.</summary>
+        public DTGLabelTextUnit()
+        {
+            txtValue.TextChanged += (objSender, objArgs) => blnEdited |= !blnShowing;
+            txtValue.KeyDown += (objSender, objArgs) =>
+            {
+                if (objArgs.KeyCode == Keys.Enter)
+                {
+                    CommitParameterChange();
+                }
+            };
+            txtValue.Leave += (objSender, objArgs) => CommitParameterChange();
+        }
+
+        #region Items and display
+
+        /// <summary>Name of the item shown in the text box.</summary>
+        public string ObjectNameText { get; set; }
+        /// <summary>Name of the item giving the display value.</summary>
+        public string ObjectNameDispVal { get; set; }
+        /// <summary>Lower limit of the value.</summary>
+        public string MinLimt { get; set; }
+        /// <summary>Upper limit of the value.</summary>
+        public string MaxLimt { get; set; }
+        /// <summary>Decimal places shown.</summary>
+        public int SetPrecision { get; set; }
+        /// <summary>State icon (no art: nothing is drawn).</summary>
+        public ParameterIcon SetIcon { get; set; }
+        /// <summary>Whether the text item is registered.</summary>
+        public bool RegisterStatusText { get; set; }
+        /// <summary>Refresh cycle of the text item.</summary>
+        public short CycleTimeText { get; set; }
+        /// <summary>Refresh cycle of the unit item.</summary>
+        public short CycleTimeUnit { get; set; }
+
+        #endregion
+
+        #region Parts
+
         /// <summary>Left of the text box.</summary>
         public int LeftText { get { return txtValue.Left; } set { txtValue.Left = value; PlaceUnit(); } }
         /// <summary>Width of the text box.</summary>
         public int TextWidth { get { return txtValue.Width; } set { txtValue.Width = value; PlaceUnit(); } }
-        /// <summary>Left of the unit (moved right of the text box when they would overlap).</summary>
-        public int LeftUnit { get { return lblUnit.Left; } set { intLeftUnit = value; PlaceUnit(); } }
-        /// <summary>Width of the unit.</summary>
-        public int WidthUnit { get { return lblUnit.Width; } set { lblUnit.Width = value; } }
-        /// <summary>Back colour of the text box.</summary>
-        public Color BackColorControl { get { return txtValue.BackColor; } set { txtValue.BackColor = value; } }
         /// <summary>Border of the text box.</summary>
         public new BorderStyle BorderStyle { get { return txtValue.BorderStyle; } set { txtValue.BorderStyle = value; } }
         /// <summary>Text of the text box (set by the view: shown, not an edit).</summary>
@@ -428,31 +503,18 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Whether lines wrap.</summary>
         public bool WordWrap { get { return txtValue.WordWrap; } set { txtValue.WordWrap = value; } }
 
-        private void PlaceUnit()
-        {
-            lblUnit.Left = Math.Max(intLeftUnit, txtValue.Right + 2);
-        }
-
         #endregion
 
         #region Register
 
         /// <summary>Registers on the text (or display) item and the unit item; caption and tool tip applied.</summary>
-        public GeneralCodes Register(IAppletItemManager objAppletItemManager, IResource objResource)
+        public override GeneralCodes Register(IAppletItemManager objAppletItemManager, IResource objResource)
         {
-            lblCaption.Text = ItemBinding.Resource(objResource, LabelTextId, lblCaption.Text);
-            objToolTip.SetToolTip(txtValue, ToolTipText);
+            ApplyCaptionAndToolTip(objResource);
             GeneralCodes enmResult = objBinding.Register(objAppletItemManager, ObjectNameText, ObjectNameDispVal, ObjectNameUnit);
             objBinding.Cycle(CycleTimeText, ShownItem);
             objBinding.Cycle(CycleTimeUnit, ObjectNameUnit);
             return enmResult;
-        }
-
-        /// <summary>Unregisters the control's items.</summary>
-        public GeneralCodes UnRegister()
-        {
-            objBinding.UnRegister();
-            return GeneralCodes.OK;
         }
 
         /// <summary>
@@ -486,7 +548,7 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>Shows the stored value (the precision's decimals) and the unit item's text.</summary>
-        private void ShowValue()
+        protected override void ShowValue()
         {
             if (!string.IsNullOrEmpty(ShownItem))
             {
@@ -507,16 +569,6 @@ namespace DRAVEVIO.DTM500.Library
             blnEdited = false;
         }
 
-        /// <summary>Unregisters before the control goes.</summary>
-        protected override void Dispose(bool blnDisposing)
-        {
-            if (blnDisposing)
-            {
-                objBinding.UnRegister();
-            }
-            base.Dispose(blnDisposing);
-        }
-
         #endregion
     }
 
@@ -527,21 +579,20 @@ namespace DRAVEVIO.DTM500.Library
     /// <summary>
     /// Caption label, combo box and unit label showing an enumerated item (ObjectNameCombo).
     /// </summary>
-    public class DTGLblCmbUnit : UserControl, IRegUnregister
+    public class DTGLblCmbUnit : DTGCaptionUnitControl
     {
-        private readonly Label lblCaption = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
         private readonly ComboBox cboValue = new ComboBox();
-        private readonly Label lblUnit = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
-        private readonly ToolTip objToolTip = new ToolTip();
-        private readonly ItemBinding objBinding;
-        private int intLeftUnit;
         private bool blnShowing;
+
+        /// <summary>The combo box.</summary>
+        protected override Control ValueControl
+        {
+            get { return cboValue; }
+        }
 
         /// <summary>Creates the control with its three parts; a selection is written at once.</summary>
         public DTGLblCmbUnit()
         {
-            Controls.AddRange(new Control[] { lblCaption, cboValue, lblUnit });
-            objBinding = new ItemBinding(ShowValue);
             cboValue.SelectedIndexChanged += (objSender, objArgs) =>
             {
                 if (!blnShowing)
@@ -555,62 +606,23 @@ namespace DRAVEVIO.DTM500.Library
 
         /// <summary>Name of the item shown in the combo box.</summary>
         public string ObjectNameCombo { get; set; }
-        /// <summary>Name of the item giving the unit.</summary>
-        public string ObjectNameUnit { get; set; }
         /// <summary>State icon (no art: nothing is drawn).</summary>
         public ComboParameterIcon SetIcon { get; set; }
-        /// <summary>Whether the state icon is shown.</summary>
-        public bool ShowIcon { get; set; }
         /// <summary>Whether the combo item is registered.</summary>
         public bool RegisterStatusCombo { get; set; }
-        /// <summary>Whether the unit item is registered.</summary>
-        public bool RegisterStatusUnit { get; set; }
         /// <summary>Refresh cycle of the combo item.</summary>
         public short CycleTimeCombo { get; set; }
         /// <summary>Whether the value can be edited.</summary>
         public bool Editable { get; set; }
-        /// <summary>Resource key of the caption.</summary>
-        public string LabelTextId { get; set; }
-        /// <summary>Resource key of the unit.</summary>
-        public string UnitTextId { get; set; }
-        /// <summary>Whether resizing is suppressed.</summary>
-        public bool SuppressResize { get; set; }
-        /// <summary>Icon of the tool tip.</summary>
-        public Image ToolTipIcon { get; set; }
-
-        /// <summary>Tool tip of the combo box (shown from Register on).</summary>
-        public string ToolTipText { get; set; }
 
         #endregion
 
         #region Parts
 
-        /// <summary>Caption text.</summary>
-        public string CaptionLabel { get { return lblCaption.Text; } set { lblCaption.Text = value; } }
-        /// <summary>Unit text.</summary>
-        public string CaptionUnit { get { return lblUnit.Text; } set { lblUnit.Text = value; } }
-        /// <summary>Alignment of the caption.</summary>
-        public ContentAlignment AlignmentLabel { get { return lblCaption.TextAlign; } set { lblCaption.TextAlign = value; } }
-        /// <summary>Alignment of the unit.</summary>
-        public ContentAlignment AlignmentUnit { get { return lblUnit.TextAlign; } set { lblUnit.TextAlign = value; } }
-        /// <summary>Whether the caption is shown.</summary>
-        public bool VisibleLabel { get { return lblCaption.Visible; } set { lblCaption.Visible = value; } }
-        /// <summary>Whether the unit is shown.</summary>
-        public bool VisibleUnit { get { return lblUnit.Visible; } set { lblUnit.Visible = value; } }
-        /// <summary>Left of the caption.</summary>
-        public int LeftLabel { get { return lblCaption.Left; } set { lblCaption.Left = value; } }
-        /// <summary>Width of the caption.</summary>
-        public int WidthLabel { get { return lblCaption.Width; } set { lblCaption.Width = value; } }
         /// <summary>Left of the combo box.</summary>
         public int LeftCombo { get { return cboValue.Left; } set { cboValue.Left = value; PlaceUnit(); } }
         /// <summary>Width of the combo box.</summary>
         public int ComboWidth { get { return cboValue.Width; } set { cboValue.Width = value; PlaceUnit(); } }
-        /// <summary>Left of the unit (moved right of the combo box when they would overlap).</summary>
-        public int LeftUnit { get { return lblUnit.Left; } set { intLeftUnit = value; PlaceUnit(); } }
-        /// <summary>Width of the unit.</summary>
-        public int WidthUnit { get { return lblUnit.Width; } set { lblUnit.Width = value; } }
-        /// <summary>Back colour of the combo box.</summary>
-        public Color BackColorControl { get { return cboValue.BackColor; } set { cboValue.BackColor = value; } }
         /// <summary>Selected index.</summary>
         public int SelectedIndex { get { return cboValue.SelectedIndex; } set { cboValue.SelectedIndex = value; } }
         /// <summary>Selected item.</summary>
@@ -648,30 +660,17 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Auto-complete source.</summary>
         public AutoCompleteSource AutoCompleteSource { get { return cboValue.AutoCompleteSource; } set { cboValue.AutoCompleteSource = value; } }
 
-        private void PlaceUnit()
-        {
-            lblUnit.Left = Math.Max(intLeftUnit, cboValue.Right + 2);
-        }
-
         #endregion
 
         #region Register
 
         /// <summary>Registers on the combo item, its limit item and the unit item; caption and tool tip applied.</summary>
-        public GeneralCodes Register(IAppletItemManager objAppletItemManager, IResource objResource)
+        public override GeneralCodes Register(IAppletItemManager objAppletItemManager, IResource objResource)
         {
-            lblCaption.Text = ItemBinding.Resource(objResource, LabelTextId, lblCaption.Text);
-            objToolTip.SetToolTip(cboValue, ToolTipText);
+            ApplyCaptionAndToolTip(objResource);
             GeneralCodes enmResult = objBinding.Register(objAppletItemManager, ObjectNameCombo, ItemBinding.LimitOf(ObjectNameCombo), ObjectNameUnit);
             objBinding.Cycle(CycleTimeCombo, ObjectNameCombo);
             return enmResult;
-        }
-
-        /// <summary>Unregisters the control's items.</summary>
-        public GeneralCodes UnRegister()
-        {
-            objBinding.UnRegister();
-            return GeneralCodes.OK;
         }
 
         /// <summary>Writes the selected entry's code to the item when it differs from the stored one.</summary>
@@ -689,7 +688,7 @@ namespace DRAVEVIO.DTM500.Library
         /// Fills the combo with the entries the item's enumeration offers (without one: the stored value alone), selects
         /// the stored code and shows the unit item's text.
         /// </summary>
-        private void ShowValue()
+        protected override void ShowValue()
         {
             if (string.IsNullOrEmpty(ObjectNameCombo))
             {
@@ -721,16 +720,6 @@ namespace DRAVEVIO.DTM500.Library
             {
                 lblUnit.Text = strUnit;
             }
-        }
-
-        /// <summary>Unregisters before the control goes.</summary>
-        protected override void Dispose(bool blnDisposing)
-        {
-            if (blnDisposing)
-            {
-                objBinding.UnRegister();
-            }
-            base.Dispose(blnDisposing);
         }
 
         /// <summary>One entry of the combo: a code and its text.</summary>
