@@ -65,6 +65,7 @@ namespace Example
                 mnuStatus.DropDownItems.Add("FetchDatasetforSingleDataAccess " + enmType, null, (s, e) => Show(FetchDatasetforSingleDataAccess(objStartAlways, enmChosen)));
                 mnuStatus.DropDownItems.Add("VerifyDatasetandUpdateforSingleDataAccess " + enmType, null, (s, e) => Show(VerifyDatasetandUpdateforSingleDataAccess(objStartAlways, enmChosen)));
             }
+            mnuStatus.DropDownItems.Add("PROFIBUS status flags", null, (s, e) => Show("condensed: " + objDtm.ItemManager.Item("&&private&&PROFIBUSCondensedStatus").Value + ", expanded: " + objDtm.ItemManager.Item("&&private&&PROFIBUSExpandedStatus").Value));
             objMenuStrip.Items.Add(mnuStatus);
 
             Controls.Add(txtOutput);

@@ -21,13 +21,16 @@ namespace FEX100DP
         internal static IDlg objDlg;
         internal static DTGDebuggerHelper objDebugger;
         /// <summary>Values of TB2.MID_STATUS; US (2, as DTMConstants.MID_STATUS_LOCKED) locks the units.</summary>
-        internal enum MIDElectronicUnit { US = DTMConstants.MID_STATUS_LOCKED }
+        internal enum MIDElectronicUnit
+        {
+            US = DTMConstants.MID_STATUS_LOCKED
+        }
         #endregion
 
         #region Constructor
         /// <summary>
-        /// This is the only place objDebugger is assigned, and only when an instance is created.
-        /// The catch blocks below log through objDebugger.
+        /// Assigns objDebugger when an instance is created; the views (EasySetup, Simulation, ...) also set it
+        /// when they start. The catch blocks below log through objDebugger.
         /// </summary>
         FEXHelper()
         {

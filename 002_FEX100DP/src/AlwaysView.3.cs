@@ -89,6 +89,9 @@ namespace FEX100DP
                     objDtgItems.PutItemValue("&&private&&PROFIBUSCondensedStatus", true);
                 if (objDtgItems.Register(DataTypeId.BOOLEAN_TYPE, "&&private&&PROFIBUSExpandedStatus", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                     DebugTrace.LogError(COMPONENT_NAME, "Failed to Register private applet item PROFIBUSExpandedStatus");
+                // The device's feature bits set the two PROFIBUS status flags (shadow notifications).
+                if (objDtgItems.Register(DataTypeId.DTG_BYTE_ARRAY, Constants.SVD_OPER_FEATURES_ENABLED, true, DTGSVItemType.SVT_SVVARIABLE) == null)
+                    DebugTrace.LogError(COMPONENT_NAME, "Failed to Register " + Constants.SVD_OPER_FEATURES_ENABLED);
 
                 // Registration of DTG Service View Items
 

@@ -318,6 +318,7 @@ namespace FEX100DP
                             {
                                 blnReadWriteActive = false;
                                 blnAdjustActive = false;
+                                blnAvoidBeforeAdjust = false;
                                 strSequenceName = string.Empty;
                             }
                             break;

@@ -75,7 +75,8 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// A4: a flow-unit change from m3/h to l/s converts Q_MAX.
+		/// A4: a flow-unit change from m3/h to l/s converts Q_MAX; so does a change after an upload in a US unit
+		/// (ft3/s), whose adjust must not leave later conversions off.
 		/// </summary>
 		[Fact]
 		public void A4_FlowUnitChangeConvertsQmax()
@@ -86,6 +87,11 @@ namespace FEX100DP.Tests
 			Put("TB1.Q_MAX", 36.0);
 			Put("TB1.VOLUME_FLOW_UNITS", 1351);
 			Assert.Equal(10.0, Value("TB1.Q_MAX"), 4);
+			objDtm.ItemManager.Device.Write("TB1.VOLUME_FLOW_UNITS", 1356);
+			objDtm.ItemManager.Device.Write("TB1.Q_MAX", 1.0);
+			objDtm.LoadFromDevice();
+			Put("TB1.VOLUME_FLOW_UNITS", 1351);
+			Assert.Equal(28.317, Value("TB1.Q_MAX"), 2);
 		}
 
 		/// <summary>
@@ -99,6 +105,19 @@ namespace FEX100DP.Tests
 			Assert.Equal("FT-101", objDtm.ItemManager.Item("&&private_PM&&TagName").Value);
 			objDtm.PutFrameItem("&&private_PM&&TagName", "ft-102 line");
 			Assert.Equal("FT-102 L", objDtm.ItemManager.Item("TAG").Value);
+		}
+
+		/// <summary>
+		/// A5: the device's feature bits set the PROFIBUS condensed and expanded status flags.
+		/// </summary>
+		[Fact]
+		public void A5_FeatureBitsSetProfibusStatusFlags()
+		{
+			objDtm.ItemManager.Device.Write("PB__FEATURE__Enabled", new int[] { 2, 0, 0, 0 });
+			objDtm.Connect();
+			objDtm.LoadFromDevice();
+			Assert.Equal(false, objDtm.ItemManager.Item("&&private&&PROFIBUSCondensedStatus").Value);
+			Assert.Equal(true, objDtm.ItemManager.Item("&&private&&PROFIBUSExpandedStatus").Value);
 		}
 
 		/// <summary>
@@ -137,6 +156,14 @@ namespace FEX100DP.Tests
 			Assert.Equal(DeviceStatusFlag.eErrorDevice, enmStatus);
 			Assert.Contains(objInfo, i => i.name == "RAM Error in Transmitter");
 			Assert.True(objStartAlways.VerifyDataset());
+			Put("TB1.PROBE_INSERTION_FACTOR", 0.95);
+			DatasetItem[] objDataset = null;
+			Assert.True(objStartAlways.FetchDatasetforDiagnosisComparison(ref objDataset));
+			Assert.Contains(objDataset, d => d.Parameter == "TB1.PROBE_INSERTION_FACTOR" && d.Value == 0.95f.ToString());
+			Assert.Contains(objDataset, d => d.Parameter == "TAG" && d.Value == "FT-101");
+			objDataset = new DatasetItem[] { new DatasetItem { Parameter = "TB1.PROBE_INSERTION_FACTOR" } };
+			Assert.True(objStartAlways.VerifyDatasetandUpdateforSingleDataAccess(ref objDataset, ref objInfo, SingleDataAccessType.Upload));
+			Assert.Equal(0.95, Value("TB1.PROBE_INSERTION_FACTOR"), 4);
 			Put("TB1.PROBE_PIPE_BORE", 9999.0);
 			Assert.False(objStartAlways.VerifyDataset());
 		}
