@@ -14,26 +14,54 @@ namespace FEX100DP
     /// The Diagnosis view: the tree of the diagnosis configuration file's nodes, one DiagNodeProperties each, shown
     /// as the overview (active alarms with cause and action, the worst state and the NAMUR status at the root).
     /// </summary>
-    public sealed class Diagnosis : UserControl, IView, IDtmActiveXControl
+    public sealed partial class Diagnosis : UserControl, IView, IDtmActiveXControl
     {
         #region Variables definitions
 
+        /// <summary>
+        /// View name.
+        /// </summary>
         private const string COMPONENT_NAME = "FEX100-Diagnosis";
+        /// <summary>
+        /// Debugger reference.
+        /// </summary>
         private static DTGDebuggerHelper objDebugger;
+        /// <summary>
+        /// FDT manager reference.
+        /// </summary>
         private IFDTManagerCallback objFDTManagerRef;
+        /// <summary>
+        /// Always View reference.
+        /// </summary>
         private IAlwaysView objAlwaysView;
+        /// <summary>
+        /// SVItems reference.
+        /// </summary>
         private DTGSVItems objSvItems;
+        /// <summary>
+        /// Dialog manager reference (installation root).
+        /// </summary>
         private IDlg objDlg;
+        /// <summary>
+        /// Invoke ID received as part of initialization.
+        /// </summary>
         private string strInvokeID;
+        /// <summary>
+        /// Set by PrepareToRelease: the release items then do not close the view again.
+        /// </summary>
         private bool blnPrepareFlg;
+        /// <summary>
+        /// Cleanup has run.
+        /// </summary>
         private bool blnDisposed;
+        /// <summary>
+        /// The properties of the tree's nodes, in file order.
+        /// </summary>
         private readonly List<DiagNodeProperties> lstDiagNodes = new List<DiagNodeProperties>();
-        private RadTreeView radTreeView1;
-        private ImageList imageList1;
 
         #endregion
 
-        #region Constructor and layout
+        #region Constructor
 
         /// <summary>
         /// Creates the view; it stays hidden until Init succeeds.
@@ -42,27 +70,12 @@ namespace FEX100DP
         {
             objDebugger = DTGDebuggerHelper.GetInstance;
             InitializeComponent();
-            Visible = false;
-        }
-
-        /// <summary>
-        /// The tree over the whole view; one blank placeholder image per ImageListIconIndex.
-        /// </summary>
-        private void InitializeComponent()
-        {
-            imageList1 = new ImageList();
+            // The icons are not here: one blank placeholder per ImageListIconIndex.
             for (int intIndex = 0; intIndex <= (int)ImageListIconIndex.Fail; intIndex++)
             {
                 imageList1.Images.Add(new Bitmap(16, 16));
             }
-            radTreeView1 = new RadTreeView();
-            radTreeView1.Name = "radTreeView1";
-            radTreeView1.Dock = DockStyle.Fill;
-            radTreeView1.ImageList = imageList1;
-            radTreeView1.ShowLines = true;
-            Controls.Add(radTreeView1);
-            Name = "Diagnosis";
-            Size = new Size(600, 500);
+            Visible = false;
         }
 
         #endregion
@@ -129,6 +142,8 @@ namespace FEX100DP
         /// <summary>
         /// The device values were read (DiagnosisUpload): the overview follows them.
         /// </summary>
+        /// <param name="sender">AlwaysView.</param>
+        /// <param name="e">The sequence's result.</param>
         private void objAlwaysView_DiagnosisReadSequenceCompleted(object sender, CustomEventArgs e)
         {
             if (InvokeRequired)
@@ -144,6 +159,8 @@ namespace FEX100DP
         /// <summary>
         /// A node shows an active diagnosis: handed on as CustomDiagnosisInfo to the UI thread.
         /// </summary>
+        /// <param name="objNode">The node.</param>
+        /// <param name="intValue">Its diagnosis item's value.</param>
         private void objProperties_RadTreeNodeData(RadTreeNode objNode, int intValue)
         {
             CustomDiagnosisInfo objInfo = new CustomDiagnosisInfo(objNode, intValue);
@@ -160,6 +177,8 @@ namespace FEX100DP
         /// <summary>
         /// Logs the node and value of an active diagnosis.
         /// </summary>
+        /// <param name="sender">The view.</param>
+        /// <param name="e">Node and value.</param>
         private void ShowDiagnosisInfo(object sender, CustomDiagnosisInfo e)
         {
             objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Informational, "Diagnosis active: " + e.RadTreeNodeInfo.Name + " = " + e.Value);
@@ -169,12 +188,21 @@ namespace FEX100DP
 
         #region IView Members
 
+        /// <summary>
+        /// Initializes IView: the item list, the read event and the FDT and release items.
+        /// </summary>
+        /// <param name="lViewHandle">View handle.</param>
+        /// <param name="clsAppletItemManager">AppletItemManager interface.</param>
+        /// <returns>ViewResult.OK on success, Error otherwise.</returns>
         ViewResult IView.SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
         {
             try
             {
                 objSvItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
-                if (objDlg == null) objDlg = Dlg.GetInstance;
+                if (objDlg == null)
+                {
+                    objDlg = Dlg.GetInstance;
+                }
                 objAlwaysView.DiagnosisReadSequenceCompleted += objAlwaysView_DiagnosisReadSequenceCompleted;
                 bool blnReturn = objSvItems.RegisterFDTItems();
                 blnReturn &= objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", false, DTGSVItemType.NonName) != null;
@@ -188,19 +216,36 @@ namespace FEX100DP
             }
         }
 
+        /// <summary>
+        /// An item changed: the release items close the view, the diagnosis items go to their nodes' handlers.
+        /// </summary>
+        /// <param name="lAppletItemHandle">Handle.</param>
+        /// <param name="bShadowValue">IsShadowValue.</param>
+        /// <param name="lStateInfo">StateInfo.</param>
+        /// <param name="lUserlong">Userlong.</param>
+        /// <returns>ViewResult.Error for an unknown item, OK otherwise.</returns>
         ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
         {
             try
             {
-                if (objSvItems == null) return ViewResult.Error;
+                if (objSvItems == null)
+                {
+                    return ViewResult.Error;
+                }
                 DTGSVItem objItem = objSvItems.GetItemByHandle(lAppletItemHandle);
-                if (objItem == null) return ViewResult.Error;
+                if (objItem == null)
+                {
+                    return ViewResult.Error;
+                }
                 object objValue = objSvItems.GetItemCurrentValue(objItem);
                 switch (objItem.ItemName)
                 {
                     case "&&private&&PreparetoReleaseComm":
                     case "&&private&&PreparetoRelease":
-                        if (Convert.ToBoolean(objValue) && !blnPrepareFlg) objSvItems.CloseActivex(strInvokeID);
+                        if (Convert.ToBoolean(objValue) && !blnPrepareFlg)
+                        {
+                            objSvItems.CloseActivex(strInvokeID);
+                        }
                         break;
                     default:
                         // The diagnosis items of the nodes: their handlers note the change.
@@ -216,16 +261,28 @@ namespace FEX100DP
             }
         }
 
+        /// <summary>
+        /// IDtmActiveXEvents: nothing to do.
+        /// </summary>
+        /// <returns>ViewResult.OK.</returns>
         ViewResult IView.Show()
         {
             return ViewResult.OK;
         }
 
+        /// <summary>
+        /// IDtmActiveXEvents: nothing to do.
+        /// </summary>
+        /// <returns>ViewResult.OK.</returns>
         ViewResult IView.Hide()
         {
             return ViewResult.OK;
         }
 
+        /// <summary>
+        /// IDtmActiveXEvents: releases the view's items (Cleanup).
+        /// </summary>
+        /// <returns>ViewResult.OK.</returns>
         ViewResult IView.Destroy()
         {
             Cleanup();
@@ -240,11 +297,18 @@ namespace FEX100DP
         /// Registers the view, starts it (SetAppletItemManagRef), builds the tree and, when connected, reads the
         /// diagnosis values (DiagnosisUpload; its end rebuilds the overview).
         /// </summary>
+        /// <param name="invokeId">Invoke ID of the view.</param>
+        /// <param name="functionCall">The function called (FEX100DP.Diagnosis).</param>
+        /// <param name="dtm">The DTM object (an IFDTManagerCallback).</param>
+        /// <returns>true when the view started, false otherwise.</returns>
         bool IDtmActiveXControl.Init(string invokeId, string functionCall, IDtm dtm)
         {
             try
             {
-                if (dtm == null) return false;
+                if (dtm == null)
+                {
+                    return false;
+                }
                 objFDTManagerRef = dtm as IFDTManagerCallback;
                 objAlwaysView = (IAlwaysView)objFDTManagerRef.FetchStartAlwaysView();
                 IView objIView = this;
@@ -254,10 +318,16 @@ namespace FEX100DP
                     return false;
                 }
                 IAppletItemManager objAppManager = objFDTManagerRef.FetchAppletItemmanager();
-                if (objAppManager.fncStartFormbyRef(ref objIView, "FEX100DP.Diagnosis") != GeneralCodes.OK) return false;
+                if (objAppManager.fncStartFormbyRef(ref objIView, "FEX100DP.Diagnosis") != GeneralCodes.OK)
+                {
+                    return false;
+                }
                 strInvokeID = invokeId;
                 MakeTree();
-                if (objAlwaysView.IsConnected) objAlwaysView.ForceSequence("DiagnosisUpload", true);
+                if (objAlwaysView.IsConnected)
+                {
+                    objAlwaysView.ForceSequence("DiagnosisUpload", true);
+                }
                 Visible = true;
                 return true;
             }
@@ -268,6 +338,10 @@ namespace FEX100DP
             }
         }
 
+        /// <summary>
+        /// The frame releases the view: the release items then do not close it again; Cleanup.
+        /// </summary>
+        /// <returns>true.</returns>
         bool IDtmActiveXControl.PrepareToRelease()
         {
             blnPrepareFlg = true;
@@ -285,9 +359,15 @@ namespace FEX100DP
         /// </summary>
         private void Cleanup()
         {
-            if (blnDisposed) return;
+            if (blnDisposed)
+            {
+                return;
+            }
             blnDisposed = true;
-            if (objAlwaysView != null) objAlwaysView.DiagnosisReadSequenceCompleted -= objAlwaysView_DiagnosisReadSequenceCompleted;
+            if (objAlwaysView != null)
+            {
+                objAlwaysView.DiagnosisReadSequenceCompleted -= objAlwaysView_DiagnosisReadSequenceCompleted;
+            }
             foreach (DiagNodeProperties objProperties in lstDiagNodes)
             {
                 objProperties.RadTreeNodeDataHandler -= objProperties_RadTreeNodeData;
