@@ -28,48 +28,38 @@ namespace FEX100DP.Tests
 		#region Tests
 
 		/// <summary>
-		/// D1: two alarms set show with cause and action, the root gives the NAMUR failure; once both read 0 they are
-		/// hidden and the root reads OK.
+		/// D1: the alarms set show with cause and action, the worst state rolls up to the root (failure of RAM over out
+		/// of specification of high flow over maintenance of accuracy, in the high flow's group) and falls back as each
+		/// reads 0 and is hidden, until the root reads OK.
 		/// </summary>
 		[Fact]
 		public void D1_AlarmsShowCauseAndActionThenOk()
 		{
 			objDtm.ItemManager.Device.Write("RAMError", 1);
+			objDtm.ItemManager.Device.Write("AccuracyWarningError", 1);
 			Open();
 			Assert.Equal("DTM_HEALTH : DTM_NAMUR_FAILURE", objTree.Nodes[0].Text);
+			Assert.Equal((int)ImageListIconIndex.Fail, objTree.Nodes[0].ImageIndex);
+			Assert.Equal((int)ImageListIconIndex.OutOfSpecs, Node("Operating_conditions").ImageIndex);
 			Assert.Equal(new[] { "DTM_DIAG_POSS_CAUSE: FEX_Diag_RAMError_Cause", "DTM_DIAG_SUGG_ACT: FEX_Diag_RAMError_Action" },
 				Node("RAMError").Nodes.Select(n => n.Text));
 			Assert.Equal(new[] { "DTM_DIAG_POSS_CAUSE: FEX_Diag_HighFlowAlarmError_Cause", "DTM_DIAG_SUGG_ACT: FEX_Diag_HighFlowAlarmError_Action" },
 				Node("HighFlowAlarmError").Nodes.Select(n => n.Text));
 			Assert.Null(Node("ROMError"));
 
-			Read(("RAMError", 0), ("HighFlowAlarmError", 0));
-			Assert.Null(Node("RAMError"));
-			Assert.Null(Node("HighFlowAlarmError"));
-			Assert.Equal("DTM_HEALTH : DTM_NAMUR_OK", objTree.Nodes[0].Text);
-			Assert.Equal((int)ImageListIconIndex.OK, objTree.Nodes[0].ImageIndex);
-		}
-
-		/// <summary>
-		/// The worst icon rolls up through the group to the root, and falls back when the worst alarm clears: failure
-		/// (RAM) over out of specification (high flow) over maintenance (accuracy, in the high flow's group).
-		/// </summary>
-		[Fact]
-		public void WorstStateRollsUpToRoot()
-		{
-			objDtm.ItemManager.Device.Write("RAMError", 1);
-			objDtm.ItemManager.Device.Write("AccuracyWarningError", 1);
-			Open();
-			Assert.Equal((int)ImageListIconIndex.Fail, objTree.Nodes[0].ImageIndex);
-			Assert.Equal((int)ImageListIconIndex.OutOfSpecs, Node("Operating_conditions").ImageIndex);
-
 			Read(("RAMError", 0));
+			Assert.Null(Node("RAMError"));
 			Assert.Equal((int)ImageListIconIndex.OK, Node("Hardware_Status_Transmitter").ImageIndex);
 			Assert.Equal("DTM_HEALTH : DTM_NAMUR_OUT_OF_SPECIFICATION", objTree.Nodes[0].Text);
 
 			Read(("HighFlowAlarmError", 0));
+			Assert.Null(Node("HighFlowAlarmError"));
 			Assert.Equal((int)ImageListIconIndex.Maintenance, Node("Operating_conditions").ImageIndex);
 			Assert.Equal("DTM_HEALTH : DTM_NAMUR_MAINTENANCE_REQUEST", objTree.Nodes[0].Text);
+
+			Read(("AccuracyWarningError", 0));
+			Assert.Equal("DTM_HEALTH : DTM_NAMUR_OK", objTree.Nodes[0].Text);
+			Assert.Equal((int)ImageListIconIndex.OK, objTree.Nodes[0].ImageIndex);
 		}
 
 		#endregion
