@@ -813,62 +813,12 @@ namespace DRAVEVIO.DTM500.Library
     #region DTGCheckBox
 
     /// <summary>
-    /// Check box; setting CheckState raises CheckStateChanged at once. Bound (ObjectNameCheckBox), it is checked while
-    /// the item is nonzero (or true) and writes 1 or 0 (true or false) when the user checks it.
+    /// Check box with its text (CheckBoxText); setting CheckState raises CheckStateChanged at once.
     /// </summary>
-    public class DTGCheckBox : CheckBox, IRegUnregister
+    public class DTGCheckBox : CheckBox
     {
-        private readonly ItemBinding objBinding;
-        private bool blnShowing;
-
-        /// <summary>Creates the check box.</summary>
-        public DTGCheckBox()
-        {
-            objBinding = new ItemBinding(ShowValue);
-            CheckedChanged += (objSender, objArgs) =>
-            {
-                if (!blnShowing && objBinding.IsRegistered)
-                {
-                    objBinding.Write(ObjectNameCheckBox, objBinding.Value(ObjectNameCheckBox) is bool ? (object)Checked : Checked ? 1 : 0);
-                }
-            };
-        }
-
         /// <summary>Text beside the box.</summary>
         public string CheckBoxText { get { return Text; } set { Text = value; } }
-        /// <summary>Name of the item shown.</summary>
-        public string ObjectNameCheckBox { get; set; }
-
-        /// <summary>Registers on the item.</summary>
-        public GeneralCodes Register(IAppletItemManager objAppletItemManager, IResource objResource)
-        {
-            return objBinding.Register(objAppletItemManager, ObjectNameCheckBox);
-        }
-
-        /// <summary>Unregisters the item.</summary>
-        public GeneralCodes UnRegister()
-        {
-            objBinding.UnRegister();
-            return GeneralCodes.OK;
-        }
-
-        private void ShowValue()
-        {
-            object objValue = objBinding.Value(ObjectNameCheckBox);
-            blnShowing = true;
-            Checked = objValue != null && !ItemBinding.Same(objValue, 0) && !ItemBinding.Same(objValue, false);
-            blnShowing = false;
-        }
-
-        /// <summary>Unregisters before the box goes.</summary>
-        protected override void Dispose(bool blnDisposing)
-        {
-            if (blnDisposing)
-            {
-                objBinding.UnRegister();
-            }
-            base.Dispose(blnDisposing);
-        }
     }
 
     #endregion

@@ -23,14 +23,12 @@ namespace DRAVEVIO.DTM500.Library
         public DTGSVItem(string strName, DataTypeId enmType, int intGroup, bool blnShadow)
         {
             ItemName = strName;
-            DataType = enmType;
             GroupHandle = intGroup;
             Shadow = blnShadow;
         }
 
         public string ItemName { get; private set; }
         public int ItemHandle { get; internal set; }
-        public DataTypeId DataType { get; private set; }
         public DTGSVItemType ItemType { get; set; }
         public int GroupHandle { get; set; }
         public bool Shadow { get; set; }

@@ -1,5 +1,4 @@
-// The project's own constants that its views use and the first commit defines nowhere; written
-// from their callers in this repo.
+// Constants of the configuration pages.
 namespace FEX100DP
 {
     /// <summary>

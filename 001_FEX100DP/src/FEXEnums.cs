@@ -1,5 +1,4 @@
-// The project's own enums that its views use and the first commit defines nowhere; written from
-// their callers in this repo. Block modes are PROFIBUS PA MODE_BLK bit codes (AUTO 8, MAN 16,
+// Enums of the views: block modes, given as PROFIBUS PA MODE_BLK bit codes (AUTO 8, MAN 16,
 // O/S 128: DTMConstants.SIMULATIONMODE_AUTO/_MANUAL, TARGETMODE_OUTOFSERVICE).
 namespace FEX100DP
 {

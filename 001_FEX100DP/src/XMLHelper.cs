@@ -1,5 +1,4 @@
-// The project's own XML helper that DiagNodeProperties calls and the first commit defines
-// nowhere; written from its callers in this repo.
+// Reading of the diagnosis configuration file (DiagNodeProperties).
 using System.Collections.Generic;
 using System.Xml;
 

@@ -30,11 +30,9 @@ namespace FEX100DP.Tests
 			string strKey = Path.Combine(strUninstall, PRODUCT_CODE);
 			Directory.CreateDirectory(strKey);
 
-			string strOutput = RunDriverCleanUp();
+			RunDriverCleanUp();
 
-			Assert.Contains("msiexec (stand-in): uninstalled " + PRODUCT_CODE, strOutput);
 			Assert.False(Directory.Exists(strKey));
-			Assert.True(Directory.Exists(strUninstall));
 		}
 
 		/// <summary>

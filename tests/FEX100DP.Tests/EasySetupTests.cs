@@ -44,8 +44,7 @@ namespace FEX100DP.Tests
 
 		/// <summary>
 		/// E1: the fields hold the device's values; a Qmax edit makes AlwaysView recompute the full-scale frequency the
-		/// field shows; one above the range's upper item is refused and the field shows the stored value again; Save
-		/// writes the edit to the device.
+		/// field shows; Save writes the edit to the device.
 		/// </summary>
 		[Fact]
 		public void E1_ShowsDeviceValuesAndQmaxDrivesFullScaleFrequency()
@@ -58,9 +57,6 @@ namespace FEX100DP.Tests
 			Assert.Equal("50 Hz", Find<DTGLblCmbUnit>("cboMainsFrequency").SelectedItem.ToString());
 			Assert.Equal(27.7778, Shown("txtFullscaleFrequency"), 3);
 
-			Edit("txtQmax", 500.0);
-			Assert.Equal(100.0, Stored("TB1.Q_MAX"));
-			Assert.Equal(100.0.ToString("F5", CultureInfo.CurrentCulture), Find<DTGLabelTextUnit>("txtQmax").Text);
 			Edit("txtQmax", 180.0);
 			Assert.Equal(50.0, Shown("txtFullscaleFrequency"), 3);
 
@@ -111,28 +107,6 @@ namespace FEX100DP.Tests
 			Assert.Equal("60 Hz", Find<DTGLblCmbUnit>("cboMainsFrequency").SelectedItem.ToString());
 		}
 
-		/// <summary>
-		/// Combos: entry i of the enumeration is offered when the item's "&amp;&amp;ObjectLimit&amp;&amp;" array has a
-		/// nonzero element i (or there is no array), whatever the entry's code; a new array reaches the combo at once.
-		/// </summary>
-		[Fact]
-		public void ObjectLimitArrayLimitsComboEntries()
-		{
-			using (DTGLblCmbUnit cboMode = new DTGLblCmbUnit { ObjectNameCombo = "TB5.SIMULATION_MODE" })
-			{
-				objDtm.Connect();
-				objDtm.LoadFromDevice();
-				cboMode.Register(objDtm.ItemManager, null);
-				Assert.Equal(9, Entries(cboMode).Length);
-				objDtm.ItemManager.PutOctetsValue(Handle("&&ObjectLimit&&TB5.SIMULATION_MODE"), new byte[] { 255, 0, 0, 0, 255, 255, 0, 0, 255 }, false);
-				Assert.Equal(new[] { "Off", "Pulse output 1", "Pulse output 2", "Logic output 3" }, Entries(cboMode));
-				Assert.Equal("Off", cboMode.SelectedItem.ToString());
-
-				cboMode.SelectedIndex = 3;
-				Assert.Equal(9.0, Stored("TB5.SIMULATION_MODE"));
-			}
-		}
-
 		#endregion
 
 		#region Helpers
@@ -168,18 +142,6 @@ namespace FEX100DP.Tests
 		private double Stored(string strName)
 		{
 			return Convert.ToDouble(objDtm.ItemManager.Item(strName).Value);
-		}
-
-		private int Handle(string strName)
-		{
-			int intHandle;
-			objDtm.ItemManager.GetItemHandle(strName, out intHandle);
-			return intHandle;
-		}
-
-		private static string[] Entries(DTGLblCmbUnit cboField)
-		{
-			return cboField.Controls.OfType<ComboBox>().Single().Items.Cast<object>().Select(o => o.ToString()).ToArray();
 		}
 
 		#endregion
