@@ -11,21 +11,12 @@ namespace FEX100DP
     /// <summary>
     /// The Parameterize view: a page tree built from the "Parameterize" menu data and the page of the node clicked.
     /// </summary>
-    public sealed class Parameterize : UserControl, IView, IResource, IDtmActiveXControl
+    public sealed partial class Parameterize : UserControl, IView, IResource, IDtmActiveXControl
     {
         #region Fields
 
         private const string COMPONENT_NAME = "FEX100 DP Parameterize";
         private readonly DTGDebuggerHelper objDebugger = DTGDebuggerHelper.GetInstance;
-        private readonly SplitContainer splitContainer1 = new SplitContainer { Size = new Size(1000, 660), Dock = DockStyle.Fill, FixedPanel = FixedPanel.Panel1 };
-        private RadTreeView radTreeView1 = new RadTreeView { Dock = DockStyle.Fill };
-        private readonly Parameterize_Device objDevice = new Parameterize_Device();
-        private readonly Parameterize_DeviceInfo objDeviceInfo = new Parameterize_DeviceInfo();
-        private readonly Parameterize_Diagnostics objDiagnostics = new Parameterize_Diagnostics();
-        private readonly Parameterize_InputOutput objInputOutput = new Parameterize_InputOutput();
-        private readonly Parameterize_Totalizer objTotalizer = new Parameterize_Totalizer();
-        private readonly Analog_Input_1 objAnalogInput1 = new Analog_Input_1();
-        private readonly Analog_Input_3 objAnalogInput3 = new Analog_Input_3();
         private readonly Dictionary<string, UserControl> objPages = new Dictionary<string, UserControl>();
         private IFDTManagerCallback objFDTManagerRef;
         private IAlwaysView objAlwaysView;
@@ -36,11 +27,14 @@ namespace FEX100DP
 
         #endregion
 
+        #region Constructor
+
         /// <summary>
-        /// Lays out the tree and the pages (one shown at a time), keyed by their sections in the menu data.
+        /// Lays out the tree and the pages (one shown at a time) and keys the pages by their sections in the menu data.
         /// </summary>
         public Parameterize()
         {
+            InitializeComponent();
             objPages.Add(DTMConstants.DEVICE_SETUP, objDevice);
             objPages.Add(DTMConstants.DEVICE_INFO, objDeviceInfo);
             objPages.Add(DTMConstants.PRM_DIAGNOSTICS, objDiagnostics);
@@ -48,19 +42,9 @@ namespace FEX100DP
             objPages.Add(DTMConstants.TOTALIZER, objTotalizer);
             objPages.Add(DTMConstants.ANALOG_INPUT1, objAnalogInput1);
             objPages.Add(DTMConstants.ANALOG_INPUT3, objAnalogInput3);
-            Size = new Size(1000, 660);
-            splitContainer1.SplitterDistance = 160;
-            splitContainer1.Panel1.Controls.Add(radTreeView1);
-            foreach (UserControl objPage in objPages.Values)
-            {
-                objPage.Visible = false;
-                objPage.Dock = DockStyle.Fill;
-                objPage.AutoScroll = true;
-                splitContainer1.Panel2.Controls.Add(objPage);
-            }
-            Controls.Add(splitContainer1);
-            radTreeView1.NodeMouseUp += radTreeView1_NodeMouseUp;
         }
+
+        #endregion
 
         #region Pages
 
@@ -79,6 +63,11 @@ namespace FEX100DP
             ShowPage(Convert.ToString(radTreeView1.Nodes[0].Nodes[0].Tag));
         }
 
+        /// <summary>
+        /// Shows the page of the node clicked.
+        /// </summary>
+        /// <param name="sender">The tree.</param>
+        /// <param name="e">The node clicked.</param>
         private void radTreeView1_NodeMouseUp(object sender, RadTreeViewMouseEventArgs e)
         {
             ShowPage(FEXHelper.TreeMouseClick(e, ref radTreeView1, Font));
@@ -88,6 +77,7 @@ namespace FEX100DP
         /// Shows the page of a section; the page left unregisters its cyclic and revision items, the page shown
         /// registers them. The root and unknown sections change nothing.
         /// </summary>
+        /// <param name="strSection">The section of the node clicked.</param>
         private void ShowPage(string strSection)
         {
             UserControl objPage;
@@ -106,31 +96,51 @@ namespace FEX100DP
         /// <summary>
         /// The Register* calls of a page shown (blnEnter) or the UnRegister* calls of a page left.
         /// </summary>
+        /// <param name="objPage">The page.</param>
+        /// <param name="blnEnter">True when the page is shown.</param>
         private void EnterOrLeave(Control objPage, bool blnEnter)
         {
             if (objPage == objDevice)
             {
-                if (blnEnter) objDevice.RegisterSTRevObject(); else objDevice.UnRegisterSTRevObject();
+                if (blnEnter)
+                    objDevice.RegisterSTRevObject();
+                else
+                    objDevice.UnRegisterSTRevObject();
             }
             else if (objPage == objDiagnostics)
             {
-                if (blnEnter) objDiagnostics.RegisterSTRevObject(); else objDiagnostics.UnRegisterSTRevObject();
+                if (blnEnter)
+                    objDiagnostics.RegisterSTRevObject();
+                else
+                    objDiagnostics.UnRegisterSTRevObject();
             }
             else if (objPage == objInputOutput)
             {
-                if (blnEnter) objInputOutput.RegisterCyclicReadValues(); else objInputOutput.UnRegisterCyclicReadValues();
+                if (blnEnter)
+                    objInputOutput.RegisterCyclicReadValues();
+                else
+                    objInputOutput.UnRegisterCyclicReadValues();
             }
             else if (objPage == objTotalizer)
             {
-                if (blnEnter) objTotalizer.RegisterCyclicReadTotalizerValues(); else objTotalizer.UnRegisterCyclicReadTotalizerValues();
+                if (blnEnter)
+                    objTotalizer.RegisterCyclicReadTotalizerValues();
+                else
+                    objTotalizer.UnRegisterCyclicReadTotalizerValues();
             }
             else if (objPage == objAnalogInput1)
             {
-                if (blnEnter) objAnalogInput1.RegisterSTRevObject(); else objAnalogInput1.UnRegisterSTRevObject();
+                if (blnEnter)
+                    objAnalogInput1.RegisterSTRevObject();
+                else
+                    objAnalogInput1.UnRegisterSTRevObject();
             }
             else if (objPage == objAnalogInput3)
             {
-                if (blnEnter) objAnalogInput3.RegisterSTRevObject(); else objAnalogInput3.UnRegisterSTRevObject();
+                if (blnEnter)
+                    objAnalogInput3.RegisterSTRevObject();
+                else
+                    objAnalogInput3.UnRegisterSTRevObject();
             }
         }
 
@@ -138,6 +148,8 @@ namespace FEX100DP
         /// Registers (or unregisters) the bound controls of a page with the store; the cyclic readings are left to
         /// the page's own RegisterCyclicRead* calls.
         /// </summary>
+        /// <param name="objParent">The page or a group of it.</param>
+        /// <param name="blnRegister">True to register, false to unregister.</param>
         private void RegisterBoundControls(Control objParent, bool blnRegister)
         {
             foreach (Control objControl in objParent.Controls)
@@ -165,10 +177,17 @@ namespace FEX100DP
             objTotalizer.UpdateGuiForUserLevel(blnUserLevel, !objAlwaysView.GetFDTLockStatus);
         }
 
+        /// <summary>
+        /// A change of user level or FDT lock: applies it on the UI thread.
+        /// </summary>
+        /// <param name="sender">AlwaysView.</param>
+        /// <param name="e">The event data.</param>
         private void objAlwaysView_UserLevelUpdate(object sender, CustomEventArgs e)
         {
-            if (InvokeRequired) BeginInvoke(new MethodInvoker(UpdateGuiForUserLevel));
-            else UpdateGuiForUserLevel();
+            if (InvokeRequired)
+                BeginInvoke(new MethodInvoker(UpdateGuiForUserLevel));
+            else
+                UpdateGuiForUserLevel();
         }
 
         /// <summary>
@@ -202,6 +221,10 @@ namespace FEX100DP
         /// Starts the view as Simulation does, then registers the pages (then their bound controls), gives them
         /// AlwaysView, this view as parent and their captions, and builds the tree.
         /// </summary>
+        /// <param name="invokeId">The frame's id of this view.</param>
+        /// <param name="functionCall">The function the frame calls.</param>
+        /// <param name="dtm">The DTM object.</param>
+        /// <returns>True when the view started</returns>
         bool IDtmActiveXControl.Init(string invokeId, string functionCall, IDtm dtm)
         {
             try
@@ -255,6 +278,10 @@ namespace FEX100DP
             }
         }
 
+        /// <summary>
+        /// The frame closes the view: releases it.
+        /// </summary>
+        /// <returns>True</returns>
         bool IDtmActiveXControl.PrepareToRelease()
         {
             Cleanup();
@@ -265,6 +292,12 @@ namespace FEX100DP
 
         #region IView
 
+        /// <summary>
+        /// Takes the store and registers the connect state.
+        /// </summary>
+        /// <param name="lViewHandle">The view's handle.</param>
+        /// <param name="clsAppletItemManager">The item store.</param>
+        /// <returns>Returns ViewResult</returns>
         ViewResult IView.SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
         {
             objAppletItemManager = clsAppletItemManager;
@@ -274,6 +307,14 @@ namespace FEX100DP
             return objSvItems.Register(DataTypeId.Int, "&&private&&Connect", false, DTGSVItemType.NonName) == null ? ViewResult.Error : ViewResult.OK;
         }
 
+        /// <summary>
+        /// The connect state changed: the Totalizer page keeps it.
+        /// </summary>
+        /// <param name="lAppletItemHandle">The item's handle.</param>
+        /// <param name="bShadowValue">True for the device value.</param>
+        /// <param name="lStateInfo">The change's state bits.</param>
+        /// <param name="lUserlong">The registration's userLong.</param>
+        /// <returns>Returns ViewResult</returns>
         ViewResult IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
         {
             DTGSVItem objItem = objSvItems == null ? null : objSvItems.GetItemByHandle(lAppletItemHandle);
@@ -282,16 +323,28 @@ namespace FEX100DP
             return ViewResult.OK;
         }
 
+        /// <summary>
+        /// Shows this view.
+        /// </summary>
+        /// <returns>Returns ViewResult</returns>
         ViewResult IView.Show()
         {
             return ViewResult.OK;
         }
 
+        /// <summary>
+        /// Hides this view.
+        /// </summary>
+        /// <returns>Returns ViewResult</returns>
         ViewResult IView.Hide()
         {
             return ViewResult.OK;
         }
 
+        /// <summary>
+        /// Destroys this view: releases it.
+        /// </summary>
+        /// <returns>Returns ViewResult</returns>
         ViewResult IView.Destroy()
         {
             Cleanup();
