@@ -34,8 +34,6 @@ namespace FEX100DP
             this.txtInsertionFactor = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
             this.txtProfileFactor = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
             this.grpTransmitter = new System.Windows.Forms.GroupBox();
-            this.txtSensorType = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
-            this.txtSensorSize = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
             this.txtCalMode = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
             this.txtDriveMode = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
             this.grpCalibrationFactors = new System.Windows.Forms.GroupBox();
@@ -547,64 +545,14 @@ namespace FEX100DP
             // 
             // grpTransmitter
             // 
-            this.grpTransmitter.Controls.Add(this.txtSensorType);
-            this.grpTransmitter.Controls.Add(this.txtSensorSize);
             this.grpTransmitter.Controls.Add(this.txtCalMode);
             this.grpTransmitter.Controls.Add(this.txtDriveMode);
             this.grpTransmitter.Location = new System.Drawing.Point(10, 466);
             this.grpTransmitter.Name = "grpTransmitter";
-            this.grpTransmitter.Size = new System.Drawing.Size(790, 80);
+            this.grpTransmitter.Size = new System.Drawing.Size(790, 54);
             this.grpTransmitter.TabIndex = 5;
             this.grpTransmitter.TabStop = false;
             this.grpTransmitter.Text = "FEX_Transmitter";
-            // 
-            // txtSensorType
-            // 
-            this.txtSensorType.CaptionLabel = "FEX_SensorType";
-            this.txtSensorType.LabelTextId = "FEX_SensorType";
-            this.txtSensorType.LeftText = 155;
-            this.txtSensorType.LeftUnit = 292;
-            this.txtSensorType.Location = new System.Drawing.Point(6, 19);
-            this.txtSensorType.MaxLimt = "";
-            this.txtSensorType.MinLimt = "";
-            this.txtSensorType.Name = "txtSensorType";
-            this.txtSensorType.ObjectNameText = "TB2.SENSOR_TYPE";
-            this.txtSensorType.ObjectNameUnit = "";
-            this.txtSensorType.ReadOnly = true;
-            this.txtSensorType.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NoIcon;
-            this.txtSensorType.SetPrecision = 0;
-            this.txtSensorType.ShowIcon = true;
-            this.txtSensorType.Size = new System.Drawing.Size(380, 20);
-            this.txtSensorType.SuppressResize = true;
-            this.txtSensorType.TabIndex = 18;
-            this.txtSensorType.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtSensorType.TextWidth = 135;
-            this.txtSensorType.VisibleUnit = false;
-            this.txtSensorType.WidthLabel = 150;
-            // 
-            // txtSensorSize
-            // 
-            this.txtSensorSize.CaptionLabel = "FEX_SensorSize";
-            this.txtSensorSize.LabelTextId = "FEX_SensorSize";
-            this.txtSensorSize.LeftText = 155;
-            this.txtSensorSize.LeftUnit = 292;
-            this.txtSensorSize.Location = new System.Drawing.Point(400, 19);
-            this.txtSensorSize.MaxLimt = "";
-            this.txtSensorSize.MinLimt = "";
-            this.txtSensorSize.Name = "txtSensorSize";
-            this.txtSensorSize.ObjectNameText = "TB2.SENSOR_SIZE";
-            this.txtSensorSize.ObjectNameUnit = "";
-            this.txtSensorSize.ReadOnly = true;
-            this.txtSensorSize.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NoIcon;
-            this.txtSensorSize.SetPrecision = 0;
-            this.txtSensorSize.ShowIcon = true;
-            this.txtSensorSize.Size = new System.Drawing.Size(380, 20);
-            this.txtSensorSize.SuppressResize = true;
-            this.txtSensorSize.TabIndex = 19;
-            this.txtSensorSize.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtSensorSize.TextWidth = 135;
-            this.txtSensorSize.VisibleUnit = false;
-            this.txtSensorSize.WidthLabel = 150;
             // 
             // txtCalMode
             // 
@@ -612,7 +560,7 @@ namespace FEX100DP
             this.txtCalMode.LabelTextId = "RES_CalMode";
             this.txtCalMode.LeftText = 155;
             this.txtCalMode.LeftUnit = 292;
-            this.txtCalMode.Location = new System.Drawing.Point(6, 45);
+            this.txtCalMode.Location = new System.Drawing.Point(6, 19);
             this.txtCalMode.MaxLimt = "";
             this.txtCalMode.MinLimt = "";
             this.txtCalMode.Name = "txtCalMode";
@@ -635,7 +583,7 @@ namespace FEX100DP
             this.txtDriveMode.LabelTextId = "FEX_DriveMode";
             this.txtDriveMode.LeftText = 155;
             this.txtDriveMode.LeftUnit = 292;
-            this.txtDriveMode.Location = new System.Drawing.Point(400, 45);
+            this.txtDriveMode.Location = new System.Drawing.Point(400, 19);
             this.txtDriveMode.MaxLimt = "";
             this.txtDriveMode.MinLimt = "";
             this.txtDriveMode.Name = "txtDriveMode";
@@ -662,7 +610,7 @@ namespace FEX100DP
             this.grpCalibrationFactors.Controls.Add(this.txtExcitationCurrent);
             this.grpCalibrationFactors.Controls.Add(this.txtFactoryCurrent);
             this.grpCalibrationFactors.Controls.Add(this.txtFactCutoffNo);
-            this.grpCalibrationFactors.Location = new System.Drawing.Point(10, 552);
+            this.grpCalibrationFactors.Location = new System.Drawing.Point(10, 526);
             this.grpCalibrationFactors.Name = "grpCalibrationFactors";
             this.grpCalibrationFactors.Size = new System.Drawing.Size(790, 132);
             this.grpCalibrationFactors.TabIndex = 6;
@@ -859,7 +807,7 @@ namespace FEX100DP
             this.grpMainsFrequency.Controls.Add(this.btnReset);
             this.grpMainsFrequency.Controls.Add(this.btnStop);
             this.grpMainsFrequency.Controls.Add(this.pbrMainsFrequency);
-            this.grpMainsFrequency.Location = new System.Drawing.Point(10, 690);
+            this.grpMainsFrequency.Location = new System.Drawing.Point(10, 664);
             this.grpMainsFrequency.Name = "grpMainsFrequency";
             this.grpMainsFrequency.Size = new System.Drawing.Size(790, 80);
             this.grpMainsFrequency.TabIndex = 7;
@@ -920,7 +868,7 @@ namespace FEX100DP
             // grpHostPc
             // 
             this.grpHostPc.Controls.Add(this.chkSIUnitsOnly);
-            this.grpHostPc.Location = new System.Drawing.Point(10, 776);
+            this.grpHostPc.Location = new System.Drawing.Point(10, 750);
             this.grpHostPc.Name = "grpHostPc";
             this.grpHostPc.Size = new System.Drawing.Size(790, 54);
             this.grpHostPc.TabIndex = 8;
@@ -944,7 +892,7 @@ namespace FEX100DP
             this.grpBlockParameters.Controls.Add(this.txTag);
             this.grpBlockParameters.Controls.Add(this.txtStatergy);
             this.grpBlockParameters.Controls.Add(this.txtAlertKey);
-            this.grpBlockParameters.Location = new System.Drawing.Point(10, 836);
+            this.grpBlockParameters.Location = new System.Drawing.Point(10, 810);
             this.grpBlockParameters.Name = "grpBlockParameters";
             this.grpBlockParameters.Size = new System.Drawing.Size(790, 106);
             this.grpBlockParameters.TabIndex = 9;
@@ -1065,7 +1013,7 @@ namespace FEX100DP
             this.Controls.Add(this.grpHostPc);
             this.Controls.Add(this.grpBlockParameters);
             this.Name = "Parameterize_Device";
-            this.Size = new System.Drawing.Size(810, 952);
+            this.Size = new System.Drawing.Size(810, 926);
             this.grpUnits.ResumeLayout(false);
             this.grpUnits.PerformLayout();
             this.grpQMax.ResumeLayout(false);
@@ -1093,7 +1041,5 @@ namespace FEX100DP
         #endregion
 
         // Sensor type and size are shown here read-only: the Qmax and probe rules depend on them.
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtSensorType;
-        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtSensorSize;
     }
 }
