@@ -1,6 +1,7 @@
 // Stand-in for the flowmeter on the bus: a table of parameter values loaded from a data file (stubs/device.txt,
-// or the file FEX100DP_DEVICE names). Reads give its values; writes change the table and are logged. The file also
-// holds the device description's enumerations: "NAME.ENUM = code text; code text; ..." (the combos' entries).
+// or the file FEX100DP_DEVICE names). Reads give its values; writes change the table and are logged; a totalizer
+// reset item written sets its totals to 0. The file also holds the device description's enumerations:
+// "NAME.ENUM = code text; code text; ..." (the combos' entries).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -86,6 +87,20 @@ namespace DRAVEVIO.DTM500.Library
             objValues[strName] = objValue;
             DebugTrace.LogError("Device", "wrote " + strName + " = " + Format(objValue));
             FollowTargetMode(strName, objValue);
+            ResetTotals(strName);
+        }
+
+        /// <summary>A write of a reset item sets the totals it names to 0 (TB3.RESET_ALL_VOLUME: all three).</summary>
+        private void ResetTotals(string strName)
+        {
+            foreach (string strTotal in new[] { "FORWARD", "REVERSE", "NET" })
+            {
+                if (strName == "TB3.RESET_VOLUME_" + strTotal || strName == "TB3.RESET_ALL_VOLUME")
+                {
+                    objValues["TB3.VOLUME_" + strTotal] = 0f;
+                    DebugTrace.LogError("Device", "reset TB3.VOLUME_" + strTotal + " = 0");
+                }
+            }
         }
 
         /// <summary>A block takes the target mode written to it: its actual mode (MODE_BLK.Actual or ACTUAL) follows.</summary>

@@ -49,6 +49,8 @@ namespace DRAVEVIO.DTM500.Library
         public object Value;
         public object Shadow;
         public object OldValue;
+        /// <summary>A view put a value since the last write or read: a write sends it even when the device holds it.</summary>
+        public bool PutByView;
         /// <summary>Registrations: view handle, userLong, shadow flag.</summary>
         public readonly List<int[]> Registrations = new List<int[]>();
     }
@@ -119,6 +121,7 @@ namespace DRAVEVIO.DTM500.Library
             {
                 return GeneralCodes.E_FAIL;
             }
+            objItem.PutByView = !blnFromDevice;
             bool blnChanged = !SameValue(objItem.Value, objValue);
             if (blnChanged)
             {

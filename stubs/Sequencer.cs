@@ -172,7 +172,7 @@ namespace DRAVEVIO.DTM500.Library
             Notify(objItem, (int)EventMask.VALUECHANGE);
         }
 
-        /// <summary>A read copies the device's values in; any other sequence writes the changed values out.</summary>
+        /// <summary>A read copies the device's values in; any other sequence writes out the values changed or put.</summary>
         private void Transfer(string strName)
         {
             string strUpper = strName.ToUpperInvariant();
@@ -190,10 +190,11 @@ namespace DRAVEVIO.DTM500.Library
             }
             foreach (StoreItem objItem in objItems.ToArray())
             {
-                if (Device.Has(objItem.Name) && objItem.Value != null && !SameValue(objItem.Value, objItem.Shadow))
+                if (Device.Has(objItem.Name) && objItem.Value != null && (objItem.PutByView || !SameValue(objItem.Value, objItem.Shadow)))
                 {
                     Device.Write(objItem.Name, objItem.Value);
                     objItem.Shadow = objItem.Value;
+                    objItem.PutByView = false;
                 }
             }
         }

@@ -219,7 +219,7 @@ namespace FEX100DP
 
         /// <summary>
         /// Starts the view as Simulation does, then registers the pages (then their bound controls), gives them
-        /// AlwaysView, this view as parent and their captions, and builds the tree.
+        /// AlwaysView, this view as parent and their captions, sets the SI units box from the store, and builds the tree.
         /// </summary>
         /// <param name="invokeId">The frame's id of this view.</param>
         /// <param name="functionCall">The function the frame calls.</param>
@@ -258,6 +258,8 @@ namespace FEX100DP
                     objAppletItemManager.fncRegisterView((IView)objPage);
                     RegisterBoundControls(objPage, true);
                 }
+                // The Device page keeps the SI units choice in the store, not in a new box.
+                objDevice.chkSIUnitsOnly.Checked = FEXHelper.GetUIntObjectValue(DTMConstants.SIUNITSCHECKED, false) == 1;
                 objDevice.RefreshUI(objAlwaysView);
                 objDeviceInfo.RefreshUI(objAlwaysView);
                 objDiagnostics.RefreshUI(objAlwaysView);

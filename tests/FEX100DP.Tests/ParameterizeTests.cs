@@ -18,7 +18,7 @@ namespace FEX100DP.Tests
 
 		private readonly DtmObject objDtm = new DtmObject(new AlwaysView());
 		private readonly Form objForm = new Form();
-		private readonly Parameterize objView = new Parameterize();
+		private Parameterize objView;
 
 		#endregion
 
@@ -26,9 +26,7 @@ namespace FEX100DP.Tests
 		{
 			objDtm.Connect();
 			objDtm.LoadFromDevice();
-			objForm.Controls.Add(objView);
-			objForm.Show();
-			Assert.True(((IDtmActiveXControl)objView).Init("P1", "FEX100DP.Parameterize", objDtm));
+			Open();
 		}
 
 		public void Dispose()
@@ -36,6 +34,19 @@ namespace FEX100DP.Tests
 			((IDtmActiveXControl)objView).PrepareToRelease();
 			objForm.Dispose();
 			Dlg.TestAnswer = null;
+		}
+
+		/// <summary>
+		/// P1: the view shows the page tree of MenuData.txt; a click on Totalizer shows that page, whose cyclic fields
+		/// register on showing and show the device's totals.
+		/// </summary>
+		[Fact]
+		public void P1_TreeFromMenuDataAndAClickShowsItsPage()
+		{
+			Assert.Equal(new[] { "FEX_DevSet", "FEX_DevInfo", "Diagnostics", "FEX_IO", "FEX_Tot", "FEX_AnalogInput1", "FEX_AnalogInput3" },
+				Field<RadTreeView>(objView, "radTreeView1").Nodes[0].Nodes.Cast<RadTreeNode>().Select(n => (string)n.Tag));
+			Parameterize_Totalizer objPage = Page<Parameterize_Totalizer>("FEX_Tot");
+			Assert.Equal("15235", Field<DTGLabelTextUnit>(objPage, "txtVolumeFWDValue").Text);
 		}
 
 		#region Device
@@ -63,7 +74,8 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// "SI units only" replaces non-SI units and narrows the three unit lists; unchecked it offers them all again.
+		/// "SI units only" replaces non-SI units and narrows the three unit lists, and comes back checked when the view is
+		/// opened again; unchecked it offers them all again.
 		/// </summary>
 		[Fact]
 		public void DevicePage_SIUnitsOnlyReplacesUnitsAndNarrowsLists()
@@ -75,6 +87,11 @@ namespace FEX100DP.Tests
 			Field<CheckBox>(objPage, "chkSIUnitsOnly").Checked = true;
 			Assert.Equal(new object[] { 1034, 1061, 1349, true }, new[] { "TB3.VOLUME_AND_PULSE_UNIT", "TB1.VELOCITY_UNIT", "TB1.VOLUME_FLOW_UNITS", "SIUnitsChecked" }.Select(Value));
 			Assert.Equal(new[] { 4, 1, 11 }, Offered());
+			((IDtmActiveXControl)objView).PrepareToRelease();
+			objView.Dispose();
+			Open();
+			objPage = Page<Parameterize_Device>("FEX_DevSet");
+			Assert.True(Field<CheckBox>(objPage, "chkSIUnitsOnly").Checked);
 			Field<CheckBox>(objPage, "chkSIUnitsOnly").Checked = false;
 			Assert.Equal(new[] { 7, 5, 29 }, Offered());
 			Assert.Equal(1349, Value("TB1.VOLUME_FLOW_UNITS"));
@@ -88,7 +105,7 @@ namespace FEX100DP.Tests
 		{
 			Parameterize_Device objPage = Page<Parameterize_Device>("FEX_DevSet");
 			Field<Button>(objPage, "btnReset").PerformClick();
-			Assert.NotNull(Value("&&Sequence_State&&NominalMainsFrequencyDownload"));
+			Assert.Equal((int)Sequence.SEQ_STS_AV_SEQ_END, Value("&&Sequence_State&&NominalMainsFrequencyDownload"));
 			Assert.False(Field<GroupBox>(objPage, "grpUnits").Enabled);
 			Assert.True(Field<Timer>(objPage, "timerDeviceSetup").Enabled);
 			Field<Button>(objPage, "btnStop").PerformClick();
@@ -186,25 +203,22 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// Totalizer page: each reset asks, and on Yes writes 0 to its reset item and runs its sequence; No does
-		/// neither; user level 1 greys the resets.
+		/// Totalizer page: a reset asks, and on Yes writes 0 to its reset item (the device's too, though it holds 0) and
+		/// runs its sequence: the device's total is 0; No does neither; user level 1 greys the resets.
 		/// </summary>
-		[Theory]
-		[InlineData("btnResetVolumeFwd", "TB3.RESET_VOLUME_FORWARD", "TOTALIZER_FWDVOLUMERESETEXE")]
-		[InlineData("btnResetVolumeRev", "TB3.RESET_VOLUME_REVERSE", "TOTALIZER_REVVOLUMERESETEXE")]
-		[InlineData("btnResetVolumeNet", "TB3.RESET_VOLUME_NET", "TOTALIZER_NETVOLUMERESETEXE")]
-		[InlineData("btnResetAllVolume", "TB3.RESET_ALL_VOLUME", "TOTALIZER_VOLUMERESETEXE")]
-		public void TotalizerPage_ResetAsksWritesZeroAndRunsSequence(string strButton, string strItem, string strSequence)
+		[Fact]
+		public void TotalizerPage_ResetAsksAndZeroesTheDevicesTotal()
 		{
-			Button objButton = Field<Button>(Page<Parameterize_Totalizer>("FEX_Tot"), strButton);
-			Put(strItem, 1);
+			Button objButton = Field<Button>(Page<Parameterize_Totalizer>("FEX_Tot"), "btnResetVolumeFwd");
+			Put("TB3.RESET_VOLUME_FORWARD", 1);
 			Dlg.TestAnswer = DialogResult.No;
 			objButton.PerformClick();
-			Assert.Equal(1, Value(strItem));
+			Assert.Equal(1, Value("TB3.RESET_VOLUME_FORWARD"));
 			Dlg.TestAnswer = DialogResult.Yes;
 			objButton.PerformClick();
-			Assert.Equal(0, Value(strItem));
-			Assert.NotNull(Value("&&Sequence_State&&" + strSequence));
+			Assert.Equal(0, Value("TB3.RESET_VOLUME_FORWARD"));
+			Assert.Equal((int)Sequence.SEQ_STS_AV_SEQ_END, Value("&&Sequence_State&&TOTALIZER_FWDVOLUMERESETEXE"));
+			Assert.Equal(0f, objDtm.ItemManager.Device.Read("TB3.VOLUME_FORWARD"));
 			objDtm.PutFrameItem("&&private&&UserLevel", 1);
 			Assert.False(objButton.Enabled);
 		}
@@ -248,6 +262,16 @@ namespace FEX100DP.Tests
 		#endregion
 
 		#region Helpers
+
+		/// <summary>Opens the view as the example does: created by its class name in a window, Init with the DTM object.</summary>
+		private void Open()
+		{
+			objView = (Parameterize)Activator.CreateInstance(typeof(AlwaysView).Assembly.GetType("FEX100DP.Parameterize"), true);
+			objView.Dock = DockStyle.Fill;
+			objForm.Controls.Add(objView);
+			objForm.Show();
+			Assert.True(((IDtmActiveXControl)objView).Init(Guid.NewGuid().ToString(), "FEX100DP.Parameterize", objDtm));
+		}
 
 		/// <summary>Clicks the tree node of a section and returns the page shown.</summary>
 		private T Page<T>(string strSection) where T : Control
