@@ -81,9 +81,10 @@ namespace DRAVEVIO.DTM500.Library
             return objView != null;
         }
 
+        /// <summary>Runs a sequence for a view through the frame, to its end.</summary>
         public bool NormalSequenceRequest(string strInvokeId, string strSequenceName)
         {
-            return ItemManager.RunSequence(strSequenceName, false) == GeneralCodes.OK;
+            return ItemManager.RunSequence(strSequenceName, false, true) == GeneralCodes.OK;
         }
 
         public void OnItemListChanged(ItemListtype enmType)

@@ -27,9 +27,10 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>
         /// Runs a sequence (or its adjust) after the one now running: each state is put on the state item and every view
         /// registered there is notified; a state that its callers answer waits for that answer (DOAction) before the
-        /// next one; after the first state the values are read from or written to the device.
+        /// next one, unless the frame requested the sequence: then it runs to its end; after the first state the values
+        /// are read from or written to the device.
         /// </summary>
-        public GeneralCodes RunSequence(string strName, bool blnAdjust)
+        public GeneralCodes RunSequence(string strName, bool blnAdjust, bool blnRequested = false)
         {
             if (Device == null || string.IsNullOrEmpty(strName))
             {
@@ -39,7 +40,7 @@ namespace DRAVEVIO.DTM500.Library
             Queue<int[]> objSteps = new Queue<int[]>();
             foreach (int[] intStep in StepsOf(strName, blnAdjust))
             {
-                objSteps.Enqueue(intStep);
+                objSteps.Enqueue(blnRequested ? new int[] { intStep[0], 0 } : intStep);
                 if (objSteps.Count == 1 && !blnAdjust)
                 {
                     objSteps.Enqueue(new int[] { TRANSFER, 0 });
