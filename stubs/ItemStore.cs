@@ -329,9 +329,15 @@ namespace DRAVEVIO.DTM500.Library
             return Put(Item(intHandle), intValue, false);
         }
 
+        /// <summary>Writes a text; the close request written on FDT_Operation goes to the frame for FDT_InvokeId's dialog.</summary>
         public GeneralCodes fncPutStringValue(int intHandle, string strValue)
         {
-            return Put(Item(intHandle), strValue, false);
+            GeneralCodes enmResult = Put(Item(intHandle), strValue, false);
+            if (strValue == "IFdtActiveX::CloseActiveXControlRequest" && Item(intHandle).Name == "&&private_FDT&&FDT_Operation")
+            {
+                CloseActivex(Convert.ToString(Item("&&private_FDT&&FDT_InvokeId").Value));
+            }
+            return enmResult;
         }
 
         public GeneralCodes fncPutValueAsString(int intHandle, string strValue)
