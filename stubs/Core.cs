@@ -203,14 +203,18 @@ namespace DRAVEVIO.DTM500.Library
             return objStore.RunSequence(strName, true);
         }
 
+        /// <summary>Connects as the DTM object does: the connect state, then the frame's menu state.</summary>
         public GeneralCodes Connect(string strChannel)
         {
-            return GeneralCodes.OK;
+            PutItemValue("&&private&&Connect", (int)ConnectState.ConnectState_Connected);
+            return PutItemValue("&&Menu_State&&Connect", (int)FDTConnectStates.FDTCONNECTSTATE_CONNECTED | (int)StationState.COMM_RESPONDING);
         }
 
+        /// <summary>Disconnects as the DTM object does: the frame's menu state, then the connect state.</summary>
         public GeneralCodes Disconnect(string strChannel)
         {
-            return GeneralCodes.OK;
+            PutItemValue("&&Menu_State&&Connect", 0);
+            return PutItemValue("&&private&&Connect", (int)ConnectState.ConnectState_NotConnected);
         }
 
         /// <summary>Asks the frame to close the dialog of this invoke id.</summary>
