@@ -338,8 +338,8 @@ namespace DRAVEVIO.DTM500.Library
         public bool SuppressResize { get; set; }
         /// <summary>Icon of the tool tip.</summary>
         public Image ToolTipIcon { get; set; }
-        /// <summary>Tool tip of the value control (shown from Register on).</summary>
-        public string ToolTipText { get; set; }
+        /// <summary>Tool tip of the value control.</summary>
+        public string ToolTipText { get { return objToolTip.GetToolTip(ValueControl); } set { objToolTip.SetToolTip(ValueControl, value); } }
 
         #endregion
 
@@ -381,11 +381,10 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Registers the control's items.</summary>
         public abstract GeneralCodes Register(IAppletItemManager objAppletItemManager, IResource objResource);
 
-        /// <summary>Caption from LabelTextId through the view's resources; the tool tip.</summary>
-        protected void ApplyCaptionAndToolTip(IResource objResource)
+        /// <summary>Caption from LabelTextId through the view's resources.</summary>
+        protected void ApplyCaption(IResource objResource)
         {
             lblCaption.Text = ItemBinding.Resource(objResource, LabelTextId, lblCaption.Text);
-            objToolTip.SetToolTip(ValueControl, ToolTipText);
         }
 
         /// <summary>Unregisters the control's items.</summary>
@@ -507,10 +506,10 @@ namespace DRAVEVIO.DTM500.Library
 
         #region Register
 
-        /// <summary>Registers on the text (or display) item and the unit item; caption and tool tip applied.</summary>
+        /// <summary>Registers on the text (or display) item and the unit item; caption applied.</summary>
         public override GeneralCodes Register(IAppletItemManager objAppletItemManager, IResource objResource)
         {
-            ApplyCaptionAndToolTip(objResource);
+            ApplyCaption(objResource);
             GeneralCodes enmResult = objBinding.Register(objAppletItemManager, ObjectNameText, ObjectNameDispVal, ObjectNameUnit);
             objBinding.Cycle(CycleTimeText, ShownItem);
             objBinding.Cycle(CycleTimeUnit, ObjectNameUnit);
@@ -664,10 +663,10 @@ namespace DRAVEVIO.DTM500.Library
 
         #region Register
 
-        /// <summary>Registers on the combo item, its limit item and the unit item; caption and tool tip applied.</summary>
+        /// <summary>Registers on the combo item, its limit item and the unit item; caption applied.</summary>
         public override GeneralCodes Register(IAppletItemManager objAppletItemManager, IResource objResource)
         {
-            ApplyCaptionAndToolTip(objResource);
+            ApplyCaption(objResource);
             GeneralCodes enmResult = objBinding.Register(objAppletItemManager, ObjectNameCombo, ItemBinding.LimitOf(ObjectNameCombo), ObjectNameUnit);
             objBinding.Cycle(CycleTimeCombo, ObjectNameCombo);
             return enmResult;
