@@ -30,8 +30,8 @@ namespace FEX100DP
     /// </summary>
     internal enum FEXTargetMode
     {
-        /// <summary>Same value as AI_MODE.SIMULATED.</summary>
-        SIMULATED_VALUE = (int)AI_MODE.SIMULATED
+        /// <summary>Same value as AI_MODE.AUTO: in Auto the block outputs its simulate value (switch 1).</summary>
+        SIMULATED_VALUE = (int)AI_MODE.AUTO
     }
 
     /// <summary>Target mode of AI1 selected for simulation.</summary>

@@ -11,8 +11,8 @@ namespace FEX100DP.Tests
 {
 	/// <summary>
 	/// Jobs S1, S2: the Simulation view and its function block page, opened as the example opens them (in a window,
-	/// Init with the stand-in DTM object after Connect and LoadFromDevice). Until the bound controls land, a user's
-	/// pick or typed value is put on its item as the control writes it; buttons and check boxes are the real ones.
+	/// Init with the stand-in DTM object after Connect and LoadFromDevice); the user picks and types in the bound
+	/// controls, clicks the buttons and ticks the check boxes.
 	/// </summary>
 	public class SimulationTests : IDisposable
 	{
@@ -50,37 +50,35 @@ namespace FEX100DP.Tests
 				objTree.Nodes[0].Nodes.Cast<RadTreeNode>().Select(n => (string)n.Tag));
 			Assert.EndsWith(" / DTM_DATA_SIMULATION ", Field<Label>(objView, "lblWindowName").Text);
 			Assert.Equal(0, objDtm.ItemManager.Item("TB5.SIMULATION_MODE").Shadow);
-			Simulate(2, "TB5.SIMULATION_VOLUME_FLOW", 55.5f);
+			Simulate("Volume flow", "txtQ", 55.5f);
 			Assert.Equal(2, Device("TB5.SIMULATION_MODE"));
 			Assert.Equal(55.5f, Device("TB5.SIMULATION_VOLUME_FLOW"));
 		}
 
 		/// <summary>
-		/// S1: Close while simulating asks (No keeps it open and simulating); Yes writes mode 0 through
-		/// WRITE_ALL_SIMULATION_OFF and the view asks the frame to close. A second round does the same: the all-off
-		/// sequence was unregistered.
+		/// S1: Close while simulating asks; Yes writes mode 0 through WRITE_ALL_SIMULATION_OFF (then unregistered) and
+		/// the view asks the frame to close. Simulating again, Close and No keep it simulating; the frame's close
+		/// (PrepareToRelease) informs and writes mode 0.
 		/// </summary>
 		[Fact]
 		public void S1_CloseWhileSimulatingSwitchesAllOffAndCloses()
 		{
 			Open();
-			Simulate(1, "TB5.SIMULATION_FLOW_VELOCITY", 2.5f);
+			Simulate("Flow velocity", "txtFlowVelocity", 2.5f);
+			Assert.Equal(2.5f, Device("TB5.SIMULATION_FLOW_VELOCITY"));
+			Dlg.TestAnswer = DialogResult.Yes;
+			Click(objView, "DTGBUTTONCONTROL_CLOSE");
+			Assert.Equal(0, Device("TB5.SIMULATION_MODE"));
+			Assert.True(blnClosed);
+			Assert.DoesNotContain(objDtm.ItemManager.Item("&&Sequence_State&&WRITE_ALL_SIMULATION_OFF").Registrations,
+				r => r[0] == objDtm.ItemManager.ViewHandle(objView));
+			Simulate("Flow velocity", "txtFlowVelocity", 3.5f);
 			Dlg.TestAnswer = DialogResult.No;
 			Click(objView, "DTGBUTTONCONTROL_CLOSE");
-			Assert.False(blnClosed);
 			Assert.Equal(1, Device("TB5.SIMULATION_MODE"));
-			for (int intRound = 0; intRound < 2; intRound++)
-			{
-				Simulate(1, "TB5.SIMULATION_FLOW_VELOCITY", 2.5f + intRound);
-				Assert.Equal(2.5f + intRound, Device("TB5.SIMULATION_FLOW_VELOCITY"));
-				blnClosed = false;
-				Dlg.TestAnswer = DialogResult.Yes;
-				Click(objView, "DTGBUTTONCONTROL_CLOSE");
-				Assert.Equal(0, Device("TB5.SIMULATION_MODE"));
-				Assert.True(blnClosed);
-				Assert.DoesNotContain(objDtm.ItemManager.Item("&&Sequence_State&&WRITE_ALL_SIMULATION_OFF").Registrations,
-					r => r[0] == objDtm.ItemManager.ViewHandle(objView));
-			}
+			Dlg.TestAnswer = DialogResult.OK;
+			Assert.True(((IDtmActiveXControl)objView).PrepareToRelease());
+			Assert.Equal(0, Device("TB5.SIMULATION_MODE"));
 		}
 
 		/// <summary>
@@ -98,14 +96,15 @@ namespace FEX100DP.Tests
 		{
 			Open();
 			objDtm.ItemManager.Put(objDtm.ItemManager.Item("TB2.MID_STATUS"), intMidStatus, true);
-			Put("TB3.DO1_DO2_FUNCTION", intDoFunction);
+			objDtm.ItemManager.Put(objDtm.ItemManager.Item("TB3.DO1_DO2_FUNCTION"), intDoFunction, false);
 			Assert.Equal(intAllowed, objDtm.ItemManager.Item("&&ObjectLimit&&TB5.SIMULATION_MODE").Value);
 		}
 
 		/// <summary>
-		/// S2: tick AI1, pick the simulate target mode, type 12.5, Simulate: the device holds AI1 in simulation with
-		/// 12.5; untick and confirm: AI1's old mode is written back. The same for totalizer 1 with 900.0. (Each switch
-		/// waits the 10 s the page waits after a target-mode write.)
+		/// S2: tick AI4; in Auto type 12.5 as its simulate value, Simulate: the device takes it with the simulate switch
+		/// 1; in Manual type 7.5 as its OUT, Simulate: the device holds AI4 in Manual with OUT 7.5 and the switch 0;
+		/// untick and confirm: Auto again. Totalizer 1 with 900.0 likewise. (Each switch waits the 10 s the page waits
+		/// after a target-mode write.)
 		/// </summary>
 		[Fact]
 		public void S2_BlocksGoIntoSimulationAndBack()
@@ -114,14 +113,19 @@ namespace FEX100DP.Tests
 			FunctionalBlockSimulation objPage = Field<FunctionalBlockSimulation>(objView, "outputSimulation1");
 			ClickNode(Field<RadTreeView>(objView, "radTreeView1").Nodes[0].Nodes[1]);
 			Assert.True(objPage.Visible);
-			SimulateBlock(objPage, "chkAI1VolumeFlow", "AI1.TARGET_MODE", "AI1_SIMULATE_VALUE", 12.5f, "btnSimulateAI1");
-			Assert.Equal(16, Device("AI1.MODE_BLK.Actual"));
-			Assert.Equal(12.5f, Device("AI1_SIMULATE_VALUE"));
-			EndBlock(objPage, "chkAI1VolumeFlow");
-			Assert.Equal(8, Device("AI1.TARGET_MODE"));
-			Assert.Equal(8, Device("AI1.MODE_BLK.Actual"));
+			Field<CheckBox>(objPage, "chkAI4DiagnosisSignal").CheckState = CheckState.Checked;
+			SimulateBlock(objPage, "Auto", "txtAI4DiagnosticSignal_Simulate", 12.5f, "btnSimulateAI4");
+			Assert.Equal(1, Convert.ToInt32(Device("AI4_SIMULATE_ENABLED")));
+			Assert.Equal(12.5f, Device("AI4_SIMULATE_VALUE"));
+			SimulateBlock(objPage, "Manual", "txtAI4DiagnosticSignal_Out", 7.5f, "btnSimulateAI4");
+			Assert.Equal(16, Device("AI4.MODE_BLK.ACTUAL"));
+			Assert.Equal(0, Convert.ToInt32(Device("AI4_SIMULATE_ENABLED")));
+			Assert.Equal(7.5f, Device("AI4.OUT.Value"));
+			EndBlock(objPage, "chkAI4DiagnosisSignal");
+			Assert.Equal(8, Device("AI4.MODE_BLK.ACTUAL"));
 
-			SimulateBlock(objPage, "chkTotalizer1VolFwd", null, "TOT1.TOTAL.Value", 900.0f, "btnSimulateTot1");
+			Field<CheckBox>(objPage, "chkTotalizer1VolFwd").CheckState = CheckState.Checked;
+			SimulateBlock(objPage, null, "txtTot11VolFwd", 900.0f, "btnSimulateTot1");
 			Assert.Equal(16, Device("TOT1.MODE_BLK.ACTUAL"));
 			Assert.Equal(900.0f, Device("TOT1.TOTAL.Value"));
 			EndBlock(objPage, "chkTotalizer1VolFwd");
@@ -146,23 +150,21 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>Picks a mode, types a value and clicks Simulate.</summary>
-		private void Simulate(int intMode, string strItem, float fltValue)
+		private void Simulate(string strMode, string strField, float fltValue)
 		{
-			Put("TB5.SIMULATION_MODE", intMode);
-			Put(strItem, fltValue);
+			Pick(Field<DTGLblCmbUnit>(objView, "cboSimulationMode"), strMode);
+			TypeIn(Field<DTGLabelTextUnit>(objView, strField), fltValue);
 			Field<Button>(objView, "btnSimulate").PerformClick();
 		}
 
-		/// <summary>Ticks a block's row, picks the simulate target mode (AI only), types a value, clicks Simulate.</summary>
-		private void SimulateBlock(FunctionalBlockSimulation objPage, string strCheckBox, string strModeItem, string strValueItem,
-			float fltValue, string strButton)
+		/// <summary>Picks AI4's target mode (unless null), types a value in a field and clicks the block's Simulate.</summary>
+		private void SimulateBlock(FunctionalBlockSimulation objPage, string strMode, string strField, float fltValue, string strButton)
 		{
-			Field<CheckBox>(objPage, strCheckBox).CheckState = CheckState.Checked;
-			if (strModeItem != null)
+			if (strMode != null)
 			{
-				Put(strModeItem, 16);
+				Pick(Field<DTGLblCmbUnit>(objPage, "cboAI4Mode"), strMode);
 			}
-			Put(strValueItem, fltValue);
+			TypeIn(Field<DTGLabelTextUnit>(objPage, strField), fltValue);
 			Field<Button>(objPage, strButton).PerformClick();
 		}
 
@@ -173,10 +175,20 @@ namespace FEX100DP.Tests
 			Field<CheckBox>(objPage, strCheckBox).CheckState = CheckState.Unchecked;
 		}
 
-		/// <summary>A user's pick or typed value, as a bound control writes it.</summary>
-		private void Put(string strName, object objValue)
+		/// <summary>The user picks the entry of this text.</summary>
+		private static void Pick(DTGLblCmbUnit cboField, string strText)
 		{
-			objDtm.ItemManager.Put(objDtm.ItemManager.Item(strName), objValue, false);
+			ComboBox objCombo = cboField.Controls.OfType<ComboBox>().Single();
+			Assert.True(objCombo.Visible);
+			objCombo.SelectedIndex = objCombo.Items.Cast<object>().Select(o => o.ToString()).ToList().IndexOf(strText);
+		}
+
+		/// <summary>The user types a value into a field that shows (Simulate commits it).</summary>
+		private static void TypeIn(DTGLabelTextUnit txtField, float fltValue)
+		{
+			TextBox txtValue = txtField.Controls.OfType<TextBox>().Single();
+			Assert.True(txtValue.Visible);
+			txtValue.Text = fltValue.ToString(System.Globalization.CultureInfo.CurrentCulture);
 		}
 
 		private object Device(string strName)
