@@ -201,18 +201,26 @@ namespace DRAVEVIO.DTM500.Library
             return objStore.RunSequence(strName, true);
         }
 
-        /// <summary>Connects as the DTM object does: the connect state, then the frame's menu state.</summary>
+        /// <summary>Connects as the DTM object does.</summary>
         public GeneralCodes Connect(string strChannel)
         {
-            PutItemValue("&&private&&Connect", (int)ConnectState.ConnectState_Connected);
-            return PutItemValue("&&Menu_State&&Connect", (int)FDTConnectStates.FDTCONNECTSTATE_CONNECTED | (int)StationState.COMM_RESPONDING);
+            if (objStore == null)
+            {
+                return GeneralCodes.E_FAIL;
+            }
+            objStore.SetConnected(true);
+            return GeneralCodes.OK;
         }
 
-        /// <summary>Disconnects as the DTM object does: the frame's menu state, then the connect state.</summary>
+        /// <summary>Disconnects as the DTM object does.</summary>
         public GeneralCodes Disconnect(string strChannel)
         {
-            PutItemValue("&&Menu_State&&Connect", 0);
-            return PutItemValue("&&private&&Connect", (int)ConnectState.ConnectState_NotConnected);
+            if (objStore == null)
+            {
+                return GeneralCodes.E_FAIL;
+            }
+            objStore.SetConnected(false);
+            return GeneralCodes.OK;
         }
 
         /// <summary>Asks the frame to close the dialog of this invoke id.</summary>

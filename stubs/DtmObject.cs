@@ -39,14 +39,12 @@ namespace DRAVEVIO.DTM500.Library
 
         public void Connect()
         {
-            PutFrameItem("&&private&&Connect", (int)ConnectState.ConnectState_Connected);
-            PutFrameItem("&&Menu_State&&Connect", (int)FDTConnectStates.FDTCONNECTSTATE_CONNECTED | (int)StationState.COMM_RESPONDING);
+            ItemManager.SetConnected(true);
         }
 
         public void Disconnect()
         {
-            PutFrameItem("&&Menu_State&&Connect", 0);
-            PutFrameItem("&&private&&Connect", (int)ConnectState.ConnectState_NotConnected);
+            ItemManager.SetConnected(false);
         }
 
         /// <summary>Reads every device value into the store (the UPLOAD sequence).</summary>

@@ -79,6 +79,24 @@ namespace DRAVEVIO.DTM500.Library
             }
         }
 
+        /// <summary>
+        /// Connects as the framework does: the connect state, then the frame's menu state; disconnects in the reverse
+        /// order.
+        /// </summary>
+        public void SetConnected(bool blnConnected)
+        {
+            if (blnConnected)
+            {
+                Put(Item("&&private&&Connect"), (int)ConnectState.ConnectState_Connected, false);
+                Put(Item("&&Menu_State&&Connect"), (int)FDTConnectStates.FDTCONNECTSTATE_CONNECTED | (int)StationState.COMM_RESPONDING, false);
+            }
+            else
+            {
+                Put(Item("&&Menu_State&&Connect"), 0, false);
+                Put(Item("&&private&&Connect"), (int)ConnectState.ConnectState_NotConnected, false);
+            }
+        }
+
         #endregion
 
         #region Store
