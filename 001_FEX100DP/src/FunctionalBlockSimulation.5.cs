@@ -70,13 +70,13 @@ namespace FEX100DP
                                 objAlwaysView.CommunicationActive = false;
                                 return;
                             }
-                            // The actual mode is read only after this 10-second pause, which
-                            // blocks whichever thread raised the event. Without it the read would
-                            // follow the target-mode write at once. The same pause precedes each
-                            // block's read below.
-                            Thread.Sleep(10000);
+                            // The actual mode is read only after this 10-second pause. On the UI
+                            // thread the pause runs on a worker thread instead. Without it the read
+                            // would follow the target-mode write at once. The same pause precedes
+                            // each block's read below.
                             if (this.InvokeRequired)
                             {
+                                Thread.Sleep(10000);
                                 MethodInvoker invoker = delegate
                                 {
                                     ReadActualMode("AI1.MODE_BLK.Actual");
@@ -87,7 +87,7 @@ namespace FEX100DP
                                 BeginInvoke(invoker);
                             }
                             else
-                                 ReadActualMode("AI1.MODE_BLK.Actual");
+                                 ReadActualModeAfterDelay("AI1.MODE_BLK.Actual");
                         }
                         else if (currSequence.Identifier == "WRITE_AI2INTVOLFWD_TARGET_MODE")
                         {
@@ -96,9 +96,9 @@ namespace FEX100DP
                                 objAlwaysView.CommunicationActive = false;
                                 return;
                             }
-                            Thread.Sleep(10000);
                             if (this.InvokeRequired)
                             {
+                                Thread.Sleep(10000);
                                 MethodInvoker invoker = delegate
                                 {
                                     ReadActualMode("AI2.MODE_BLK.ACTUAL");
@@ -106,7 +106,7 @@ namespace FEX100DP
                                 BeginInvoke(invoker);
                             }
                             else
-                                ReadActualMode("AI2.MODE_BLK.ACTUAL");
+                                ReadActualModeAfterDelay("AI2.MODE_BLK.ACTUAL");
                         }
                         else if (currSequence.Identifier == "WRITE_AI3INTVOLREV_TARGET_MODE")
                         {
@@ -115,9 +115,9 @@ namespace FEX100DP
                                 objAlwaysView.CommunicationActive = false;
                                 return;
                             }
-                            Thread.Sleep(10000);
                             if (this.InvokeRequired)
                             {
+                                Thread.Sleep(10000);
                                 MethodInvoker invoker = delegate
                                 {
                                     ReadActualMode("AI3.MODE_BLK.ACTUAL");
@@ -125,7 +125,7 @@ namespace FEX100DP
                                 BeginInvoke(invoker);
                             }
                             else
-                                ReadActualMode("AI3.MODE_BLK.ACTUAL");
+                                ReadActualModeAfterDelay("AI3.MODE_BLK.ACTUAL");
                         }
                         else if (currSequence.Identifier == "WRITE_AI4DIAGVALUE_TARGET_MODE")
                         {
@@ -134,9 +134,9 @@ namespace FEX100DP
                                 objAlwaysView.CommunicationActive = false;
                                 return;
                             }
-                            Thread.Sleep(10000);
                             if (this.InvokeRequired)
                             {
+                                Thread.Sleep(10000);
                                 MethodInvoker invoker = delegate
                                 {
                                     ReadActualMode("AI4.MODE_BLK.ACTUAL");
@@ -144,7 +144,7 @@ namespace FEX100DP
                                 BeginInvoke(invoker);
                             }
                             else
-                                ReadActualMode("AI4.MODE_BLK.ACTUAL");
+                                ReadActualModeAfterDelay("AI4.MODE_BLK.ACTUAL");
                         }
                         else if (currSequence.Identifier == "WRITE_TOT1_TARGET_MODE")
                         {
@@ -153,9 +153,9 @@ namespace FEX100DP
                                 objAlwaysView.CommunicationActive = false;
                                 return;
                             }
-                            Thread.Sleep(10000);
                             if (this.InvokeRequired)
                             {
+                                Thread.Sleep(10000);
                                 MethodInvoker invoker = delegate
                                 {
                                     ReadActualMode("TOT1.MODE_BLK.ACTUAL");
@@ -163,7 +163,7 @@ namespace FEX100DP
                                 BeginInvoke(invoker);
                             }
                             else
-                                ReadActualMode("TOT1.MODE_BLK.ACTUAL");
+                                ReadActualModeAfterDelay("TOT1.MODE_BLK.ACTUAL");
                         }
                         else if (currSequence.Identifier == "WRITE_TOT2_TARGET_MODE")
                         {
@@ -172,9 +172,9 @@ namespace FEX100DP
                                 objAlwaysView.CommunicationActive = false;
                                 return;
                             }
-                            Thread.Sleep(10000);
                             if (this.InvokeRequired)
                             {
+                                Thread.Sleep(10000);
                                 MethodInvoker invoker = delegate
                                 {
                                     ReadActualMode("TOT2.MODE_BLK.ACTUAL");
@@ -182,7 +182,7 @@ namespace FEX100DP
                                 BeginInvoke(invoker);
                             }
                             else
-                                ReadActualMode("TOT2.MODE_BLK.ACTUAL");
+                                ReadActualModeAfterDelay("TOT2.MODE_BLK.ACTUAL");
                         }
                         else
                         {
@@ -220,6 +220,31 @@ namespace FEX100DP
                         currSequence.DOAction(Sequence.RESPONSE_OK);
                 }
             }
+        }
+
+        /// <summary>
+        /// Reads a block's actual mode ten seconds after its target-mode write; the wait runs on a
+        /// worker thread, so the UI thread stays free.
+        /// </summary>
+        /// <param name="strParameter">Item name of the block's actual mode.</param>
+        private void ReadActualModeAfterDelay(string strParameter)
+        {
+            ThreadPool.QueueUserWorkItem(delegate
+            {
+                Thread.Sleep(10000);
+                MethodInvoker invoker = delegate
+                {
+                    ReadActualMode(strParameter);
+                };
+                try
+                {
+                    BeginInvoke(invoker);
+                }
+                catch (InvalidOperationException ex)
+                {
+                    DebugTrace.LogError(strComponentName, ex.Message);
+                }
+            });
         }
 
         protected override void Dispose(bool disposing)

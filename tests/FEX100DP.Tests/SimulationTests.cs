@@ -103,8 +103,7 @@ namespace FEX100DP.Tests
 		/// <summary>
 		/// S2: tick AI4; in Auto type 12.5 as its simulate value, Simulate: the device takes it with the simulate switch
 		/// 1; in Manual type 7.5 as its OUT, Simulate: the device holds AI4 in Manual with OUT 7.5 and the switch 0;
-		/// untick and confirm: Auto again. Totalizer 1 with 900.0 likewise. (Each switch waits the 10 s the page waits
-		/// after a target-mode write.)
+		/// untick and confirm: Auto again. Totalizer 1 with 900.0 likewise.
 		/// </summary>
 		[Fact]
 		public void S2_BlocksGoIntoSimulationAndBack()
@@ -130,6 +129,30 @@ namespace FEX100DP.Tests
 			Assert.Equal(900.0f, Device("TOT1.TOTAL.Value"));
 			EndBlock(objPage, "chkTotalizer1VolFwd");
 			Assert.Equal(8, Device("TOT1.MODE_BLK.ACTUAL"));
+		}
+
+		/// <summary>
+		/// S2: after a target-mode write the page answers at once; the block's actual mode is read 10 s later and the
+		/// block's simulation sequence follows.
+		/// </summary>
+		[Fact]
+		public void S2_PageAnswersDuringTheTargetModeWait()
+		{
+			Open();
+			FunctionalBlockSimulation objPage = Field<FunctionalBlockSimulation>(objView, "outputSimulation1");
+			ClickNode(Field<RadTreeView>(objView, "radTreeView1").Nodes[0].Nodes[1]);
+			Field<CheckBox>(objPage, "chkTotalizer1VolFwd").CheckState = CheckState.Checked;
+			System.Diagnostics.Stopwatch objWatch = System.Diagnostics.Stopwatch.StartNew();
+			SimulateBlock(objPage, null, "txtTot11VolFwd", 900.0f, "btnSimulateTot1");
+			Assert.True(objWatch.Elapsed.TotalSeconds < 5);
+			Assert.Null(Field<object>(objPage, "objSeqSimulationTotalizer1"));
+			while (Field<object>(objPage, "objSeqSimulationTotalizer1") == null && objWatch.Elapsed.TotalSeconds < 20)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(100);
+			}
+			Assert.True(objWatch.Elapsed.TotalSeconds >= 10);
+			Assert.NotNull(Field<object>(objPage, "objSeqSimulationTotalizer1"));
 		}
 
 		#endregion
