@@ -153,13 +153,12 @@ namespace FEX100DP
                         {
                             blnConnected = false;
                         }
-                        // This sets only the special QmaxDN field from the connection flag. The
-                        // other fields keep what the last type or size notification gave them,
-                        // until one of those notifications runs the full rules again.
+                        // The full rules run again, so the parameter fields follow the sensor
+                        // type, the size and the new connection flag together.
                         if (this.InvokeRequired)
-                            this.BeginInvoke(new MethodInvoker(EnableOrDisableQMaxDNSpecial));
+                            this.BeginInvoke(new MethodInvoker(ApplyAllBuisnessRules));
                         else
-                            EnableOrDisableQMaxDNSpecial();
+                            ApplyAllBuisnessRules();
                         break;
                 }
                 return ViewResult.Ok;
@@ -618,18 +617,6 @@ namespace FEX100DP
                         break;
                     }
             }
-        }
-
-        /// <summary>
-        /// Method to Enable and Disable Q_MAX_DN_SPECIAL control based on connecte object
-        /// </summary>
-        private void EnableOrDisableQMaxDNSpecial()
-        {
-            // This depends only on blnConnected, not on the sensor type or size.
-            if (blnConnected)
-                txtQmaxDNSpl.Enabled = true;
-            else
-                txtQmaxDNSpl.Enabled = false;
         }
 
         #endregion
