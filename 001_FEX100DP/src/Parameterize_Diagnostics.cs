@@ -176,7 +176,7 @@ namespace FEX100DP
                         intSTRevAppletItemHandle = lAppletItemHandle;
                         break;
                     case 1500:
-                        int newAI4OutScaleUnit = FEXHelper.GetUIntObjectValue("AI4.OUT_SCALE.Units_Index", false);
+                        int newAI4OutScaleUnit = FEXHelper.GetUIntObjectValue("AI4.OUT_SCALE.Units_Index", true);
                         if (intOldAI4OutScaleUnit != newAI4OutScaleUnit)
                         {
                             if (this.InvokeRequired)

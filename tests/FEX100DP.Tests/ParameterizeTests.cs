@@ -149,7 +149,7 @@ namespace FEX100DP.Tests
 
 		/// <summary>
 		/// Diagnostics page: the trend shows online and hides offline (alarm limits move up); AI4 unit 1995 changes the
-		/// trend filter and leaving 1995 changes it back.
+		/// trend filter and leaving 1995 changes it back, also when the user's edit of the unit came first.
 		/// </summary>
 		[Fact]
 		public void DiagnosticsPage_TrendFollowsConnectionAndAI4Unit()
@@ -164,6 +164,9 @@ namespace FEX100DP.Tests
 			Assert.Equal("1;2;3;4;6;7;9", Value("TREND_FILTER_PARAMETERIZE"));
 			objDtm.ItemManager.Put(objDtm.ItemManager.Item("AI4.OUT_SCALE.Units_Index"), 1342, true);
 			Assert.Equal("1;2;3;4;6;7;8", Value("TREND_FILTER_PARAMETERIZE"));
+			Put("AI4.OUT_SCALE.Units_Index", 1995);
+			objDtm.ItemManager.Put(objDtm.ItemManager.Item("AI4.OUT_SCALE.Units_Index"), 1995, true);
+			Assert.Equal("1;2;3;4;6;7;9", Value("TREND_FILTER_PARAMETERIZE"));
 		}
 
 		/// <summary>
