@@ -236,8 +236,8 @@ namespace FEX100DP
 				btnResetVolumeNet.Enabled = false;
 				btnResetVolumeRev.Enabled = false;
 				// This flag only blocks the next UpdateGuiForUserLevel call from enabling the
-				// buttons, and that call clears it. The lock holds only if this rule runs before
-				// that call. A status other than 2 changes nothing here; only
+				// buttons, and that call clears it. UpdateGuiForUserLevel also reads the MID status,
+				// so the lock holds on later calls. A status other than 2 changes nothing here; only
 				// UpdateGuiForUserLevel enables the buttons again.
 				blnIsMIDLocked = true;
 			}
@@ -281,9 +281,9 @@ namespace FEX100DP
 			if (userlevel && FDTLockStatus)
 			{
 				// A locked MID keeps the buttons disabled for this call only. The flag is cleared
-				// below in every branch, so a later call with both flags true enables the buttons
-				// unless the MID rule has set the flag again.
-				if (!blnIsMIDLocked)
+				// below in every branch, so the MID status is also read here and a locked MID keeps
+				// the buttons disabled on later calls.
+				if (!blnIsMIDLocked && FEXHelper.GetUIntObjectValue("TB2.MID_STATUS", true) != DTMConstants.MID_STATUS_LOCKED)
 				{
 					btnResetVolumeFwd.Enabled = true;
 					btnResetVolumeNet.Enabled = true;

@@ -114,7 +114,8 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// MID status 2 from the device locks the unit, mode and cut-off fields and the totalizer resets.
+		/// MID status 2 from the device locks the unit, mode and cut-off fields and the totalizer resets, also through
+		/// later user level changes.
 		/// </summary>
 		[Fact]
 		public void MidStatusLocksNamedFields()
@@ -126,7 +127,11 @@ namespace FEX100DP.Tests
 				Assert.False(Field<Control>(objPage, strField).Enabled, strField);
 			}
 			Assert.True(Field<Control>(objPage, "txtDamping").Enabled);
-			Assert.False(Field<Control>(Page<Parameterize_Totalizer>("FEX_Tot"), "btnResetAllVolume").Enabled);
+			Control btnResetAll = Field<Control>(Page<Parameterize_Totalizer>("FEX_Tot"), "btnResetAllVolume");
+			Assert.False(btnResetAll.Enabled);
+			objDtm.PutFrameItem("&&private&&UserLevel", 2);
+			objDtm.PutFrameItem("&&private&&UserLevel", 3);
+			Assert.False(btnResetAll.Enabled);
 		}
 
 		#endregion
