@@ -258,8 +258,8 @@ namespace FEX100DP
                 FetchDatasetforDiagnosisComparison(DataTypeId.eFLOAT, "TOT1.HI_HI_LIM", ref status, ref Dataset, ref i, b, 36);
                 FetchDatasetforDiagnosisComparison(DataTypeId.eFLOAT, "TOT1.ALARM_HYS", ref status, ref Dataset, ref i, b, 36);
                 FetchDatasetforDiagnosisComparison(DataTypeId.eINT, "TOT2.ST_REV", ref status, ref Dataset, ref i, b, 36);
-                // TAG_DESC is requested as eINT, and nothing else in the list uses that name.
-                FetchDatasetforDiagnosisComparison(DataTypeId.eINT, "TOT2.TAG_DESC", ref status, ref Dataset, ref i, b, 36);
+                // TAG_DESC is requested as eSTR32, and nothing else in the list uses that name.
+                FetchDatasetforDiagnosisComparison(DataTypeId.eSTR32, "TOT2.TAG_DESC", ref status, ref Dataset, ref i, b, 36);
                 FetchDatasetforDiagnosisComparison(DataTypeId.eINT, "TOT2.STRATEGY", ref status, ref Dataset, ref i, b, 36);
                 FetchDatasetforDiagnosisComparison(DataTypeId.eINT, "TOT2.ALERT_KEY", ref status, ref Dataset, ref i, b, 36);
                 FetchDatasetforDiagnosisComparison(DataTypeId.eINT, "TOT2.TARGET_MODE", ref status, ref Dataset, ref i, b, 36);
