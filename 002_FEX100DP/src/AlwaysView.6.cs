@@ -221,8 +221,8 @@ namespace FEX100DP
                 GetDatasetforDiagnosisComparison(DataTypeId.DataTypeFloat, "TOT1.HI_HI_LIM", ref result, ref Dataset, ref datasetCount);
                 GetDatasetforDiagnosisComparison(DataTypeId.DataTypeFloat, "TOT1.ALARM_HYS", ref result, ref Dataset, ref datasetCount);
                 GetDatasetforDiagnosisComparison(DataTypeId.DataTypeInt, "TOT2.ST_REV", ref result, ref Dataset, ref datasetCount);
-                // This name is requested with the integer data type.
-                GetDatasetforDiagnosisComparison(DataTypeId.DataTypeInt, "TOT2.TAG_DESC", ref result, ref Dataset, ref datasetCount);
+                // TAG_DESC is a text, so it is requested with the string data type.
+                GetDatasetforDiagnosisComparison(DataTypeId.DataTypeStr, "TOT2.TAG_DESC", ref result, ref Dataset, ref datasetCount);
                 GetDatasetforDiagnosisComparison(DataTypeId.DataTypeInt, "TOT2.STRATEGY", ref result, ref Dataset, ref datasetCount);
                 GetDatasetforDiagnosisComparison(DataTypeId.DataTypeInt, "TOT2.ALERT_KEY", ref result, ref Dataset, ref datasetCount);
                 GetDatasetforDiagnosisComparison(DataTypeId.DataTypeInt, "TOT2.TARGET_MODE", ref result, ref Dataset, ref datasetCount);

@@ -161,6 +161,7 @@ namespace FEX100DP.Tests
 			Assert.True(objStartAlways.FetchDatasetforDiagnosisComparison(ref objDataset));
 			Assert.Contains(objDataset, d => d.Parameter == "TB1.PROBE_INSERTION_FACTOR" && d.Value == 0.95f.ToString());
 			Assert.Contains(objDataset, d => d.Parameter == "TAG" && d.Value == "FT-101");
+			Assert.Contains(objDataset, d => d.Parameter == "TOT2.TAG_DESC" && d.Value == "REVERSE TOTAL");
 			objDataset = new DatasetItem[] { new DatasetItem { Parameter = "TB1.PROBE_INSERTION_FACTOR" } };
 			Assert.True(objStartAlways.VerifyDatasetandUpdateforSingleDataAccess(ref objDataset, ref objInfo, SingleDataAccessType.Upload));
 			Assert.Equal(0.95, Value("TB1.PROBE_INSERTION_FACTOR"), 4);
