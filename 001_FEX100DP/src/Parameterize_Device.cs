@@ -187,6 +187,11 @@ namespace FEX100DP
                             this.BeginInvoke(new MethodInvoker(ShowOrHideRefreshIcon));
                         else
                             ShowOrHideRefreshIcon();                        
+                        // The type and size rules run again, as the size 40 rule reads the connection.
+                        if (this.InvokeRequired)
+                            this.BeginInvoke(new MethodInvoker(ApplyAllBusinessRules));
+                        else
+                            ApplyAllBusinessRules();
                         break;
 
                     case "&&private&&CurrentSource":

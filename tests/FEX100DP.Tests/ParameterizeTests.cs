@@ -153,6 +153,25 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
+		/// Device and Device Info pages: with size 40 Qmax and QmaxDN are greyed while disconnected and offered again on
+		/// connecting (sensor type 10).
+		/// </summary>
+		[Fact]
+		public void DevicePages_ConnectingWithSize40OffersQmax()
+		{
+			Parameterize_Device objDevicePage = Page<Parameterize_Device>("FEX_DevSet");
+			Parameterize_DeviceInfo objInfoPage = Page<Parameterize_DeviceInfo>("FEX_DevInfo");
+			objDtm.Disconnect();
+			Put("TB2.SENSOR_TYPE", 10);
+			Put("TB2.SENSOR_SIZE", 40);
+			Assert.False(Field<Control>(objDevicePage, "txtQmax").Enabled);
+			Assert.False(Field<Control>(objInfoPage, "txtQmaxDn").Enabled);
+			objDtm.Connect();
+			Assert.True(Field<Control>(objDevicePage, "txtQmax").Enabled);
+			Assert.True(Field<Control>(objInfoPage, "txtQmaxDn").Enabled);
+		}
+
+		/// <summary>
 		/// Diagnostics page: the trend shows online and hides offline (alarm limits move up); AI4 unit 1995 changes the
 		/// trend filter and leaving 1995 changes it back, also when the user's edit of the unit came first.
 		/// </summary>
