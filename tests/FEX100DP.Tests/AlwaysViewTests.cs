@@ -6,7 +6,7 @@ using Xunit;
 namespace FEX100DP.Tests
 {
 	/// <summary>
-	/// Jobs A1-A7: AlwaysView joined to the stand-in DTM object as the example joins it.
+	/// AlwaysView joined to the stand-in DTM object as the example joins it.
 	/// </summary>
 	public class AlwaysViewTests
 	{
@@ -25,11 +25,11 @@ namespace FEX100DP.Tests
 		#region Tests
 
 		/// <summary>
-		/// A1: Connect enables the online menus, registers the sequences (a load runs through them) and Disconnect
+		/// Connect enables the online menus, registers the sequences (a load runs through them) and Disconnect
 		/// disables them again.
 		/// </summary>
 		[Fact]
-		public void A1_ConnectEnablesMenusAndRegistersSequences()
+		public void ConnectEnablesMenusAndRegistersSequences()
 		{
 			Assert.False(Menu("Simulation").Enabled);
 			objDtm.Connect();
@@ -42,10 +42,10 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// A2: StartSequence runs the sequence when connected and raises its completion event; refused offline.
+		/// StartSequence runs the sequence when connected and raises its completion event; refused offline.
 		/// </summary>
 		[Fact]
-		public void A2_StartSequenceRunsWhenConnected()
+		public void StartSequenceRunsWhenConnected()
 		{
 			IAlwaysView objView = objAlwaysView;
 			int intWritten = 0;
@@ -57,10 +57,10 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// A3: in constant pulse mode, pulses per unit and Q_MAX give the full-scale frequency written to the device.
+		/// In constant pulse mode, pulses per unit and Q_MAX give the full-scale frequency written to the device.
 		/// </summary>
 		[Fact]
-		public void A3_PulsesPerUnitAndQmaxGiveFullScaleFrequency()
+		public void PulsesPerUnitAndQmaxGiveFullScaleFrequency()
 		{
 			objDtm.Connect();
 			objDtm.LoadFromDevice();
@@ -75,11 +75,11 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// A4: a flow-unit change from m3/h to l/s converts Q_MAX; so does a change after an upload in a US unit
+		/// A flow-unit change from m3/h to l/s converts Q_MAX; so does a change after an upload in a US unit
 		/// (ft3/s), whose adjust must not leave later conversions off.
 		/// </summary>
 		[Fact]
-		public void A4_FlowUnitChangeConvertsQmax()
+		public void FlowUnitChangeConvertsQmax()
 		{
 			objDtm.Connect();
 			objDtm.LoadFromDevice();
@@ -95,11 +95,11 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// A5: a tag the user edits is copied to the frame's tag name; a tag name edited in the frame comes back cut to
+		/// A tag the user edits is copied to the frame's tag name; a tag name edited in the frame comes back cut to
 		/// 8 characters and upper-cased.
 		/// </summary>
 		[Fact]
-		public void A5_TagSyncsWithTagName()
+		public void TagSyncsWithTagName()
 		{
 			Put("TAG", "FT-101");
 			Assert.Equal("FT-101", objDtm.ItemManager.Item("&&private_PM&&TagName").Value);
@@ -108,10 +108,10 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// A5: the device's feature bits set the PROFIBUS condensed and expanded status flags.
+		/// The device's feature bits set the PROFIBUS condensed and expanded status flags.
 		/// </summary>
 		[Fact]
-		public void A5_FeatureBitsSetProfibusStatusFlags()
+		public void FeatureBitsSetProfibusStatusFlags()
 		{
 			objDtm.ItemManager.Device.Write("PB__FEATURE__Enabled", new int[] { 2, 0, 0, 0 });
 			objDtm.Connect();
@@ -121,10 +121,10 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// A6: a country code change raises CultureChanged with the new LCID; user level and lock raise their events.
+		/// A country code change raises CultureChanged with the new LCID; user level and lock raise their events.
 		/// </summary>
 		[Fact]
-		public void A6_CountryCodeUserLevelAndLockEvents()
+		public void CountryCodeUserLevelAndLockEvents()
 		{
 			IAlwaysView objView = objAlwaysView;
 			int intCulture = 0, intLevel = 0, intLock = -1;
@@ -140,11 +140,11 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// A7: an active alarm in the device is listed by GetOnlineDeviceStatus; VerifyDataset fails on a value out of
+		/// An active alarm in the device is listed by GetOnlineDeviceStatus; VerifyDataset fails on a value out of
 		/// its range.
 		/// </summary>
 		[Fact]
-		public void A7_DeviceStatusAndDatasetChecks()
+		public void DeviceStatusAndDatasetChecks()
 		{
 			IDTMStartAlwaysCallback objStartAlways = objAlwaysView;
 			objDtm.ItemManager.Device.Write("RAMError", 1);

@@ -8,7 +8,7 @@ using Xunit;
 namespace FEX100DP.Tests
 {
 	/// <summary>
-	/// Job D1: the Diagnosis view opened as the example opens it, over the device's alarm items.
+	/// The Diagnosis view opened as the example opens it, over the device's alarm items.
 	/// </summary>
 	public class DiagnosisTests
 	{
@@ -28,12 +28,12 @@ namespace FEX100DP.Tests
 		#region Tests
 
 		/// <summary>
-		/// D1: the alarms set show with cause and action, the worst state rolls up to the root (failure of RAM over out
+		/// The alarms set show with cause and action, the worst state rolls up to the root (failure of RAM over out
 		/// of specification of high flow over maintenance of accuracy, in the high flow's group) and falls back as each
 		/// reads 0 and is hidden, until the root reads OK.
 		/// </summary>
 		[Fact]
-		public void D1_AlarmsShowCauseAndActionThenOk()
+		public void AlarmsShowCauseAndActionThenOk()
 		{
 			objDtm.ItemManager.Device.Write("RAMError", 1);
 			objDtm.ItemManager.Device.Write("AccuracyWarningError", 1);

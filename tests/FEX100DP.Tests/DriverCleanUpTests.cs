@@ -7,7 +7,7 @@ using Xunit;
 namespace FEX100DP.Tests
 {
 	/// <summary>
-	/// Job C1: DriverCleanUp.exe run under Mono with a temporary registry folder and stubs/msiexec.exe on PATH.
+	/// DriverCleanUp.exe run under Mono with a temporary registry folder and stubs/msiexec.exe on PATH.
 	/// </summary>
 	public class DriverCleanUpTests : IDisposable
 	{

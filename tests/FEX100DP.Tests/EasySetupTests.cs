@@ -12,7 +12,7 @@ using Xunit;
 namespace FEX100DP.Tests
 {
 	/// <summary>
-	/// Job E1: Easy Setup opened as the example opens it (Init with the stand-in DTM object, in a window of its own),
+	/// Easy Setup opened as the example opens it (Init with the stand-in DTM object, in a window of its own),
 	/// and the bound-control rules it rests on.
 	/// </summary>
 	public sealed class EasySetupTests : IDisposable
@@ -43,11 +43,11 @@ namespace FEX100DP.Tests
 		#region Tests
 
 		/// <summary>
-		/// E1: the fields hold the device's values; a Qmax edit makes AlwaysView recompute the full-scale frequency the
+		/// The fields hold the device's values; a Qmax edit makes AlwaysView recompute the full-scale frequency the
 		/// field shows; Save writes the edit to the device.
 		/// </summary>
 		[Fact]
-		public void E1_ShowsDeviceValuesAndQmaxDrivesFullScaleFrequency()
+		public void ShowsDeviceValuesAndQmaxDrivesFullScaleFrequency()
 		{
 			Open();
 			Assert.Equal(100.0.ToString("F5", CultureInfo.CurrentCulture), Find<DTGLabelTextUnit>("txtQmax").Text);
@@ -65,13 +65,13 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// E1: pulse mode 1 (frequency) enables the full-scale frequency and greys pulses per unit, 0 the reverse; MID
+		/// Pulse mode 1 (frequency) enables the full-scale frequency and greys pulses per unit, 0 the reverse; MID
 		/// status 2 greys the volume and pulse unit.
 		/// </summary>
 		[Theory]
 		[InlineData(0, 0)]
 		[InlineData(1, 2)]
-		public void E1_PulseModeAndMidStatusRules(int intPulseMode, int intMidStatus)
+		public void PulseModeAndMidStatusRules(int intPulseMode, int intMidStatus)
 		{
 			objDtm.ItemManager.Device.Write("TB3.PULSE_MODE", intPulseMode);
 			objDtm.ItemManager.Device.Write("TB2.MID_STATUS", intMidStatus);
@@ -82,11 +82,11 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// E1: Reset writes the chosen mains frequency to the device, greys the groups while the bar fills and at its
+		/// Reset writes the chosen mains frequency to the device, greys the groups while the bar fills and at its
 		/// end writes the frequency captured at Reset back to the item.
 		/// </summary>
 		[Fact]
-		public void E1_ResetWritesMainsFrequencyBack()
+		public void ResetWritesMainsFrequencyBack()
 		{
 			Open();
 			Find<DTGLblCmbUnit>("cboMainsFrequency").SelectedIndex = 1;

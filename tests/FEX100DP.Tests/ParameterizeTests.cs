@@ -9,7 +9,7 @@ using Xunit;
 namespace FEX100DP.Tests
 {
 	/// <summary>
-	/// Job P1: the Parameterize view opened as the example opens it (connected, loaded from the device), its pages
+	/// The Parameterize view opened as the example opens it (connected, loaded from the device), its pages
 	/// chosen in its tree.
 	/// </summary>
 	public class ParameterizeTests : IDisposable
@@ -37,11 +37,11 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// P1: the view shows the page tree of MenuData.txt; a click on Totalizer shows that page, whose cyclic fields
+		/// The view shows the page tree of MenuData.txt; a click on Totalizer shows that page, whose cyclic fields
 		/// register on showing and show the device's totals.
 		/// </summary>
 		[Fact]
-		public void P1_TreeFromMenuDataAndAClickShowsItsPage()
+		public void TreeFromMenuDataAndAClickShowsItsPage()
 		{
 			Assert.Equal(new[] { "FEX_DevSet", "FEX_DevInfo", "Diagnostics", "FEX_IO", "FEX_Tot", "FEX_AnalogInput1", "FEX_AnalogInput3" },
 				Field<RadTreeView>(objView, "radTreeView1").Nodes[0].Nodes.Cast<RadTreeNode>().Select(n => (string)n.Tag));

@@ -10,7 +10,7 @@ using Xunit;
 namespace FEX100DP.Tests
 {
 	/// <summary>
-	/// Jobs S1, S2: the Simulation view and its function block page, opened as the example opens them (in a window,
+	/// The Simulation view and its function block page, opened as the example opens them (in a window,
 	/// Init with the stand-in DTM object after Connect and LoadFromDevice); the user picks and types in the bound
 	/// controls, clicks the buttons and ticks the check boxes.
 	/// </summary>
@@ -38,11 +38,11 @@ namespace FEX100DP.Tests
 		#region Tests
 
 		/// <summary>
-		/// S1: the view shows its header and both pages, SIMULATION_READ ran; mode 2 (Q) with 55.5 m3/h, Simulate:
+		/// The view shows its header and both pages, SIMULATION_READ ran; mode 2 (Q) with 55.5 m3/h, Simulate:
 		/// SIMULATION_Q writes both to the device.
 		/// </summary>
 		[Fact]
-		public void S1_SimulateWritesTheModeAndValue()
+		public void SimulateWritesTheModeAndValue()
 		{
 			Open();
 			RadTreeView objTree = Field<RadTreeView>(objView, "radTreeView1");
@@ -56,12 +56,12 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// S1: Close while simulating asks; Yes writes mode 0 through WRITE_ALL_SIMULATION_OFF (then unregistered) and
+		/// Close while simulating asks; Yes writes mode 0 through WRITE_ALL_SIMULATION_OFF (then unregistered) and
 		/// the view asks the frame to close. Simulating again, Close and No keep it simulating; the frame's close
 		/// (PrepareToRelease) informs and writes mode 0.
 		/// </summary>
 		[Fact]
-		public void S1_CloseWhileSimulatingSwitchesAllOffAndCloses()
+		public void CloseWhileSimulatingSwitchesAllOffAndCloses()
 		{
 			Open();
 			Simulate("Flow velocity", "txtFlowVelocity", 2.5f);
@@ -82,7 +82,7 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// S1: the modes offered follow DO1/DO2 function and MID status, one branch each.
+		/// The modes offered follow DO1/DO2 function and MID status, one branch each.
 		/// </summary>
 		[Theory]
 		[InlineData(0, 0, new[] { 255, 255, 255, 255, 255, 255, 0, 0, 255 })]
@@ -92,7 +92,7 @@ namespace FEX100DP.Tests
 		[InlineData(1, 2, new[] { 255, 0, 0, 0, 255, 0, 0, 255, 255 })]
 		[InlineData(3, 2, new[] { 255, 0, 0, 0, 0, 0, 255, 255, 255 })]
 		[InlineData(4, 2, new[] { 0, 0, 0, 0, 0, 0, 0, 0, 0 })]
-		public void S1_AllowedModesFollowDigitalOutputAndMid(int intDoFunction, int intMidStatus, int[] intAllowed)
+		public void AllowedModesFollowDigitalOutputAndMid(int intDoFunction, int intMidStatus, int[] intAllowed)
 		{
 			Open();
 			objDtm.ItemManager.Put(objDtm.ItemManager.Item("TB2.MID_STATUS"), intMidStatus, true);
@@ -101,12 +101,12 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// S2: tick AI4; in Auto type 12.5 as its simulate value, Simulate: the device takes it with the simulate switch
+		/// Tick AI4; in Auto type 12.5 as its simulate value, Simulate: the device takes it with the simulate switch
 		/// 1; in Manual type 7.5 as its OUT, Simulate: the device holds AI4 in Manual with OUT 7.5 and the switch 0;
 		/// untick and confirm: Auto again. Totalizer 1 with 900.0 likewise.
 		/// </summary>
 		[Fact]
-		public void S2_BlocksGoIntoSimulationAndBack()
+		public void BlocksGoIntoSimulationAndBack()
 		{
 			Open();
 			FunctionalBlockSimulation objPage = Field<FunctionalBlockSimulation>(objView, "outputSimulation1");
@@ -132,11 +132,11 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// S2: after a target-mode write the page answers at once; the block's actual mode is read 10 s later and the
+		/// After a target-mode write the page answers at once; the block's actual mode is read 10 s later and the
 		/// block's simulation sequence follows.
 		/// </summary>
 		[Fact]
-		public void S2_PageAnswersDuringTheTargetModeWait()
+		public void PageAnswersDuringTheTargetModeWait()
 		{
 			Open();
 			FunctionalBlockSimulation objPage = Field<FunctionalBlockSimulation>(objView, "outputSimulation1");
