@@ -120,7 +120,7 @@ namespace DRAVEVIO.DTM500.Library
 
     /// <summary>
     /// Data type of an item. One value per kind: integer, float, string, boolean; packed ASCII, time, byte
-    /// array and complex are switched on beside them (AlwaysView.4.cs) and keep values of their own.
+    /// array and complex are switched on beside them (AlwaysView.PrivateFunctions.cs) and keep values of their own.
     /// </summary>
     public enum DataTypeId
     {
@@ -232,7 +232,7 @@ namespace DRAVEVIO.DTM500.Library
         INSERTCHANGE = (int)DTGSVNotifyOption.eDTG_SVNO_REFRESH
     }
 
-    /// <summary>Reserved item groups; 36 is the group AlwaysView.7.cs registers the single-data-access items in.</summary>
+    /// <summary>Reserved item groups; 36 is the group AlwaysView.SingleDataAccess.cs registers the single-data-access items in.</summary>
     public enum EDDReservedHandles
     {
         APPLETMENU_IDENTIFICATION = 36
@@ -451,7 +451,7 @@ namespace DRAVEVIO.DTM500.Library
 
     #region Device values
 
-    /// <summary>Values of TB3.PULSE_MODE: 0 constant pulses per unit, 1 frequency (AlwaysView.2.cs:272).</summary>
+    /// <summary>Values of TB3.PULSE_MODE: 0 constant pulses per unit, 1 frequency (AlwaysView.NotifyChanged.cs:272).</summary>
     public enum PulseMode
     {
         CONSTANT = 0,
@@ -505,7 +505,7 @@ namespace DRAVEVIO.DTM500.Library
         eErrorDevice = 1
     }
 
-    /// <summary>Result of CompareOnlineDiagnosisDataset: 0 match, 1 mismatch (AlwaysView.5.cs:508-510).</summary>
+    /// <summary>Result of CompareOnlineDiagnosisDataset: 0 match, 1 mismatch (AlwaysView.Sequences.cs:508-510).</summary>
     public enum DatasetComparisonStatusFlag
     {
         OnlineMatchWithEDD = 0,
