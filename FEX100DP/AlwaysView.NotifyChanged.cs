@@ -99,7 +99,7 @@ namespace FEX100DP
 							// Each feature bit is mirrored into its private boolean. A write
 							// happens only when the two differ, which avoids triggering a new
 							// notification when nothing changed.
-							if (((int)intarrFeatureEnab[0] & (int)FeatureEnabled.PROFIBUS_CONDENSED_STATUS) == (int)FeatureEnabled.PROFIBUS_CONDENSED_STATUS)
+							if ((intarrFeatureEnab[0] & (int)FeatureEnabled.PROFIBUS_CONDENSED_STATUS) == (int)FeatureEnabled.PROFIBUS_CONDENSED_STATUS)
 							{
 								if (!blnChecked)
 									objDtgItems.PutItemValue("&&private&&PROFIBUSCondensedStatus", true);
@@ -110,7 +110,7 @@ namespace FEX100DP
 									objDtgItems.PutItemValue("&&private&&PROFIBUSCondensedStatus", false);
 							}
 							blnChecked = Convert.ToBoolean(objDtgItems.GetItemValue(objDtgItems.GetItemByName("&&private&&PROFIBUSExpandedStatus")), objCurrentFrameCulture.NumberFormat);
-							if (((int)intarrFeatureEnab[0] & (int)FeatureEnabled.PROFIBUS_EXPANDED_STATUS) == (int)FeatureEnabled.PROFIBUS_EXPANDED_STATUS)
+							if ((intarrFeatureEnab[0] & (int)FeatureEnabled.PROFIBUS_EXPANDED_STATUS) == (int)FeatureEnabled.PROFIBUS_EXPANDED_STATUS)
 							{
 								if (!blnChecked)
 									objDtgItems.PutItemValue("&&private&&PROFIBUSExpandedStatus", true);
@@ -668,7 +668,7 @@ namespace FEX100DP
 				{
 					//When an item from Identification menu is changed the osc should broadcast change event.
 					//Setting read-only items symbols accordingly
-					if ((int)applItem.GroupHandle == (int)EDDReservedHandles.APPLETMENU_IDENTIFICATION)
+					if (applItem.GroupHandle == (int)EDDReservedHandles.APPLETMENU_IDENTIFICATION)
 					{
 						if (objFDTManagerCallback != null)
 							objFDTManagerCallback.OnItemListChanged(enmType);
