@@ -1004,7 +1004,7 @@ namespace FEX100DP
             {
                 // Unlike the other helpers, this write goes through fncPutFloatValue and takes no
                 // trailing flag.
-                enmRetCode = objAppItmMgr.fncPutFloatValue(objectHandle, (float)value);
+                enmRetCode = objAppItmMgr.fncPutFloatValue(objectHandle, value);
                 if (enmRetCode != GeneralCodes.NO_ERROR_MET)
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to update the value for " + objectName);
             }
@@ -1020,7 +1020,7 @@ namespace FEX100DP
                 objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to get the Item Handle for " + objectName);
             else
             {
-                enmRetCode = objAppItmMgr.PutBooleanValue(objectHandle, (bool)value, false);
+                enmRetCode = objAppItmMgr.PutBooleanValue(objectHandle, value, false);
                 if (enmRetCode != GeneralCodes.NO_ERROR_MET)
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to update the value for " + objectName);
             }
