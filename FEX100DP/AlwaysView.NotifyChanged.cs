@@ -213,14 +213,14 @@ namespace FEX100DP
 						break;
 
 					case "TAG":
-						//TAG97187:Sync between EDD applet "TAG" item name & DTM auto re-generated "TagName" item name is wrong.
+						//Sync between EDD applet "TAG" item name & DTM auto re-generated "TagName" item name is wrong.
 						//When done from Device side no need to put back data on device_side
 						if ((lStateInfo & (int)EventStateInfo.EVENT_STATE_INFO_DEVICE) == 0)
 							CopyStringsBetweenAppletItems(objDtgItems.GetItemByName("TAG").ItemHandle, objDtgItems.GetItemByName("&&private_PM&&TagName").ItemHandle, false, true);
 						break;
 
 					case "&&private_PM&&TagName":
-						//TAG97187:Sync between EDD applet "TAG" item name & DTM auto re-generated "TagName" item name is wrong.
+						//Sync between EDD applet "TAG" item name & DTM auto re-generated "TagName" item name is wrong.
 						//When done from Device side no need to put back data on device_side
 						if ((lStateInfo & (int)EventStateInfo.EVENT_STATE_INFO_DEVICE) == 0)
 							CopyStringsBetweenAppletItems(objDtgItems.GetItemByName("&&private_PM&&TagName").ItemHandle, objDtgItems.GetItemByName("TAG").ItemHandle, true, true);
@@ -232,7 +232,7 @@ namespace FEX100DP
 						break;
 
 					case "&&private_PM&&Descriptor":
-						//TAG98247: Sync between Descriptor item from applet & auto generated Descriptor item is wrong
+						//Sync between Descriptor item from applet & auto generated Descriptor item is wrong
 						if ((lStateInfo & (int)EventStateInfo.EVENT_STATE_INFO_DEVICE) == 0)
 							CopyStringsBetweenAppletItems(objDtgItems.GetItemByName("&&private_PM&&Descriptor").ItemHandle, objDtgItems.GetItemByName("PB.DESCRIPTOR").ItemHandle, true, false);
 						break;
