@@ -100,27 +100,27 @@ namespace FEX100DP
                     // Each required item follows the same pattern: log the name, mark the result
                     // as failed, and carry on with the next registration.
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&Sequence_State&&EasySetUp_Upload");
-                    // blnSuccess && false is always false, so once any required registration
-                    // fails, blnSuccess stays false for the rest of the method.
-                    blnSuccess = blnSuccess && false;
+                    // Once any required registration fails, blnSuccess stays false for the rest
+                    // of the method.
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "&&Sequence_State&&Identify_Upload", false, DTGSVItemType.SVT_SVDOBJECT) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&Sequence_State&&Identify_Upload");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "&&Sequence_State&&AI4TARGETMODEWRITE", false, DTGSVItemType.SVT_SVDOBJECT) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&Sequence_State&&AI4TARGETMODEWRITE");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "&&Sequence_State&&AI4PARAMETERIZEMODEBLOCKREAD", false, DTGSVItemType.SVT_SVDOBJECT) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&Sequence_State&&AI4PARAMETERIZEMODEBLOCKREAD");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
 
@@ -129,27 +129,27 @@ namespace FEX100DP
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "&&private&&Connect", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&private&&Connect");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "&&Menu_State&&Connect", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&Menu_State&&Connect");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.BOOLEAN_TYPE, "&&private&&CommunicationActive", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&private&&CommunicationActive");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "&&private&&UserLevel", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&private&&UserLevel");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.BOOLEAN_TYPE, "&&private_Fdt&&Locked", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&private_Fdt&&Locked");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 // Runs after the connect and lock items exist and before the country code and unit
@@ -159,7 +159,7 @@ namespace FEX100DP
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "&&private&&CountryCode", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&private&&CountryCode");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 // TagName and TAG form a text pair, as do Descriptor and PB.DESCRIPTOR: one is a
@@ -168,88 +168,88 @@ namespace FEX100DP
                 if (objDtgItems.Register(DataTypeId.VISIBLESTRING_TYPE, "&&private_PM&&TagName", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&private_PM&&TagName");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 
                 if (objDtgItems.Register(DataTypeId.OCTETSTRING_TYPE, "TAG", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTAG");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.VISIBLESTRING_TYPE, "&&private_PM&&Descriptor", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&private_PM&&Descriptor");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 
                 if (objDtgItems.Register(DataTypeId.OCTETSTRING_TYPE, "PB.DESCRIPTOR", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectPB.DESCRIPTOR");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
 
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "PB__BLOCK_OBJECT__Profile_Revision", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register PB__BLOCK_OBJECT__Profile_Revision");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "TB3.VOLUME_AND_PULSE_UNIT", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB3.VOLUME_AND_PULSE_UNIT");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "AI1.OUT_SCALE.Decimal_Point", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectAI1.OUT_SCALE.Decimal_Point");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "AI2.OUT_SCALE.Decimal_Point", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectAI2.OUT_SCALE.Decimal_Point");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "AI3.OUT_SCALE.Decimal_Point", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectAI3.OUT_SCALE.Decimal_Point");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "AI4.OUT_SCALE.Decimal_Point", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectAI4.OUT_SCALE.Decimal_Point");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "TB1.VELOCITY_UNIT", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB1.VELOCITY_UNIT");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
 
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "TB1.VOLUME_FLOW_UNITS", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB1.VOLUME_FLOW_UNITS");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.FLOAT_TYPE, "TB1.Q_MAX", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB1.Q_MAX");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.FLOAT_TYPE, "TB1.Q_MAX_DN_SPECIAL", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB1.Q_MAX_DN_SPECIAL");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.FLOAT_TYPE, "TB3.PULSE_WIDTH", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB3.PULSE_WIDTH");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 // Captures the pulse width right after registration as the starting value, parsed
                 // with the current culture's number format so the decimal separator matches the
@@ -259,7 +259,7 @@ namespace FEX100DP
                 if (objDtgItems.Register(DataTypeId.FLOAT_TYPE, "TB3.LIMIT_FREQUENCY", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB3.LIMIT_FREQUENCY");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
 
@@ -267,37 +267,37 @@ namespace FEX100DP
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "TB3.PULSE_MODE", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB3.PULSE_MODE");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.FLOAT_TYPE, "TB3.FULLSCALE_FREQUENCY", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB3.FULLSCALE_FREQUENCY");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.FLOAT_TYPE, "TB3.PULSES_PER_UNIT", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB3.PULSES_PER_UNIT");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.FLOAT_TYPE, "TB3.DO1_PULSES", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB3.DO1_PULSES");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.FLOAT_TYPE, "TB5.SIMULATION_PULSE", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB5.SIMULATION_PULSE");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.VISIBLESTRING_TYPE, "&&private&&PBHWIProtocolVariant", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&private&&PBHWIProtocolVariant");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 // The protocol variant is written while the item is registered, then the item is
                 // unregistered at once. The item exists only long enough to push this one value.
