@@ -78,9 +78,8 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "RAM Error in Transmitter";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    // This expression is always false once reached, so a single active alarm makes
-                    // the final status eErrorDevice.
-                    blnRetVal = blnRetVal && false;
+                    // A single active alarm makes the final status eErrorDevice.
+                    blnRetVal = false;
                 }
 
 
@@ -91,7 +90,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "ROM Error in Transmitter";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("TxMemFltError", false);
@@ -101,7 +100,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "ROM Error in Tx. memory fault detected";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
                 intValue = GetUIntObjectValue("NonVolatileSummaryAlarmError", false);
                 if (intValue != 0)
@@ -110,7 +109,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Non-volatile summary alarm";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("TransHardwareFaultError", false);
@@ -120,7 +119,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Transmitter hardware fault";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
                 intValue = GetUIntObjectValue("MeasurementStartingError", false);
                 if (intValue != 0)
@@ -129,7 +128,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Measurement Starting";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("OIMLSelfCheckLimitError", false);
@@ -139,7 +138,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "OIML self check limits exceeded";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("NoSensMemError", false);
@@ -149,7 +148,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Sensor memory not detected";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("IncompatibleSensorError", false);
@@ -159,7 +158,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Incompatible sensor";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("SensNotCalError", false);
@@ -169,7 +168,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Sensor setup not complete";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("IntermittentSensComError", false);
@@ -179,7 +178,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Intermittent sensor comms";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
                 intValue = GetUIntObjectValue("AlarmSimulationActiveError", false);
                 if (intValue != 0)
@@ -188,7 +187,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Alarm simulation active";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("SimOrCalibError", false);
@@ -198,7 +197,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Tx. Simulator/calibrator mode";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("SimulationModeOnError", false);
@@ -208,7 +207,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Simulation mode on";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("SimFxdCrntError", false);
@@ -218,7 +217,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Simulated/fixed current output";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("PulseSimonOP1Error", false);
@@ -228,7 +227,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Pulse simulation selected on OP1";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("PulseSimonOP2Error", false);
@@ -238,7 +237,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Pulse simulation selected on OP2";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("LogicSimonDO1Error", false);
@@ -248,7 +247,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Logic simulation selected on OP1";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("LogicSimonDO2Error", false);
@@ -258,7 +257,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Logic simulation selected on OP2";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("LogicSimonDO3Error", false);
@@ -268,7 +267,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Logic simulation selected on OP3";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("TotResetError", false);
@@ -278,7 +277,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Totalizer reset";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("InstallationFaultError", false);
@@ -288,7 +287,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Installation / fault condition";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("OpenCircuitCoilWiringError", false);
@@ -298,7 +297,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Open circuit coil/wiring";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("ShortCircuitCoilWiringError", false);
@@ -308,7 +307,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Short circuit coil/wiring";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("CheckCoilCableResistanceError", false);
@@ -318,7 +317,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Check cable+coil resistance";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("BadFlowDataError", false);
@@ -328,7 +327,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Bad flow data";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("MeasurementSuspendedError", false);
@@ -338,7 +337,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Tx. Measurement suspended";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("EmptyPipeError", false);
@@ -348,7 +347,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Empty pipe";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("OpenCircuitElectrodeError", false);
@@ -358,7 +357,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Open circuit electrode";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("ShortCircuitElectrodeError", false);
@@ -368,7 +367,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Short circuit electrode";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("CurrentOutputLimitedError", false);
@@ -378,7 +377,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Current output limited, Q > 103%?";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("HighFlowAlarmError", false);
@@ -388,7 +387,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "High flow alarm";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("LowFlowAlarmError", false);
@@ -398,7 +397,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Low flow alarm";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("AccuracyWarningError", false);
@@ -408,7 +407,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "Accuracy warning ?";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
 
                 intValue = GetUIntObjectValue("VolumeDisplayOverrunError", false);
@@ -418,7 +417,7 @@ namespace FEX100DP
                     StatusInfo[intIndex].name = "At Qmax, volume display overrun <1600hrs.";
                     StatusInfo[intIndex].index = intIndex;
                     intIndex++;
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                 }
                 
                 // The status is good only when none of the alarm reads above returned a nonzero
@@ -469,7 +468,7 @@ namespace FEX100DP
                 {
                     // The return that follows ends the method, so the cleared flag is used only in
                     // the trace text. That text always ends in "False".
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB1.PROBE_PIPE_BORE", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
@@ -480,7 +479,7 @@ namespace FEX100DP
                 // passes and 3.01 fails.
                 if (!(dbValue >= 0.0) || !(dbValue <= 3.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB1.PROBE_INSERTION_FACTOR", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
@@ -489,7 +488,7 @@ namespace FEX100DP
 
                 if (!(dbValue >= 0.0) || !(dbValue <= 3.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB1.PROBE_PROFILE_FACTOR", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
@@ -500,7 +499,7 @@ namespace FEX100DP
                 // The user span accepts negative values, from -250 up to 250.
                 if (!(dbValue >= -250.0) || !(dbValue <= 250.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB1.USER_SYSTEM_SPAN", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
@@ -509,21 +508,21 @@ namespace FEX100DP
 
                 if (!(dbValue >= -50.0) || !(dbValue <= 50.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB1.ZERO_POINT", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
                 dbValue = GetFloatObjectValue("TB1.LOW_FLOW_CUTOFF", false);
                 if (!(dbValue >= 0.0) || !(dbValue <= 10.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB1.LOW_FLOW_CUTOFF", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
                 dbValue = GetFloatObjectValue("TB1.LOW_FLOW_CUTOFF_HYSTERESIS", false);
                 if (!(dbValue >= 0.0) || !(dbValue <= 50.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB1.LOW_FLOW_CUTOFF_HYSTERESIS", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
@@ -531,21 +530,21 @@ namespace FEX100DP
                 // The factory span allows twice the range of the user span, from -500 to 500.
                 if (!(dbValue >= -500.0) || !(dbValue <= 500.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB1.FACTORY_SENSOR_SPAN", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
                 dbValue = GetFloatObjectValue("TB1.FACTORY_SENSOR_ZERO", false);
                 if (!(dbValue >= -50.0) || !(dbValue <= 50.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB1.FACTORY_SENSOR_ZERO", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
                 dbValue = GetFloatObjectValue("TB1.TRIM_ST", false);
                 if (!(dbValue >= -50.0) || !(dbValue <= 50.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB1.TRIM_ST", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
@@ -554,14 +553,14 @@ namespace FEX100DP
                 // check.
                 if (!(dbValue >= 10.0) || !(dbValue <= 200.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB1.EXCITATION_CURRENT", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
                 dbValue = GetFloatObjectValue("TB1.FACTORY_CUTOFF", false);
                 if (!(dbValue >= 0.0) || !(dbValue <= 50.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB1.FACTORY_CUTOFF", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
@@ -570,7 +569,7 @@ namespace FEX100DP
                 // as 4.5 also passes the 0 to 9 range.
                 if (!(dbValue >= 0.0) || !(dbValue <= 9.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB1.FACTORY_CUTOFF_NUM_AVERAGING_SAMPLES", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
@@ -579,14 +578,14 @@ namespace FEX100DP
                 // only values from 0 to 5250.
                 if (!(dbValue >= -5250.0) || !(dbValue <= 5250.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB3.DO1_PULSES", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
                 dbValue = GetFloatObjectValue("TB3.DO2_PULSES", false);
                 if (!(dbValue >= 0.0) || !(dbValue <= 5250.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB3.DO2_PULSES", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
@@ -594,14 +593,14 @@ namespace FEX100DP
                 // The lower bound of the pulse width is 0.09, so 0.1 passes and 0.05 fails.
                 if (!(dbValue >= 0.09) || !(dbValue <= 2000.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB3.PULSE_WIDTH", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
                 dbValue = GetFloatObjectValue("TB3.LIMIT_FREQUENCY", false);
                 if (!(dbValue >= 0.25) || !(dbValue <= 5250.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB3.LIMIT_FREQUENCY", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
@@ -610,14 +609,14 @@ namespace FEX100DP
                 // million.
                 if (!(dbValue >= 0.00001) || !(dbValue <= 10000000))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB3.PULSES_PER_UNIT", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
                 dbValue = GetFloatObjectValue("TB3.FULLSCALE_FREQUENCY", false);
                 if (!(dbValue >= 0.25) || !(dbValue <= 10000000))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB3.FULLSCALE_FREQUENCY", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
@@ -626,7 +625,7 @@ namespace FEX100DP
                 // value passes, so this check rejects only NaN and infinities.
                 if (!(dbValue >= -3.402823466E+38) || !(dbValue <= 3.402823466E+38))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB5.COIL_INDUCTANCE", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
@@ -634,21 +633,21 @@ namespace FEX100DP
                 // The same bounds are used here, so only NaN and infinite values fail this check.
                 if (!(dbValue >= -3.402823466E+38) || !(dbValue <= 3.402823466E+38))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB5.SENSOR_INDUCTANCE_SHIFT", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
                 dbValue = GetFloatObjectValue("TB1.PROBE_PIPE_BORE", false);
                 if (!(dbValue >= 1.0) || !(dbValue <= 5000.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB1.PROBE_PIPE_BORE", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
                 dbValue = GetFloatObjectValue("TB2.SPECIAL_SENSOR_BORE", false);
                 if (!(dbValue >= 1.0) || !(dbValue <= 5000.0))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB2.SPECIAL_SENSOR_BORE", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
@@ -656,7 +655,7 @@ namespace FEX100DP
                 // The upper limit here is 100000, and zero is allowed.
                 if (!(dbValue >= 0.0) || !(dbValue <= 100000))
                 {
-                    blnRetVal = blnRetVal && false;
+                    blnRetVal = false;
                     objDebugger.DTGTraceMessage("TB1.Q_MAX_DN_SPECIAL", Severity.major, "Exception Occured in IDTMStartAlwaysCallback.GetOnlineDeviceStatus :" + blnRetVal);
                     return false;
                 }
