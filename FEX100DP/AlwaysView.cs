@@ -358,8 +358,7 @@ namespace FEX100DP
         /// </summary>
         string IResource.GetTextFromResource(string ResourceId)
         {
-            string strResultString = "";
-            strResultString = objResourseServer.GetString(ResourceId);
+            string strResultString = objResourseServer.GetString(ResourceId);
             if (strResultString == ResourceId)
                 strResultString = this.LoadResString(ResourceId);
             return strResultString;
