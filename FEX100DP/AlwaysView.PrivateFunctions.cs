@@ -544,11 +544,8 @@ namespace FEX100DP
         /// </summary>
         private ConnectState SetConnectState()
         {
-            //Assume initially Not connected.
-            ConnectState Connected = ConnectState.ConnectState_NotConnected;
-
             //Get the currentConnect State Item
-            Connected = (ConnectState)Convert.ToInt16(this.objDtgItems.GetItemCurrentValue("&&private&&Connect"), objCurrentCulture);
+            ConnectState Connected = (ConnectState)Convert.ToInt16(this.objDtgItems.GetItemCurrentValue("&&private&&Connect"), objCurrentCulture);
 
             // Only the connected state counts as connected; every other value clears the flag.
             if (Connected == ConnectState.ConnectState_Connected)
@@ -1036,12 +1033,11 @@ namespace FEX100DP
         {
             try
             {
-                int[] rspCode = new int[256];
                 string commErrText = string.Empty;
                 // The state and response code are read before any action, because the destroy
                 // actions below end the record.
                 RecordState state = objRecord.FetchRecordState();
-                rspCode = objRecord.GetRecordResponseCode();
+                int[] rspCode = objRecord.GetRecordResponseCode();
                 // The name is kept in a field so that AbortSequence can look the record up again.
                 strRecordName = objRecord.Identifier;
 
