@@ -170,8 +170,8 @@ namespace FEX100DP
 						break;
 
 					case "&&Sequence_State&&AI4PARAMETERIZEMODEBLOCKREAD":
-						double intReadBlockStatus = Convert.ToDouble(varvalue, objCurrentCulture);
-						if ((int)intReadBlockStatus == (int)SequenceResult.SEQUENCERESULT_SUCCESS)
+						double dblReadBlockStatus = Convert.ToDouble(varvalue, objCurrentCulture);
+						if ((int)dblReadBlockStatus == (int)SequenceResult.SEQUENCERESULT_SUCCESS)
 						{
 							// The event fires once per read that passed through the read state.
 							// Any other state is handed to DOAction.
@@ -182,7 +182,7 @@ namespace FEX100DP
 								blnModeBlockRead = false;
 							}
 						}
-						else if ((int)intReadBlockStatus == (int)AppletSequenceState.APPLETSTATE_AI4PARAMETERIZEMODEBLOCKREAD)
+						else if ((int)dblReadBlockStatus == (int)AppletSequenceState.APPLETSTATE_AI4PARAMETERIZEMODEBLOCKREAD)
 						{
 							blnModeBlockRead = true;
 						}
@@ -493,7 +493,7 @@ namespace FEX100DP
 
 					case "TB1.VOLUME_FLOW_UNITS":
 					case "AI1.OUT_SCALE.Units_Index":
-						int intold1 = 0;
+						int intOldUnitCode = 0;
 						// The previous unit code is saved before intQmaxUnitCode is overwritten
 						// below. The conversion needs both the old unit and the new one.
 						intQmaxOldSavedCode = intQmaxUnitCode;
@@ -538,17 +538,17 @@ namespace FEX100DP
 
 						//Saving the old qmax value for conversion factor calculation
 						intQmaxUnitCode = Convert.ToInt16(objDtgItems.GetItemCurrentValue("TB1.VOLUME_FLOW_UNITS"), objCurrentCulture.NumberFormat);
-						intold1 = intQmaxOldSavedCode;
+						intOldUnitCode = intQmaxOldSavedCode;
 
 						//Before Adjustment, currently selected unit will be in the Ui Things, so it has to be taken from device things
 						if (blnQUnitFromDevice)
-							intold1 = Convert.ToInt16(objDtgItems.GetItemCurrentValue("TB1.VOLUME_FLOW_UNITS", true), objCurrentCulture.NumberFormat);
+							intOldUnitCode = Convert.ToInt16(objDtgItems.GetItemCurrentValue("TB1.VOLUME_FLOW_UNITS", true), objCurrentCulture.NumberFormat);
 
 						//By default to avoid after /before adjustments
 						blnUnitIsM3H = false;
 
 						//Conversion Factor for Volume and Pulse Unit from LS
-						double dblConverFactorLS = ConversionFactorForVolumeAndPulseUnitToLS(intold1);
+						double dblConverFactorLS = ConversionFactorForVolumeAndPulseUnitToLS(intOldUnitCode);
 						double dblConverFactor = ConversionFactorForVolumeAndPulseUnitFromLS(intQmaxUnitCode);
 
 						//Volume Flow Range 0%
