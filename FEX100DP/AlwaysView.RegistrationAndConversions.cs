@@ -722,8 +722,8 @@ namespace FEX100DP
 
             // Qmax times the unit factor. For example, Qmax 5 in code 1347 gives 5 × 1000 = 5000.
             // An unlisted unit code gives 0.
-            double pulsesPerUnit = dblQmax * ConversionFactor;
-            return pulsesPerUnit;
+            double dblQmaxLS = dblQmax * ConversionFactor;
+            return dblQmaxLS;
         }
 
 
@@ -735,14 +735,14 @@ namespace FEX100DP
         //Copies a string from one applet item to another.  The chop string at the end of the
         //operation truncates a string if the source is longer than the destination.
         //
-        //Arguments           :  sourceString, targetString, bSync, bTag
+        //Arguments           :  sourceHandle, targetHandle, bSync, bTag
         //  Name      Wire    I/O I/U Description
         //
         //Return Value:
         //
         // none
         //******************************************************************************
-        private void CopyStringsBetweenAppletItems(int sourceString, int targetString, bool bSync, bool bTag)
+        private void CopyStringsBetweenAppletItems(int sourceHandle, int targetHandle, bool bSync, bool bTag)
         {
 
             // The target is read first and the source second, both stripped of NUL characters. A
@@ -755,7 +755,7 @@ namespace FEX100DP
                 string strWriteString = string.Empty;
 
                 //Read the data from target applet item
-                objAppItmMgr.fncGetAsString(targetString, ref strData, false);
+                objAppItmMgr.fncGetAsString(targetHandle, ref strData, false);
 
                 //Trim the read string
                 //and assign strWriteString
@@ -767,7 +767,7 @@ namespace FEX100DP
                 }
 
                 //Read the data from source applet item
-                objAppItmMgr.fncGetAsString(sourceString, ref strData, false);
+                objAppItmMgr.fncGetAsString(sourceHandle, ref strData, false);
 
                 //Trim the read string
                 //and assign strReadString
@@ -794,14 +794,14 @@ namespace FEX100DP
                         // the target is empty.
                         if (!String.IsNullOrEmpty(strWriteString))
                         {
-                            putResult = objAppItmMgr.fncPutValueAsString(targetString, strReadString);
+                            putResult = objAppItmMgr.fncPutValueAsString(targetHandle, strReadString);
                             if (putResult != GeneralCodes.NO_ERROR_MET)
                                 objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Not able to write in Tag ");
                         }
                     }
                     else
                     {
-                        putResult = objAppItmMgr.fncPutValueAsString(targetString, strReadString);
+                        putResult = objAppItmMgr.fncPutValueAsString(targetHandle, strReadString);
                         if (putResult != GeneralCodes.NO_ERROR_MET)
                             objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Not able to write in Descriptor");
                     }
@@ -929,16 +929,16 @@ namespace FEX100DP
         /// </summary>
         private void GetOnlineDiagnosis(string svdObject, ref bool bStatus, ref StatusInformation[] StatusInfo, ref int intCount)
         {
-            double dblIntCommTelegram;  //Number of CommTelegram
-            double dblOutCommTelegram;  //Number of CommTelegram
-            dblIntCommTelegram = GetFloatObjectValue(svdObject, false);
-            dblOutCommTelegram = GetFloatObjectValue(svdObject, true);
+            double dblValue;
+            double dblShadowValue;
+            dblValue = GetFloatObjectValue(svdObject, false);
+            dblShadowValue = GetFloatObjectValue(svdObject, true);
 
             // NaN compares unequal to everything, including NaN, so the check below stops an
             // unreadable value from being reported as a mismatch.
-            if (dblOutCommTelegram != dblIntCommTelegram)
+            if (dblShadowValue != dblValue)
             {
-                if (!double.IsNaN(dblOutCommTelegram) && !double.IsNaN(dblIntCommTelegram))
+                if (!double.IsNaN(dblShadowValue) && !double.IsNaN(dblValue))
                 {
                     // Example: reads of 5 and 7 with intCount 2 fill slot 2 with index 2, and
                     // intCount becomes 3.
