@@ -139,7 +139,7 @@ namespace FEX100DP
                     || Value1 == 1373 || Value1 == 1374)
                 {
                     blnUnitIsM3H = true;
-                    Putretcode = objDtgItems.PutItemValue("TB1.VOLUME_FLOW_UNITS", 1349); //set as m3/h
+                    Putretcode = objDtgItems.PutItemValue("TB1.VOLUME_FLOW_UNITS", Constants.PROFIBUSUNIT_M3H); //set as m3/h
                 }
 
                 short Value2 = Convert.ToInt16(objDtgItems.GetItemCurrentValue("TB3.VOLUME_AND_PULSE_UNIT", true), objCurrentCulture.NumberFormat);
@@ -147,7 +147,7 @@ namespace FEX100DP
                 // kept as uploaded.
                 if ((Value2 == 1043 || Value2 == 1049 || Value2 == 1048))
                 {
-                    Putretcode = objDtgItems.PutItemValue("TB3.VOLUME_AND_PULSE_UNIT", 1034);
+                    Putretcode = objDtgItems.PutItemValue("TB3.VOLUME_AND_PULSE_UNIT", Constants.PROFIBUSUNIT_M3);
                     if (Putretcode != GeneralCodes.OK)
                         objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Putting Item to TB3.VOLUME_AND_PULSE_UNIT--Failed");
                 }
@@ -157,7 +157,7 @@ namespace FEX100DP
                 // Only these four velocity unit codes are replaced with 1061.
                 if ((Value4 == 1066 || Value4 == 1069 || Value4 == 1067 || Value4 == 1070))
                 {
-                    Putretcode = objDtgItems.PutItemValue("TB1.VELOCITY_UNIT", 1061);
+                    Putretcode = objDtgItems.PutItemValue("TB1.VELOCITY_UNIT", Constants.PROFIBUSUNIT_MS);
                     if (Putretcode != GeneralCodes.OK)
                         objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Fatal, "Putting Item to TB1.VELOCITY_UNIT--Failed");
                 }
