@@ -83,7 +83,7 @@ namespace FEX100DP
         /// <summary>
         /// Default unit code for Qmax; other values are expected to replace it.
         /// </summary>
-        private int intQmaxUnitCode = 1349;
+        private int intQmaxUnitCode = Constants.PROFIBUSUNIT_M3H;
         private bool IsSiUnitsChecked = false;
 
         /// <summary>
