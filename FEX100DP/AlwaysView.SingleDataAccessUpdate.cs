@@ -119,11 +119,10 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                // blnStatus only ever goes from true to false. Since this branch
-                                // runs only when blnStartBoucle is false, the AND always yields
-                                // false here. One failed item makes the whole call return false,
-                                // but the loop still goes on so that every failure is recorded.
-                                blnStatus = blnStatus && blnStartBoucle;
+                                // blnStatus only ever goes from true to false. One failed item
+                                // makes the whole call return false, but the loop still goes on so
+                                // that every failure is recorded.
+                                blnStatus = false;
                                 // intIndex advances only on a failure, so StatusInfo is packed:
                                 // failed parameters take slots 0, 1, 2 and so on in the order they
                                 // appear in Dataset. Example: if only the 2nd and 5th items fail,
@@ -136,7 +135,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -145,7 +144,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -158,7 +157,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Integer, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -167,7 +166,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -176,7 +175,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -185,7 +184,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -194,7 +193,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -203,7 +202,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -212,7 +211,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -221,7 +220,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -230,7 +229,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -239,7 +238,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -248,7 +247,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Integer, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -257,7 +256,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -266,7 +265,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -275,7 +274,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -284,7 +283,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -293,7 +292,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -302,7 +301,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -311,7 +310,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -320,7 +319,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -329,7 +328,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Integer, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -338,7 +337,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -347,7 +346,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Float, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -356,7 +355,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Integer, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
@@ -365,7 +364,7 @@ namespace FEX100DP
                             blnStartBoucle = SingleDataAccessCheckValidity(DataTypeId.Integer, currItem.Parameter, intIndex, ref StatusInfo);
                             if (!blnStartBoucle)
                             {
-                                blnStatus = blnStatus && blnStartBoucle;
+                                blnStatus = false;
                                 intIndex++;
                             }
                             break;
