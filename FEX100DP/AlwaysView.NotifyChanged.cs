@@ -99,7 +99,7 @@ namespace FEX100DP
 							// Each feature bit is mirrored into its private boolean. A write
 							// happens only when the two differ, which avoids triggering a new
 							// notification when nothing changed.
-							if (((int)intarrFeatureEnab[0] & (int)FeatureEnabled.PROFIBUS_CONDENSED_STATUS) == (int)FeatureEnabled.PROFIBUS_CONDENSED_STATUS)
+							if ((intarrFeatureEnab[0] & (int)FeatureEnabled.PROFIBUS_CONDENSED_STATUS) == (int)FeatureEnabled.PROFIBUS_CONDENSED_STATUS)
 							{
 								if (!blnChecked)
 									objDtgItems.PutItemValue("&&private&&PROFIBUSCondensedStatus", true);
@@ -110,7 +110,7 @@ namespace FEX100DP
 									objDtgItems.PutItemValue("&&private&&PROFIBUSCondensedStatus", false);
 							}
 							blnChecked = Convert.ToBoolean(objDtgItems.GetItemValue(objDtgItems.GetItemByName("&&private&&PROFIBUSExpandedStatus")), objCurrentFrameCulture.NumberFormat);
-							if (((int)intarrFeatureEnab[0] & (int)FeatureEnabled.PROFIBUS_EXPANDED_STATUS) == (int)FeatureEnabled.PROFIBUS_EXPANDED_STATUS)
+							if ((intarrFeatureEnab[0] & (int)FeatureEnabled.PROFIBUS_EXPANDED_STATUS) == (int)FeatureEnabled.PROFIBUS_EXPANDED_STATUS)
 							{
 								if (!blnChecked)
 									objDtgItems.PutItemValue("&&private&&PROFIBUSExpandedStatus", true);
@@ -170,8 +170,8 @@ namespace FEX100DP
 						break;
 
 					case "&&Sequence_State&&AI4PARAMETERIZEMODEBLOCKREAD":
-						double intReadBlockStatus = Convert.ToDouble(varvalue, objCurrentCulture);
-						if ((int)intReadBlockStatus == (int)SequenceResult.SEQUENCERESULT_SUCCESS)
+						double dblReadBlockStatus = Convert.ToDouble(varvalue, objCurrentCulture);
+						if ((int)dblReadBlockStatus == (int)SequenceResult.SEQUENCERESULT_SUCCESS)
 						{
 							// The event fires once per read that passed through the read state.
 							// Any other state is handed to DOAction.
@@ -182,7 +182,7 @@ namespace FEX100DP
 								blnModeBlockRead = false;
 							}
 						}
-						else if ((int)intReadBlockStatus == (int)AppletSequenceState.APPLETSTATE_AI4PARAMETERIZEMODEBLOCKREAD)
+						else if ((int)dblReadBlockStatus == (int)AppletSequenceState.APPLETSTATE_AI4PARAMETERIZEMODEBLOCKREAD)
 						{
 							blnModeBlockRead = true;
 						}
@@ -213,14 +213,14 @@ namespace FEX100DP
 						break;
 
 					case "TAG":
-						//TAG97187:Sync between EDD applet "TAG" item name & DTM auto re-generated "TagName" item name is wrong.
+						//Sync between EDD applet "TAG" item name & DTM auto re-generated "TagName" item name is wrong.
 						//When done from Device side no need to put back data on device_side
 						if ((lStateInfo & (int)EventStateInfo.EVENT_STATE_INFO_DEVICE) == 0)
 							CopyStringsBetweenAppletItems(objDtgItems.GetItemByName("TAG").ItemHandle, objDtgItems.GetItemByName("&&private_PM&&TagName").ItemHandle, false, true);
 						break;
 
 					case "&&private_PM&&TagName":
-						//TAG97187:Sync between EDD applet "TAG" item name & DTM auto re-generated "TagName" item name is wrong.
+						//Sync between EDD applet "TAG" item name & DTM auto re-generated "TagName" item name is wrong.
 						//When done from Device side no need to put back data on device_side
 						if ((lStateInfo & (int)EventStateInfo.EVENT_STATE_INFO_DEVICE) == 0)
 							CopyStringsBetweenAppletItems(objDtgItems.GetItemByName("&&private_PM&&TagName").ItemHandle, objDtgItems.GetItemByName("TAG").ItemHandle, true, true);
@@ -232,7 +232,7 @@ namespace FEX100DP
 						break;
 
 					case "&&private_PM&&Descriptor":
-						//TAG98247: Sync between Descriptor item from applet & auto generated Descriptor item is wrong
+						//Sync between Descriptor item from applet & auto generated Descriptor item is wrong
 						if ((lStateInfo & (int)EventStateInfo.EVENT_STATE_INFO_DEVICE) == 0)
 							CopyStringsBetweenAppletItems(objDtgItems.GetItemByName("&&private_PM&&Descriptor").ItemHandle, objDtgItems.GetItemByName("PB.DESCRIPTOR").ItemHandle, true, false);
 						break;
@@ -493,7 +493,7 @@ namespace FEX100DP
 
 					case "TB1.VOLUME_FLOW_UNITS":
 					case "AI1.OUT_SCALE.Units_Index":
-						int intold1 = 0;
+						int intOldUnitCode = 0;
 						// The previous unit code is saved before intQmaxUnitCode is overwritten
 						// below. The conversion needs both the old unit and the new one.
 						intQmaxOldSavedCode = intQmaxUnitCode;
@@ -538,17 +538,17 @@ namespace FEX100DP
 
 						//Saving the old qmax value for conversion factor calculation
 						intQmaxUnitCode = Convert.ToInt16(objDtgItems.GetItemCurrentValue("TB1.VOLUME_FLOW_UNITS"), objCurrentCulture.NumberFormat);
-						intold1 = intQmaxOldSavedCode;
+						intOldUnitCode = intQmaxOldSavedCode;
 
 						//Before Adjustment, currently selected unit will be in the Ui Things, so it has to be taken from device things
 						if (blnQUnitFromDevice)
-							intold1 = Convert.ToInt16(objDtgItems.GetItemCurrentValue("TB1.VOLUME_FLOW_UNITS", true), objCurrentCulture.NumberFormat);
+							intOldUnitCode = Convert.ToInt16(objDtgItems.GetItemCurrentValue("TB1.VOLUME_FLOW_UNITS", true), objCurrentCulture.NumberFormat);
 
 						//By default to avoid after /before adjustments
 						blnUnitIsM3H = false;
 
 						//Conversion Factor for Volume and Pulse Unit from LS
-						double dblConverFactorLS = ConversionFactorForVolumeAndPulseUnitToLS(intold1);
+						double dblConverFactorLS = ConversionFactorForVolumeAndPulseUnitToLS(intOldUnitCode);
 						double dblConverFactor = ConversionFactorForVolumeAndPulseUnitFromLS(intQmaxUnitCode);
 
 						//Volume Flow Range 0%
@@ -668,7 +668,7 @@ namespace FEX100DP
 				{
 					//When an item from Identification menu is changed the osc should broadcast change event.
 					//Setting read-only items symbols accordingly
-					if ((int)applItem.GroupHandle == (int)EDDReservedHandles.APPLETMENU_IDENTIFICATION)
+					if (applItem.GroupHandle == (int)EDDReservedHandles.APPLETMENU_IDENTIFICATION)
 					{
 						if (objFDTManagerCallback != null)
 							objFDTManagerCallback.OnItemListChanged(enmType);

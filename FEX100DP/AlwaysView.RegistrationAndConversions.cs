@@ -100,27 +100,27 @@ namespace FEX100DP
                     // Each required item follows the same pattern: log the name, mark the result
                     // as failed, and carry on with the next registration.
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&Sequence_State&&EasySetUp_Upload");
-                    // blnSuccess && false is always false, so once any required registration
-                    // fails, blnSuccess stays false for the rest of the method.
-                    blnSuccess = blnSuccess && false;
+                    // Once any required registration fails, blnSuccess stays false for the rest
+                    // of the method.
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "&&Sequence_State&&Identify_Upload", false, DTGSVItemType.SVT_SVDOBJECT) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&Sequence_State&&Identify_Upload");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "&&Sequence_State&&AI4TARGETMODEWRITE", false, DTGSVItemType.SVT_SVDOBJECT) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&Sequence_State&&AI4TARGETMODEWRITE");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "&&Sequence_State&&AI4PARAMETERIZEMODEBLOCKREAD", false, DTGSVItemType.SVT_SVDOBJECT) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&Sequence_State&&AI4PARAMETERIZEMODEBLOCKREAD");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
 
@@ -129,27 +129,27 @@ namespace FEX100DP
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "&&private&&Connect", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&private&&Connect");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "&&Menu_State&&Connect", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&Menu_State&&Connect");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.BOOLEAN_TYPE, "&&private&&CommunicationActive", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&private&&CommunicationActive");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "&&private&&UserLevel", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&private&&UserLevel");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.BOOLEAN_TYPE, "&&private_Fdt&&Locked", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&private_Fdt&&Locked");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 // Runs after the connect and lock items exist and before the country code and unit
@@ -159,7 +159,7 @@ namespace FEX100DP
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "&&private&&CountryCode", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&private&&CountryCode");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 // TagName and TAG form a text pair, as do Descriptor and PB.DESCRIPTOR: one is a
@@ -168,88 +168,88 @@ namespace FEX100DP
                 if (objDtgItems.Register(DataTypeId.VISIBLESTRING_TYPE, "&&private_PM&&TagName", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&private_PM&&TagName");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 
                 if (objDtgItems.Register(DataTypeId.OCTETSTRING_TYPE, "TAG", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTAG");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.VISIBLESTRING_TYPE, "&&private_PM&&Descriptor", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&private_PM&&Descriptor");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 
                 if (objDtgItems.Register(DataTypeId.OCTETSTRING_TYPE, "PB.DESCRIPTOR", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectPB.DESCRIPTOR");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
 
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "PB__BLOCK_OBJECT__Profile_Revision", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register PB__BLOCK_OBJECT__Profile_Revision");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "TB3.VOLUME_AND_PULSE_UNIT", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB3.VOLUME_AND_PULSE_UNIT");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "AI1.OUT_SCALE.Decimal_Point", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectAI1.OUT_SCALE.Decimal_Point");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "AI2.OUT_SCALE.Decimal_Point", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectAI2.OUT_SCALE.Decimal_Point");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "AI3.OUT_SCALE.Decimal_Point", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectAI3.OUT_SCALE.Decimal_Point");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "AI4.OUT_SCALE.Decimal_Point", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectAI4.OUT_SCALE.Decimal_Point");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "TB1.VELOCITY_UNIT", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB1.VELOCITY_UNIT");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
 
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "TB1.VOLUME_FLOW_UNITS", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB1.VOLUME_FLOW_UNITS");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.FLOAT_TYPE, "TB1.Q_MAX", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB1.Q_MAX");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.FLOAT_TYPE, "TB1.Q_MAX_DN_SPECIAL", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB1.Q_MAX_DN_SPECIAL");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.FLOAT_TYPE, "TB3.PULSE_WIDTH", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB3.PULSE_WIDTH");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 // Captures the pulse width right after registration as the starting value, parsed
                 // with the current culture's number format so the decimal separator matches the
@@ -259,7 +259,7 @@ namespace FEX100DP
                 if (objDtgItems.Register(DataTypeId.FLOAT_TYPE, "TB3.LIMIT_FREQUENCY", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB3.LIMIT_FREQUENCY");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
 
@@ -267,37 +267,37 @@ namespace FEX100DP
                 if (objDtgItems.Register(DataTypeId.UNSIGNED16_T_TYPE, "TB3.PULSE_MODE", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB3.PULSE_MODE");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.FLOAT_TYPE, "TB3.FULLSCALE_FREQUENCY", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB3.FULLSCALE_FREQUENCY");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.FLOAT_TYPE, "TB3.PULSES_PER_UNIT", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB3.PULSES_PER_UNIT");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.FLOAT_TYPE, "TB3.DO1_PULSES", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB3.DO1_PULSES");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.FLOAT_TYPE, "TB5.SIMULATION_PULSE", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD ObjectTB5.SIMULATION_PULSE");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.VISIBLESTRING_TYPE, "&&private&&PBHWIProtocolVariant", false, DTGSVItemType.SVT_SVVARIABLE) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to Register SVD Object&&private&&PBHWIProtocolVariant");
-                    blnSuccess = blnSuccess && false;
+                    blnSuccess = false;
                 }
                 // The protocol variant is written while the item is registered, then the item is
                 // unregistered at once. The item exists only long enough to push this one value.
@@ -722,8 +722,8 @@ namespace FEX100DP
 
             // Qmax times the unit factor. For example, Qmax 5 in code 1347 gives 5 × 1000 = 5000.
             // An unlisted unit code gives 0.
-            double pulsesPerUnit = dblQmax * ConversionFactor;
-            return pulsesPerUnit;
+            double dblQmaxLS = dblQmax * ConversionFactor;
+            return dblQmaxLS;
         }
 
 
@@ -735,14 +735,14 @@ namespace FEX100DP
         //Copies a string from one applet item to another.  The chop string at the end of the
         //operation truncates a string if the source is longer than the destination.
         //
-        //Arguments           :  sourceString, targetString, bSync, bTag
+        //Arguments           :  sourceHandle, targetHandle, bSync, bTag
         //  Name      Wire    I/O I/U Description
         //
         //Return Value:
         //
         // none
         //******************************************************************************
-        private void CopyStringsBetweenAppletItems(int sourceString, int targetString, bool bSync, bool bTag)
+        private void CopyStringsBetweenAppletItems(int sourceHandle, int targetHandle, bool bSync, bool bTag)
         {
 
             // The target is read first and the source second, both stripped of NUL characters. A
@@ -755,7 +755,7 @@ namespace FEX100DP
                 string strWriteString = string.Empty;
 
                 //Read the data from target applet item
-                objAppItmMgr.fncGetAsString(targetString, ref strData, false);
+                objAppItmMgr.fncGetAsString(targetHandle, ref strData, false);
 
                 //Trim the read string
                 //and assign strWriteString
@@ -767,7 +767,7 @@ namespace FEX100DP
                 }
 
                 //Read the data from source applet item
-                objAppItmMgr.fncGetAsString(sourceString, ref strData, false);
+                objAppItmMgr.fncGetAsString(sourceHandle, ref strData, false);
 
                 //Trim the read string
                 //and assign strReadString
@@ -794,14 +794,14 @@ namespace FEX100DP
                         // the target is empty.
                         if (!String.IsNullOrEmpty(strWriteString))
                         {
-                            putResult = objAppItmMgr.fncPutValueAsString(targetString, strReadString);
+                            putResult = objAppItmMgr.fncPutValueAsString(targetHandle, strReadString);
                             if (putResult != GeneralCodes.NO_ERROR_MET)
                                 objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Not able to write in Tag ");
                         }
                     }
                     else
                     {
-                        putResult = objAppItmMgr.fncPutValueAsString(targetString, strReadString);
+                        putResult = objAppItmMgr.fncPutValueAsString(targetHandle, strReadString);
                         if (putResult != GeneralCodes.NO_ERROR_MET)
                             objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Not able to write in Descriptor");
                     }
@@ -929,16 +929,16 @@ namespace FEX100DP
         /// </summary>
         private void GetOnlineDiagnosis(string svdObject, ref bool bStatus, ref StatusInformation[] StatusInfo, ref int intCount)
         {
-            double dblIntCommTelegram;  //Number of CommTelegram
-            double dblOutCommTelegram;  //Number of CommTelegram
-            dblIntCommTelegram = GetFloatObjectValue(svdObject, false);
-            dblOutCommTelegram = GetFloatObjectValue(svdObject, true);
+            double dblValue;
+            double dblShadowValue;
+            dblValue = GetFloatObjectValue(svdObject, false);
+            dblShadowValue = GetFloatObjectValue(svdObject, true);
 
             // NaN compares unequal to everything, including NaN, so the check below stops an
             // unreadable value from being reported as a mismatch.
-            if (dblOutCommTelegram != dblIntCommTelegram)
+            if (dblShadowValue != dblValue)
             {
-                if (!double.IsNaN(dblOutCommTelegram) && !double.IsNaN(dblIntCommTelegram))
+                if (!double.IsNaN(dblShadowValue) && !double.IsNaN(dblValue))
                 {
                     // Example: reads of 5 and 7 with intCount 2 fill slot 2 with index 2, and
                     // intCount becomes 3.
@@ -1004,7 +1004,7 @@ namespace FEX100DP
             {
                 // Unlike the other helpers, this write goes through fncPutFloatValue and takes no
                 // trailing flag.
-                enmRetCode = objAppItmMgr.fncPutFloatValue(objectHandle, (float)value);
+                enmRetCode = objAppItmMgr.fncPutFloatValue(objectHandle, value);
                 if (enmRetCode != GeneralCodes.NO_ERROR_MET)
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to update the value for " + objectName);
             }
@@ -1020,7 +1020,7 @@ namespace FEX100DP
                 objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to get the Item Handle for " + objectName);
             else
             {
-                enmRetCode = objAppItmMgr.PutBooleanValue(objectHandle, (bool)value, false);
+                enmRetCode = objAppItmMgr.PutBooleanValue(objectHandle, value, false);
                 if (enmRetCode != GeneralCodes.NO_ERROR_MET)
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR_SEV, "Failed to update the value for " + objectName);
             }
