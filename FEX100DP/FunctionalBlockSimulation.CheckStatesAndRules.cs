@@ -300,7 +300,7 @@ namespace FEX100DP
                         objSvItems.PutItemValue("AI2.TARGET_MODE", intOldAI2TargetMode);
                         
                         //set back AI2 Simulation mode
-                        this.PutObjectValue("AI2_SIMULATE_ENABLED", (int)0, DataTypeId.UInt8, false);
+                        this.PutObjectValue("AI2_SIMULATE_ENABLED", 0, DataTypeId.UInt8, false);
 
                         // Registering and subscribing happen once. Later toggles reuse
                         // objSeqAI2SimulationOff.
@@ -424,7 +424,7 @@ namespace FEX100DP
                         objSvItems.PutItemValue("AI3.TARGET_MODE", intOldAI3TargetMode);
 
                         //set back AI3 Simulation mode
-                        this.PutObjectValue("AI3_SIMULATE_ENABLED", (int)0, DataTypeId.UInt8, false);
+                        this.PutObjectValue("AI3_SIMULATE_ENABLED", 0, DataTypeId.UInt8, false);
 
                         // There is one registration and one OnWriteSequenceStateChanged
                         // subscription per identifier.
@@ -545,7 +545,7 @@ namespace FEX100DP
                         objSvItems.PutItemValue("AI4.TARGET_MODE", intOldAI4TargetMode);
 
                         //set back AI4 Simulation mode
-                        this.PutObjectValue("AI4_SIMULATE_ENABLED", (int)0, DataTypeId.UInt8, false);
+                        this.PutObjectValue("AI4_SIMULATE_ENABLED", 0, DataTypeId.UInt8, false);
 
                         if (objSequenceManager.GetSequenceByIdentifier("WRITE_AI4DIAGVALUE_SIMULATION_OFF") == null)
                         {
