@@ -1109,10 +1109,9 @@ namespace FEX100DP
                 if (!objSvItems.RegisterFDTItems()) blnReturn = (blnReturn && false);
 
                 // Register FDT ActiveX InvokeID
-                GeneralCodes objGeneralCodes = GeneralCodes.OK;
                 // Each failed registration clears blnReturn but does not stop the rest. The view
                 // registers as much as it can, then reports Error.
-                objGeneralCodes = objAppletItemManager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_InvokeId", false, intViewHandle, ref intFDTInvokeIdHdl, 0, 0);
+                GeneralCodes objGeneralCodes = objAppletItemManager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_InvokeId", false, intViewHandle, ref intFDTInvokeIdHdl, 0, 0);
                 if (objGeneralCodes != GeneralCodes.OK)
                     blnReturn = true && false;
                 // Register FDT ActiveX ViewName
@@ -1260,14 +1259,13 @@ namespace FEX100DP
                 // next call and is handled as an error close.
                 if (dtm == null) return false;
                 objFDTManagerRef = dtm as IFDTManagerCallback;
-                bool blnRegisterView = false;
                 IDTMStartAlwaysCallback objStartAlways = objFDTManagerRef.FetchStartAlwaysView();
                 objAlwaysView = (IAlwaysView)objStartAlways;
                 objIView = this;
 
                 // If the applet refuses the view, nothing else is set up and the control stays
                 // hidden.
-                blnRegisterView = objFDTManagerRef.InvokeSVAppletRegisterView(ref objIView, invokeId, functionCall);
+                bool blnRegisterView = objFDTManagerRef.InvokeSVAppletRegisterView(ref objIView, invokeId, functionCall);
                 if (!blnRegisterView)
                 {
                     objDebugger.DTGDebugMessage(strComponentName, Severity.Error, "Returning since not registered.");
@@ -1306,8 +1304,7 @@ namespace FEX100DP
         /// </summary>
         private void SimulationRead()
         {
-            GeneralCodes objGeneralCodes = GeneralCodes.OK;
-            objGeneralCodes = objAlwaysView.ForceSequence("SIMULATION_READ", true);
+            GeneralCodes objGeneralCodes = objAlwaysView.ForceSequence("SIMULATION_READ", true);
         
         }
 
