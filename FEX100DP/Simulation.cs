@@ -1106,60 +1106,60 @@ namespace FEX100DP
                 else outputSimulation1.RefreshUI();
 
                 // Register FDT Specific Items
-                if (!objSvItems.RegisterFDTItems()) blnReturn = (blnReturn && false);
+                if (!objSvItems.RegisterFDTItems()) blnReturn = false;
 
                 // Register FDT ActiveX InvokeID
                 // Each failed registration clears blnReturn but does not stop the rest. The view
                 // registers as much as it can, then reports Error.
                 GeneralCodes objGeneralCodes = objAppletItemManager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_InvokeId", false, intViewHandle, ref intFDTInvokeIdHdl, 0, 0);
                 if (objGeneralCodes != GeneralCodes.OK)
-                    blnReturn = true && false;
+                    blnReturn = false;
                 // Register FDT ActiveX ViewName
                 objGeneralCodes = objAppletItemManager.fncRegisterViewAtAppletItem("&&private_FDT&&ActiveX_Viewname", false,
                                                     intViewHandle, ref intFDTActiveXViewNameHdl, 0, 0);
                 if (objGeneralCodes != GeneralCodes.OK)
-                    blnReturn = true && false;
+                    blnReturn = false;
 
                 // Register FDT AvtiveX Operation
                 objGeneralCodes = objAppletItemManager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_Operation", false,
                 intViewHandle, ref intFDTOperationHdl, 0, 0);
                 if (objGeneralCodes != GeneralCodes.OK)
-                    blnReturn = true && false;
+                    blnReturn = false;
 
                 // Registering these items is what makes NotifyChanged receive release, connect,
                 // mode, limit and precision changes.
                 if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", false, DTGSVItemType.NonName) ==
                     null)
-                    blnReturn = (blnReturn && false);
+                    blnReturn = false;
 
                 if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false,
                                         DTGSVItemType.NonName) ==
                     null)
-                    blnReturn = (blnReturn && false);
+                    blnReturn = false;
 
                 if (objSvItems.Register(DataTypeId.Int, "&&private&&Connect", false,
                                       DTGSVItemType.NonName) ==
                     null)
-                    blnReturn = (blnReturn && false);
+                    blnReturn = false;
 
                 if (objSvItems.Register(DataTypeId.Int, "TB3.DO1_DO2_FUNCTION", false, DTGSVItemType.NonName) == null)
-                    blnReturn = (blnReturn && false);
+                    blnReturn = false;
 
                 if (objSvItems.Register(DataTypeId.Int, "TB4.DECIMAL_PLACES_FLOWRATE", false, DTGSVItemType.NonName) ==
                     null)
-                    blnReturn = (blnReturn && false);
+                    blnReturn = false;
 
                 if (objSvItems.Register(DataTypeId.Int, "TB5.SIMULATION_MODE", false, DTGSVItemType.NonName) ==
                     null)
-                    blnReturn = (blnReturn && false);
+                    blnReturn = false;
 
                 if (objSvItems.Register(DataTypeId.Int, "TB2.MID_STATUS", false, DTGSVItemType.NonName) ==
                    null)
-                    blnReturn = (blnReturn && false);
+                    blnReturn = false;
 
                 if (objSvItems.Register(DataTypeId.Float, "TB3.SIMULATIONPULSE_RANGE_UPPER", false, DTGSVItemType.NonName) ==
                   null)
-                    blnReturn = (blnReturn && false);
+                    blnReturn = false;
 
                 if (InvokeRequired)
                     BeginInvoke(new MethodInvoker(EnableDisabledtgHeaderBarButtons));
