@@ -6,6 +6,7 @@ using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
+using DRAVEVIO.DTM500.Library.Interfaces;
 using Jigfdt.Fdt100;
 using Microsoft.Win32;
 using Telerik.WinControls.UI;
@@ -808,7 +809,7 @@ namespace FEX100DP
         {
             // Simulate is enabled only for user levels 2 or 3 while the FDT lock status is false.
             // The function-block panel applies its own access rules.
-            if ((objAlwaysView.UserLevel == 2 || objAlwaysView.UserLevel == 3) && !objAlwaysView.GetFDTLockStatus)
+            if ((objAlwaysView.UserLevel == (int)DTGUserLevel.Operator || objAlwaysView.UserLevel == (int)DTGUserLevel.Maintenance) && !objAlwaysView.GetFDTLockStatus)
             {
                 blnUserlevel = true;
                 btnSimulate.Enabled = true;
