@@ -481,7 +481,7 @@ namespace FEX100DP
         {
             int intMidStatusvalue = FEXHelper.GetUIntObjectValue("TB2.MID_STATUS", true);
             // Only status 2 disables the unit combo. Nothing in this view enables it again.
-            if (intMidStatusvalue == 2)
+            if (intMidStatusvalue == DTMConstants.MID_STATUS_LOCKED)
             {
              cboVolumeandPulseUnit.Enabled = false;
            }

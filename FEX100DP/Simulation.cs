@@ -742,7 +742,7 @@ namespace FEX100DP
 
             // For example, with applicator mode 1 and DO function 0, entries 0 to 5 and 8 are 255
             // and entries 6 and 7 stay 0. With applicator mode 2, entries 1 to 3 stay 0 as well.
-            if (intApplicatorMode != 2)
+            if (intApplicatorMode != DTMConstants.MID_STATUS_LOCKED)
             {
                 if (intDigitalOutput == 0)
                 {
@@ -778,7 +778,7 @@ namespace FEX100DP
                 // written.
                 FEXHelper.UpdateOctetsSVDObject("&&ObjectLimit&&TB5.SIMULATION_MODE", intArray);
             }
-            else if (intApplicatorMode == 2)
+            else if (intApplicatorMode == DTMConstants.MID_STATUS_LOCKED)
             {
                 if (intDigitalOutput == 0)
                 {
