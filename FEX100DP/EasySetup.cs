@@ -418,7 +418,6 @@ namespace FEX100DP
         /// </summary>
         void ExecuteResetButtonClickMethod()
         {
-            GeneralCodes eRetVal = GeneralCodes.OK;          
             // CommunicationActive is held true only around the sequence start and is dropped
             // before the wait begins.
             objAlwaysView.CommunicationActive = true;
@@ -426,7 +425,7 @@ namespace FEX100DP
             intMainsFrequency = FEXHelper.GetUIntObjectValue("TB1.MAINS_FREQUENCY", false);
             cboMainsFrequency.CommitParameterChange();        
             //Call the start method in the AlwaysView to initiate the sequence by name with the given name. 
-            eRetVal = objAlwaysView.StartSequence("NominalMainsFrequencyDownload", true);
+            GeneralCodes eRetVal = objAlwaysView.StartSequence("NominalMainsFrequencyDownload", true);
             // Only success is logged. The GUI is locked and the progress wait runs whatever
             // StartSequence returns.
             if (eRetVal == GeneralCodes.OK)
@@ -540,9 +539,8 @@ namespace FEX100DP
 				{
 					case "&&private&&Connect":
 						{
-                            ConnectState connectState = ConnectState.DISCONNECTED;
                             //Get the state change.
-							connectState = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect",false);
+							ConnectState connectState = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect",false);
 							// Any state other than CONNECTED, including unknown values, counts as
 							// disconnected.
 							if (connectState == ConnectState.CONNECTED)
@@ -557,11 +555,10 @@ namespace FEX100DP
 							// upload. Ordinary connects just update blnConnected.
 							if(blnConnected && blnIsResetButtonClicked)
 							{
-                                GeneralCodes eRetVal = GeneralCodes.OK;
                                 //Create an instance of the download sequence.
                                 DTGSequence objFEXSequence = objSequenceManager.RegisterSequence("EasySetUp_Upload", (short)0);
                                 //Start Always view sequence.
-                                eRetVal = objFEXSequence.Start();
+                                GeneralCodes eRetVal = objFEXSequence.Start();
 
                                 if (eRetVal == GeneralCodes.OK)
                                 {
@@ -914,7 +911,6 @@ namespace FEX100DP
                 // "as" yields null for a host that does not implement IFDTManagerCallback. The
                 // next call then throws and Init returns false.
                 objFDTManagerRef = (dtm as IFDTManagerCallback);
-                bool bRetVal = false;
                 //To get AlwaysView reference
                 IDTMStartAlwaysCallback objIDTMStartAlwaysCallback = objFDTManagerRef.FetchStartAlwaysView();
                 objAlwaysView = (IAlwaysView)objIDTMStartAlwaysCallback;
@@ -925,7 +921,7 @@ namespace FEX100DP
                 FEXHelper.objDebugger = objDebugger;
                 objIView = this;
                 //Register this view with FDT.
-                bRetVal = objFDTManagerRef.InvokeSVAppletRegisterView(ref objIView,invokeId, functionCall);
+                bool bRetVal = objFDTManagerRef.InvokeSVAppletRegisterView(ref objIView,invokeId, functionCall);
                 if(!bRetVal)
                 {
 					objDebugger.DTGTraceMessage(strComponentName, Severity.WARNING,"Returning since not registered.");
