@@ -682,50 +682,50 @@ namespace FEX100DP
                 if (objSvItems.Register(DataTypeId.UNSIGNED, "&&private&&Connect", false, DTGSVItemType.DTG_DTG) == null)
                 {
                     objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "&&private&&Connect");
-                    bRetCode = bRetCode & false;
+                    bRetCode = false;
                 }
 				if (objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false, DTGSVItemType.DTG_DTG) == null)
 				{
 					objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "&&private&&PreparetoRelease");
-					bRetCode = bRetCode & false;
+					bRetCode = false;
 				}
 
 				if (objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.DTG_DTG) == null)
 				{
 					objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "&&private&&PreparetoReleaseComm");
-					bRetCode = bRetCode & false;
+					bRetCode = false;
 				}
                 if (objSvItems.Register(DataTypeId.UNSIGNED, "TB2.MID_STATUS", false, DTGSVItemType.DTG_DTG) == null)
                 {
                     objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "TB2.MID_STATUS");
-                    bRetCode = bRetCode & false;
+                    bRetCode = false;
                 }
                 if (objSvItems.Register(DataTypeId.UNSIGNED, "TB3.PULSE_MODE", false, DTGSVItemType.DTG_DTG) == null)
                 {
                     objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "TB3.PULSE_MODE");
-                    bRetCode = bRetCode & false;
+                    bRetCode = false;
                 }
 				if (objSvItems.Register(DataTypeId.UNSIGNED, "TB1.MAINS_FREQUENCY", false, DTGSVItemType.DTG_DTG) == null)
 				{
 					objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "TB1.MAINS_FREQUENCY");
-					bRetCode = bRetCode & false;
+					bRetCode = false;
 				}
 				if (objSvItems.Register(DataTypeId.UNSIGNED, "TB1.MAINS_FREQUENCY", false, DTGSVItemType.DTG_DTG) == null)
 				{
 					objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "TB1.MAINS_FREQUENCY");
-					bRetCode = bRetCode & false;
+					bRetCode = false;
 				}
 
 				if (objSvItems.Register(DataTypeId.UNSIGNED, "PB.HW_WRITE_PROTECTION", true, DTGSVItemType.DTG_DTG) == null)
 				{
 					objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "PB.HW_WRITE_PROTECTION");
-					bRetCode = bRetCode & false;
+					bRetCode = false;
 				}
 
 				if (objSvItems.Register(DataTypeId.UNSIGNED, "PB.WRITE_LOCKING", true, DTGSVItemType.DTG_DTG) == null)
 				{
 					objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "PB.WRITE_LOCKING");
-					bRetCode = bRetCode & false;
+					bRetCode = false;
 				}
 				// Reset starts disabled and is enabled only by the first mains frequency
 				// notification.
