@@ -179,8 +179,7 @@ namespace FEX100DP
 		/// </summary>
 		private void LoadProperties()
 		{
-			XmlNode tmpNode = null;
-			tmpNode = XMLHelper.GetSpecificNode(xNode, "Name");
+			XmlNode tmpNode = XMLHelper.GetSpecificNode(xNode, "Name");
 			if (null != tmpNode) strName = objAlwaysView.LoadResString(XMLHelper.GetNodeValue(tmpNode));
 
 			tmpNode = XMLHelper.GetSpecificNode(xNode, "Parent");
@@ -220,8 +219,7 @@ namespace FEX100DP
 			tmpNode = XMLHelper.GetSpecificNode(xNode, "TimeStamp");
 			if (null != tmpNode)
 			{
-				XmlNode tmpSubNode;
-				tmpSubNode = XMLHelper.GetSpecificNode(tmpNode, "Time");
+				XmlNode tmpSubNode = XMLHelper.GetSpecificNode(tmpNode, "Time");
 				if (null != tmpSubNode) strSvdObjectTimeStampMsec = XMLHelper.GetNodeValue(tmpSubNode);
 				tmpSubNode = XMLHelper.GetSpecificNode(tmpNode, "Day");
 				if (null != tmpSubNode) strSvdObjectTimeStampDay = XMLHelper.GetNodeValue(tmpSubNode);
@@ -230,8 +228,7 @@ namespace FEX100DP
 			tmpNode = XMLHelper.GetSpecificNode(xNode, "AlarmDuration");
 			if (null != tmpNode)
 			{
-				XmlNode tmpSubNode;
-				tmpSubNode = XMLHelper.GetSpecificNode(tmpNode, "Time");
+				XmlNode tmpSubNode = XMLHelper.GetSpecificNode(tmpNode, "Time");
 				if (null != tmpSubNode) strSvdObjectAlarmDurationMsec = XMLHelper.GetNodeValue(tmpSubNode);
 				tmpSubNode = XMLHelper.GetSpecificNode(tmpNode, "Day");
 				if (null != tmpSubNode)
@@ -248,9 +245,8 @@ namespace FEX100DP
 				lstMessageCondition = new List<MessageConditionStruct>();
 				foreach (XmlNode node in arrNodes)
 				{
-					XmlNode childNode;
 					MessageConditionStruct tmpMsgCondStruct = new MessageConditionStruct();
-					childNode = XMLHelper.GetSpecificNode(node, "Value");
+					XmlNode childNode = XMLHelper.GetSpecificNode(node, "Value");
 					// A missing child element passes null on to GetNodeValue. Every ReadValue
 					// entry is expected to carry Value, DiagCause, DiagAction, Severity and
 					// IconIndex.
