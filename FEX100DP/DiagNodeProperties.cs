@@ -385,8 +385,8 @@ namespace FEX100DP
 				}
 				else if (Convert.ToInt32(objDiagValue, objCurrentCulture.NumberFormat) == 0)
 				{
-					DiagRadTreeNode.ImageIndex = 2;
-					DiagRadTreeNode.SelectedImageIndex = 2;
+					DiagRadTreeNode.ImageIndex = (int)ImageListIconIndex.OK;
+					DiagRadTreeNode.SelectedImageIndex = (int)ImageListIconIndex.OK;
 					DiagRadTreeNode.Visible = false;
 				}
 
@@ -402,8 +402,8 @@ namespace FEX100DP
 						// state. For example, children with 2, 4 and 3 leave the parent at 4.
 						if (diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 1).ImageIndex != diagRadTreeNode.ImageIndex)
 						{
-							diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 1).ImageIndex = 2; //NONE
-							diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 1).SelectedImageIndex = 2;
+							diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 1).ImageIndex = (int)ImageListIconIndex.OK; //NONE
+							diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 1).SelectedImageIndex = (int)ImageListIconIndex.OK;
 							foreach (RadTreeNode childNode in diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 1).Nodes)
 							{
 								if (childNode.ImageIndex > (diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 1).ImageIndex))
@@ -419,8 +419,8 @@ namespace FEX100DP
 						// severe index climbs toward the root.
 						if (diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).ImageIndex != diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 1).ImageIndex)
 						{
-							diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).ImageIndex = 2; //NONE
-							diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).SelectedImageIndex = 2;
+							diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).ImageIndex = (int)ImageListIconIndex.OK; //NONE
+							diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).SelectedImageIndex = (int)ImageListIconIndex.OK;
 							foreach (RadTreeNode childNode in diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).Nodes)
 							{
 								if (childNode.ImageIndex < childNode.GetParentByDepth(childNode.Level - 1).ImageIndex)
@@ -506,8 +506,8 @@ namespace FEX100DP
 					// A checked node keeps its current icon when the value is not positive.
 					if (!diagRadTreeNode.Checked)
 					{
-						DiagRadTreeNode.ImageIndex = 2;
-						DiagRadTreeNode.SelectedImageIndex = 2;
+						DiagRadTreeNode.ImageIndex = (int)ImageListIconIndex.OK;
+						DiagRadTreeNode.SelectedImageIndex = (int)ImageListIconIndex.OK;
 					}
 				}
 
@@ -517,8 +517,8 @@ namespace FEX100DP
 					{
 						if (diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 1).ImageIndex != diagRadTreeNode.ImageIndex)
 						{
-							diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 1).ImageIndex = 2; //NONE
-							diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 1).SelectedImageIndex = 2;
+							diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 1).ImageIndex = (int)ImageListIconIndex.OK; //NONE
+							diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 1).SelectedImageIndex = (int)ImageListIconIndex.OK;
 							foreach (RadTreeNode childNode in diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 1).Nodes)
 							{
 								if (childNode.ImageIndex > (diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 1).ImageIndex))
@@ -539,8 +539,8 @@ namespace FEX100DP
 						{
 							// Here the root restarts from 5 rather than 2, so its icon does not
 							// fall below that index during the roll-up.
-							diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).ImageIndex = 5;//Test
-							diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).SelectedImageIndex = 5;
+							diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).ImageIndex = (int)ImageListIconIndex.Test;//Test
+							diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).SelectedImageIndex = (int)ImageListIconIndex.Test;
 							foreach (RadTreeNode childNode in diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).Nodes)
 							{
 								if (childNode.ImageIndex < childNode.GetParentByDepth(childNode.Level - 1).ImageIndex)
@@ -558,8 +558,8 @@ namespace FEX100DP
                 //Set OverView node (root) icon to test (yellow wrench)
 				if (enmControlType == DiagnosisControlType.OverviewSimulation)
 				{
-					diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).ImageIndex = 5;
-					diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).SelectedImageIndex = 5;
+					diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).ImageIndex = (int)ImageListIconIndex.Test;
+					diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).SelectedImageIndex = (int)ImageListIconIndex.Test;
 					diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).Text = objAlwaysView.LoadResString("DTM_HEALTH") + " : "
 												+ objAlwaysView.LoadResString("DTM_DEV_TEST");
 					objSvItems.PutItemValue("&&private&&DiagnosisStatus", DeviceDiagnosisStatus.Status_Simulation);
