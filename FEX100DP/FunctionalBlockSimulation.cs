@@ -503,7 +503,7 @@ namespace FEX100DP
                             objSeqAI1SimulationOff = objSequenceManager.RegisterSequence("WRITE_AI1VOLFLOW_SIMULATION_OFF", 0);
                             objSeqAI1SimulationOff.SequenceStateChanged += new EventHandler<SequenceStateEventArgs>(OnWriteSequenceStateChanged);
                         }
-                        if (objSeqAI1SimulationOff.Force() != 0)
+                        if (objSeqAI1SimulationOff.Force() != SeqError.Sa_Err_OK)
                         {
                             blnSuppressBusinessRule = false;
                             objAlwaysView.CommunicationActive = false;
