@@ -227,7 +227,7 @@ namespace FEX100DP
                     return ViewResult.eFctFailure;
                 }
 
-                object o = objSvItems.GetItemCurrentValue(SvItem);
+                object objValue = objSvItems.GetItemCurrentValue(SvItem);
 
                 switch (SvItem.ItemType)
                 {
@@ -238,12 +238,12 @@ namespace FEX100DP
                             {
                                 MethodInvoker method = delegate()
                                 {
-                                    SvItem.RaiseEvent(o, lStateInfo, bShadowValue);
+                                    SvItem.RaiseEvent(objValue, lStateInfo, bShadowValue);
                                 };
                                 BeginInvoke(method);
                             }
                             else
-                                SvItem.RaiseEvent(o, lStateInfo, bShadowValue);
+                                SvItem.RaiseEvent(objValue, lStateInfo, bShadowValue);
                         }
                         break;
 
@@ -256,13 +256,13 @@ namespace FEX100DP
                             {
                                 MethodInvoker method = delegate()
                                 {
-                                    objSequence.RaiseEvent(SvItem.ItemName, o, lStateInfo, bShadowValue);
+                                    objSequence.RaiseEvent(SvItem.ItemName, objValue, lStateInfo, bShadowValue);
                                 };
                                 IAsyncResult result = BeginInvoke(method);
                                 EndInvoke(result);
                             }
                             else
-                                objSequence.RaiseEvent(SvItem.ItemName, o, lStateInfo, bShadowValue);
+                                objSequence.RaiseEvent(SvItem.ItemName, objValue, lStateInfo, bShadowValue);
                         }
                         break;
                 }
