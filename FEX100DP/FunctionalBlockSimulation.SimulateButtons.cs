@@ -139,11 +139,11 @@ namespace FEX100DP
 
         void HandleAI1SimulationButtonClick()
         {
-            int objHWWriteStatusVal = FEXHelper.GetUIntObjectValue("PB.HW_WRITE_PROTECTION", true);
+            int intHWWriteStatusVal = FEXHelper.GetUIntObjectValue("PB.HW_WRITE_PROTECTION", true);
             int intWriteLockingValue = FEXHelper.GetUIntObjectValue("PB.WRITE_LOCKING", true);
 
             // If PB.HW_WRITE_PROTECTION status is closed i.e. although device setting has been changed, the same will not update to the device.
-            if (objHWWriteStatusVal == (int)WriteProtection.Closed || intWriteLockingValue == (int)WriteLocking.Locked)
+            if (intHWWriteStatusVal == (int)WriteProtection.Closed || intWriteLockingValue == (int)WriteLocking.Locked)
             {
                 objDlg.DTGMessageBox(objAlwaysView.LoadResString("DEV_WRITE_PROTECTED"),
                       MessageBoxButtons.OK, MessageBoxIcon.Asterisk,
@@ -202,11 +202,11 @@ namespace FEX100DP
 
         void HandleTOT1SimulateButtonClick()
         {
-            int objHWWriteStatusVal = FEXHelper.GetUIntObjectValue("PB.HW_WRITE_PROTECTION", true);
+            int intHWWriteStatusVal = FEXHelper.GetUIntObjectValue("PB.HW_WRITE_PROTECTION", true);
             int intWriteLockingValue = FEXHelper.GetUIntObjectValue("PB.WRITE_LOCKING", true);
 
             // If PB.HW_WRITE_PROTECTION status is closed i.e. although device setting has been changed, the same will not update to the device.
-            if (objHWWriteStatusVal == (int)WriteProtection.Closed || intWriteLockingValue == (int)WriteLocking.Locked)
+            if (intHWWriteStatusVal == (int)WriteProtection.Closed || intWriteLockingValue == (int)WriteLocking.Locked)
             {
                 objDlg.DTGMessageBox(objAlwaysView.LoadResString("DEV_WRITE_PROTECTED"),
                       MessageBoxButtons.OK, MessageBoxIcon.Asterisk,
@@ -252,11 +252,11 @@ namespace FEX100DP
         void HandleTOT2SimulateButtonClick()
         {
 
-            int objHWWriteStatusVal = FEXHelper.GetUIntObjectValue("PB.HW_WRITE_PROTECTION", true);
+            int intHWWriteStatusVal = FEXHelper.GetUIntObjectValue("PB.HW_WRITE_PROTECTION", true);
             int intWriteLockingValue = FEXHelper.GetUIntObjectValue("PB.WRITE_LOCKING", true);
 
             // If PB.HW_WRITE_PROTECTION status is closed i.e. although device setting has been changed, the same will not update to the device.
-            if (objHWWriteStatusVal == (int)WriteProtection.Closed || intWriteLockingValue == (int)WriteLocking.Locked)
+            if (intHWWriteStatusVal == (int)WriteProtection.Closed || intWriteLockingValue == (int)WriteLocking.Locked)
             {
                 objDlg.DTGMessageBox(objAlwaysView.LoadResString("DEV_WRITE_PROTECTED"),
                       MessageBoxButtons.OK, MessageBoxIcon.Asterisk,
@@ -299,11 +299,11 @@ namespace FEX100DP
 
         void HandleAI2SimulationButtonClick()
         {
-            int objHWWriteStatusVal = FEXHelper.GetUIntObjectValue("PB.HW_WRITE_PROTECTION", true);
+            int intHWWriteStatusVal = FEXHelper.GetUIntObjectValue("PB.HW_WRITE_PROTECTION", true);
             int intWriteLockingValue = FEXHelper.GetUIntObjectValue("PB.WRITE_LOCKING", true);
 
             // If PB.HW_WRITE_PROTECTION status is closed i.e. although device setting has been changed, the same will not update to the device.
-            if (objHWWriteStatusVal == (int)WriteProtection.Closed || intWriteLockingValue == (int)WriteLocking.Locked)
+            if (intHWWriteStatusVal == (int)WriteProtection.Closed || intWriteLockingValue == (int)WriteLocking.Locked)
             {
                 objDlg.DTGMessageBox(objAlwaysView.LoadResString("DEV_WRITE_PROTECTED"),
                       MessageBoxButtons.OK, MessageBoxIcon.Asterisk,
@@ -350,11 +350,11 @@ namespace FEX100DP
 
         void HandleAI3SimulationButtonClick()
         {
-            int objHWWriteStatusVal = FEXHelper.GetUIntObjectValue("PB.HW_WRITE_PROTECTION", true);
+            int intHWWriteStatusVal = FEXHelper.GetUIntObjectValue("PB.HW_WRITE_PROTECTION", true);
             int intWriteLockingValue = FEXHelper.GetUIntObjectValue("PB.WRITE_LOCKING", true);
 
             // If PB.HW_WRITE_PROTECTION status is closed i.e. although device setting has been changed, the same will not update to the device.
-            if (objHWWriteStatusVal == (int)WriteProtection.Closed || intWriteLockingValue == (int)WriteLocking.Locked)
+            if (intHWWriteStatusVal == (int)WriteProtection.Closed || intWriteLockingValue == (int)WriteLocking.Locked)
             {
                 objDlg.DTGMessageBox(objAlwaysView.LoadResString("DEV_WRITE_PROTECTED"),
                       MessageBoxButtons.OK, MessageBoxIcon.Asterisk,
@@ -401,11 +401,11 @@ namespace FEX100DP
 
         void HandleAI4SimulationButtonClick()
         {
-            int objHWWriteStatusVal = FEXHelper.GetUIntObjectValue("PB.HW_WRITE_PROTECTION", true);
+            int intHWWriteStatusVal = FEXHelper.GetUIntObjectValue("PB.HW_WRITE_PROTECTION", true);
             int intWriteLockingValue = FEXHelper.GetUIntObjectValue("PB.WRITE_LOCKING", true);
 
             // If PB.HW_WRITE_PROTECTION status is closed i.e. although device setting has been changed, the same will not update to the device.
-            if (objHWWriteStatusVal == (int)WriteProtection.Closed || intWriteLockingValue == (int)WriteLocking.Locked)
+            if (intHWWriteStatusVal == (int)WriteProtection.Closed || intWriteLockingValue == (int)WriteLocking.Locked)
             {
                 objDlg.DTGMessageBox(objAlwaysView.LoadResString("DEV_WRITE_PROTECTED"),
                       MessageBoxButtons.OK, MessageBoxIcon.Asterisk,
@@ -443,42 +443,42 @@ namespace FEX100DP
         {
             try
             {
-                String objSequenceObjectName = String.Empty;
+                String strSequenceObjectName = String.Empty;
 
                 // Maps an item name to its read sequence name. The match is exact and
                 // case-sensitive.
                 if (objectName == "AI1.TARGET_MODE")
                 {
-                    objSequenceObjectName = "READ_AI1VOLFLOW_TARGET_MODE";
+                    strSequenceObjectName = "READ_AI1VOLFLOW_TARGET_MODE";
                 }
                 else if (objectName == "AI2.TARGET_MODE")
                 {
-                    objSequenceObjectName = "READ_AI2INTVOLFWD_TARGET_MODE";
+                    strSequenceObjectName = "READ_AI2INTVOLFWD_TARGET_MODE";
                 }
                 else if (objectName == "AI3.TARGET_MODE")
                 {
-                    objSequenceObjectName = "READ_AI3INTVOLREV_TARGET_MODE";
+                    strSequenceObjectName = "READ_AI3INTVOLREV_TARGET_MODE";
                 }
                 else if (objectName == "AI4.TARGET_MODE")
                 {
-                    objSequenceObjectName = "READ_AI4DIAGVALUE_TARGET_MODE";
+                    strSequenceObjectName = "READ_AI4DIAGVALUE_TARGET_MODE";
                 }
                 else if (objectName == "TOT1.TARGET_MODE")
                 {
-                    objSequenceObjectName = "READ_TOT1_TARGET_MODE";
+                    strSequenceObjectName = "READ_TOT1_TARGET_MODE";
                 }
                 else if (objectName == "TOT2.TARGET_MODE")
                 {
-                    objSequenceObjectName = "READ_TOT2_TARGET_MODE";
+                    strSequenceObjectName = "READ_TOT2_TARGET_MODE";
                 }
                 else
                 {
-                    objSequenceObjectName = String.Empty;
+                    strSequenceObjectName = String.Empty;
                 }
 
                 // An unknown name starts nothing. The busy state is cleared so the page does not
                 // stay marked as communicating.
-                if (objSequenceObjectName == String.Empty)
+                if (strSequenceObjectName == String.Empty)
                 {
                     if (objAlwaysView.CommunicationActive)
                         objAlwaysView.CommunicationActive = false;
@@ -493,14 +493,14 @@ namespace FEX100DP
                     objSeqTargetModeRead = null;
                 }
                 // If a sequence with this name is already registered, no new one is started.
-                if (objSequenceManager.GetSequenceByIdentifier(objSequenceObjectName) == null)
+                if (objSequenceManager.GetSequenceByIdentifier(strSequenceObjectName) == null)
                 {
                     // Flags are reset before registering so the state handler starts from a clean
                     // state for the new sequence.
                     blnTargetModeReadActive = false;
                     blnTargetModeReadAdjustComplete = false;
                     blnAdjustTargetModeRead = false;
-                    objSeqTargetModeRead = objSequenceManager.RegisterSequence(objSequenceObjectName, DTGSequenceMultiplicityMode.OnlyIfNotRegistered);
+                    objSeqTargetModeRead = objSequenceManager.RegisterSequence(strSequenceObjectName, DTGSequenceMultiplicityMode.OnlyIfNotRegistered);
                     objSeqTargetModeRead.SequenceStateChanged += OnTargetModeReadSequenceStateChanged;
 
                     //If sequence is not in idle state,it will be ignored silently
@@ -681,41 +681,41 @@ namespace FEX100DP
         {
             try
             {
-                String objSequenceObjectName = String.Empty;
+                String strSequenceObjectName = String.Empty;
 
                 // Maps an item name to its mode-block read sequence. The identifiers chosen here
                 // are the ones the state handler dispatches on.
                 if (objectName == "AI1.MODE_BLK.Actual")
                 {
-                    objSequenceObjectName = "AI1MODEBLOCKREAD";
+                    strSequenceObjectName = "AI1MODEBLOCKREAD";
                 }
                 else if (objectName == "AI2.MODE_BLK.ACTUAL")
                 {
-                    objSequenceObjectName = "AI2MODEBLOCKREAD";
+                    strSequenceObjectName = "AI2MODEBLOCKREAD";
                 }
                 else if (objectName == "AI3.MODE_BLK.ACTUAL")
                 {
-                    objSequenceObjectName = "AI3MODEBLOCKREAD";
+                    strSequenceObjectName = "AI3MODEBLOCKREAD";
                 }
                 else if (objectName == "AI4.MODE_BLK.ACTUAL")
                 {
-                    objSequenceObjectName = "AI4MODEBLOCKREAD";
+                    strSequenceObjectName = "AI4MODEBLOCKREAD";
                 }
                 else if (objectName == "TOT1.MODE_BLK.ACTUAL")
                 {
-                    objSequenceObjectName = "TOT1MODEBLOCKREAD";
+                    strSequenceObjectName = "TOT1MODEBLOCKREAD";
                 }
                 else if (objectName == "TOT2.MODE_BLK.ACTUAL")
                 {
-                    objSequenceObjectName = "TOT2MODEBLOCKREAD";
+                    strSequenceObjectName = "TOT2MODEBLOCKREAD";
                 }
                 else
                 {
-                    objSequenceObjectName = String.Empty;
+                    strSequenceObjectName = String.Empty;
                 }
 
                 // An unknown name starts nothing and clears the busy state.
-                if (objSequenceObjectName == String.Empty)
+                if (strSequenceObjectName == String.Empty)
                 {
                     if (objAlwaysView.CommunicationActive)
                         objAlwaysView.CommunicationActive = false;
@@ -729,7 +729,7 @@ namespace FEX100DP
                     objSequenceManager.UnRegisterSequence(objSeqActualModeRead.Identifier);
                     objSeqActualModeRead = null;
                 }
-                if (objSequenceManager.GetSequenceByIdentifier(objSequenceObjectName) == null)
+                if (objSequenceManager.GetSequenceByIdentifier(strSequenceObjectName) == null)
                 {
                     // These three flags drive the Fault, Adjust and dispatch steps in
                     // OnActualModeReadSequenceStateChanged. They must be reset before the new
@@ -737,7 +737,7 @@ namespace FEX100DP
                     blnActualModeReadActive = false;
                     blnActualModeReadAdjustComplete = false;
                     blnAdjustActualModeRead = false;
-                    objSeqActualModeRead = objSequenceManager.RegisterSequence(objSequenceObjectName, DTGSequenceMultiplicityMode.OnlyIfNotRegistered);
+                    objSeqActualModeRead = objSequenceManager.RegisterSequence(strSequenceObjectName, DTGSequenceMultiplicityMode.OnlyIfNotRegistered);
                     // The handler is attached before Start so that no state change is missed.
                     objSeqActualModeRead.SequenceStateChanged += OnActualModeReadSequenceStateChanged;
 
