@@ -741,8 +741,8 @@ namespace FEX100DP
 					blnResult = objSvItems.Register(objSvItemEnable);
 					if (blnResult)
 					{
-						object objObject = objSvItems.GetItemCurrentValue(objSvItemEnable);
-						blnEnableValue = Convert.ToBoolean(objObject, objCurrentCulture.NumberFormat);
+						object objEnableValue = objSvItems.GetItemCurrentValue(objSvItemEnable);
+						blnEnableValue = Convert.ToBoolean(objEnableValue, objCurrentCulture.NumberFormat);
 						blnInitialCheckState = blnEnableValue;
 						// The baseline and the checkbox both take the device value, so
 						// SetModifiedState sees no change right after registration.
