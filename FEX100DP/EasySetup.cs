@@ -584,9 +584,9 @@ namespace FEX100DP
 						break;
 					case "&&private&&PreparetoRelease":
 						{
-							bool retVall = false;
-							objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoRelease",ref retVall);
-							if (retVall)
+							bool blnVal = false;
+							objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoRelease",ref blnVal);
+							if (blnVal)
 								objSvItems.CloseActivex(strInvokeID);
 						}
 						break;
