@@ -418,7 +418,6 @@ namespace FEX100DP
         /// </summary>
         void ExecuteResetButtonClickMethod()
         {
-            GeneralCodes eRetVal = GeneralCodes.OK;          
             // CommunicationActive is held true only around the sequence start and is dropped
             // before the wait begins.
             objAlwaysView.CommunicationActive = true;
@@ -426,7 +425,7 @@ namespace FEX100DP
             intMainsFrequency = FEXHelper.GetUIntObjectValue("TB1.MAINS_FREQUENCY", false);
             cboMainsFrequency.CommitParameterChange();        
             //Call the start method in the AlwaysView to initiate the sequence by name with the given name. 
-            eRetVal = objAlwaysView.StartSequence("NominalMainsFrequencyDownload", true);
+            GeneralCodes eRetVal = objAlwaysView.StartSequence("NominalMainsFrequencyDownload", true);
             // Only success is logged. The GUI is locked and the progress wait runs whatever
             // StartSequence returns.
             if (eRetVal == GeneralCodes.OK)
@@ -481,7 +480,7 @@ namespace FEX100DP
         {
             int intMidStatusvalue = FEXHelper.GetUIntObjectValue("TB2.MID_STATUS", true);
             // Only status 2 disables the unit combo. Nothing in this view enables it again.
-            if (intMidStatusvalue == 2)
+            if (intMidStatusvalue == DTMConstants.MID_STATUS_LOCKED)
             {
              cboVolumeandPulseUnit.Enabled = false;
            }
@@ -540,9 +539,8 @@ namespace FEX100DP
 				{
 					case "&&private&&Connect":
 						{
-                            ConnectState connectState = ConnectState.DISCONNECTED;
                             //Get the state change.
-							connectState = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect",false);
+							ConnectState connectState = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect",false);
 							// Any state other than CONNECTED, including unknown values, counts as
 							// disconnected.
 							if (connectState == ConnectState.CONNECTED)
@@ -557,11 +555,10 @@ namespace FEX100DP
 							// upload. Ordinary connects just update blnConnected.
 							if(blnConnected && blnIsResetButtonClicked)
 							{
-                                GeneralCodes eRetVal = GeneralCodes.OK;
                                 //Create an instance of the download sequence.
                                 DTGSequence objFEXSequence = objSequenceManager.RegisterSequence("EasySetUp_Upload", (short)0);
                                 //Start Always view sequence.
-                                eRetVal = objFEXSequence.Start();
+                                GeneralCodes eRetVal = objFEXSequence.Start();
 
                                 if (eRetVal == GeneralCodes.OK)
                                 {
@@ -587,9 +584,9 @@ namespace FEX100DP
 						break;
 					case "&&private&&PreparetoRelease":
 						{
-							bool retVall = false;
-							objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoRelease",ref retVall);
-							if (retVall)
+							bool blnVal = false;
+							objSvItems.GetItemCurrentBoolValue("&&private&&PreparetoRelease",ref blnVal);
+							if (blnVal)
 								objSvItems.CloseActivex(strInvokeID);
 						}
 						break;
@@ -685,50 +682,50 @@ namespace FEX100DP
                 if (objSvItems.Register(DataTypeId.UNSIGNED, "&&private&&Connect", false, DTGSVItemType.DTG_DTG) == null)
                 {
                     objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "&&private&&Connect");
-                    bRetCode = bRetCode & false;
+                    bRetCode = false;
                 }
 				if (objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoRelease", false, DTGSVItemType.DTG_DTG) == null)
 				{
 					objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "&&private&&PreparetoRelease");
-					bRetCode = bRetCode & false;
+					bRetCode = false;
 				}
 
 				if (objSvItems.Register(DataTypeId.BOOLEAN, "&&private&&PreparetoReleaseComm", false, DTGSVItemType.DTG_DTG) == null)
 				{
 					objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "&&private&&PreparetoReleaseComm");
-					bRetCode = bRetCode & false;
+					bRetCode = false;
 				}
                 if (objSvItems.Register(DataTypeId.UNSIGNED, "TB2.MID_STATUS", false, DTGSVItemType.DTG_DTG) == null)
                 {
                     objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "TB2.MID_STATUS");
-                    bRetCode = bRetCode & false;
+                    bRetCode = false;
                 }
                 if (objSvItems.Register(DataTypeId.UNSIGNED, "TB3.PULSE_MODE", false, DTGSVItemType.DTG_DTG) == null)
                 {
                     objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "TB3.PULSE_MODE");
-                    bRetCode = bRetCode & false;
+                    bRetCode = false;
                 }
 				if (objSvItems.Register(DataTypeId.UNSIGNED, "TB1.MAINS_FREQUENCY", false, DTGSVItemType.DTG_DTG) == null)
 				{
 					objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "TB1.MAINS_FREQUENCY");
-					bRetCode = bRetCode & false;
+					bRetCode = false;
 				}
 				if (objSvItems.Register(DataTypeId.UNSIGNED, "TB1.MAINS_FREQUENCY", false, DTGSVItemType.DTG_DTG) == null)
 				{
 					objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "TB1.MAINS_FREQUENCY");
-					bRetCode = bRetCode & false;
+					bRetCode = false;
 				}
 
 				if (objSvItems.Register(DataTypeId.UNSIGNED, "PB.HW_WRITE_PROTECTION", true, DTGSVItemType.DTG_DTG) == null)
 				{
 					objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "PB.HW_WRITE_PROTECTION");
-					bRetCode = bRetCode & false;
+					bRetCode = false;
 				}
 
 				if (objSvItems.Register(DataTypeId.UNSIGNED, "PB.WRITE_LOCKING", true, DTGSVItemType.DTG_DTG) == null)
 				{
 					objDebugger.DTGDebugMessage(strComponentName, Severity.FAILED, "Failed to Register SVD Object" + "PB.WRITE_LOCKING");
-					bRetCode = bRetCode & false;
+					bRetCode = false;
 				}
 				// Reset starts disabled and is enabled only by the first mains frequency
 				// notification.
@@ -914,7 +911,6 @@ namespace FEX100DP
                 // "as" yields null for a host that does not implement IFDTManagerCallback. The
                 // next call then throws and Init returns false.
                 objFDTManagerRef = (dtm as IFDTManagerCallback);
-                bool bRetVal = false;
                 //To get AlwaysView reference
                 IDTMStartAlwaysCallback objIDTMStartAlwaysCallback = objFDTManagerRef.FetchStartAlwaysView();
                 objAlwaysView = (IAlwaysView)objIDTMStartAlwaysCallback;
@@ -925,7 +921,7 @@ namespace FEX100DP
                 FEXHelper.objDebugger = objDebugger;
                 objIView = this;
                 //Register this view with FDT.
-                bRetVal = objFDTManagerRef.InvokeSVAppletRegisterView(ref objIView,invokeId, functionCall);
+                bool bRetVal = objFDTManagerRef.InvokeSVAppletRegisterView(ref objIView,invokeId, functionCall);
                 if(!bRetVal)
                 {
 					objDebugger.DTGTraceMessage(strComponentName, Severity.WARNING,"Returning since not registered.");

@@ -6,6 +6,7 @@ using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
+using DRAVEVIO.DTM500.Library.Interfaces;
 using Jigfdt.Fdt100;
 using Microsoft.Win32;
 using Telerik.WinControls.UI;
@@ -741,7 +742,7 @@ namespace FEX100DP
 
             // For example, with applicator mode 1 and DO function 0, entries 0 to 5 and 8 are 255
             // and entries 6 and 7 stay 0. With applicator mode 2, entries 1 to 3 stay 0 as well.
-            if (intApplicatorMode != 2)
+            if (intApplicatorMode != DTMConstants.MID_STATUS_LOCKED)
             {
                 if (intDigitalOutput == 0)
                 {
@@ -777,7 +778,7 @@ namespace FEX100DP
                 // written.
                 FEXHelper.UpdateOctetsSVDObject("&&ObjectLimit&&TB5.SIMULATION_MODE", intArray);
             }
-            else if (intApplicatorMode == 2)
+            else if (intApplicatorMode == DTMConstants.MID_STATUS_LOCKED)
             {
                 if (intDigitalOutput == 0)
                 {
@@ -808,7 +809,7 @@ namespace FEX100DP
         {
             // Simulate is enabled only for user levels 2 or 3 while the FDT lock status is false.
             // The function-block panel applies its own access rules.
-            if ((objAlwaysView.UserLevel == 2 || objAlwaysView.UserLevel == 3) && !objAlwaysView.GetFDTLockStatus)
+            if ((objAlwaysView.UserLevel == (int)DTGUserLevel.Operator || objAlwaysView.UserLevel == (int)DTGUserLevel.Maintenance) && !objAlwaysView.GetFDTLockStatus)
             {
                 blnUserlevel = true;
                 btnSimulate.Enabled = true;
@@ -1106,61 +1107,60 @@ namespace FEX100DP
                 else outputSimulation1.RefreshUI();
 
                 // Register FDT Specific Items
-                if (!objSvItems.RegisterFDTItems()) blnReturn = (blnReturn && false);
+                if (!objSvItems.RegisterFDTItems()) blnReturn = false;
 
                 // Register FDT ActiveX InvokeID
-                GeneralCodes objGeneralCodes = GeneralCodes.OK;
                 // Each failed registration clears blnReturn but does not stop the rest. The view
                 // registers as much as it can, then reports Error.
-                objGeneralCodes = objAppletItemManager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_InvokeId", false, intViewHandle, ref intFDTInvokeIdHdl, 0, 0);
+                GeneralCodes objGeneralCodes = objAppletItemManager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_InvokeId", false, intViewHandle, ref intFDTInvokeIdHdl, 0, 0);
                 if (objGeneralCodes != GeneralCodes.OK)
-                    blnReturn = true && false;
+                    blnReturn = false;
                 // Register FDT ActiveX ViewName
                 objGeneralCodes = objAppletItemManager.fncRegisterViewAtAppletItem("&&private_FDT&&ActiveX_Viewname", false,
                                                     intViewHandle, ref intFDTActiveXViewNameHdl, 0, 0);
                 if (objGeneralCodes != GeneralCodes.OK)
-                    blnReturn = true && false;
+                    blnReturn = false;
 
                 // Register FDT AvtiveX Operation
                 objGeneralCodes = objAppletItemManager.fncRegisterViewAtAppletItem("&&private_FDT&&FDT_Operation", false,
                 intViewHandle, ref intFDTOperationHdl, 0, 0);
                 if (objGeneralCodes != GeneralCodes.OK)
-                    blnReturn = true && false;
+                    blnReturn = false;
 
                 // Registering these items is what makes NotifyChanged receive release, connect,
                 // mode, limit and precision changes.
                 if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoRelease", false, DTGSVItemType.NonName) ==
                     null)
-                    blnReturn = (blnReturn && false);
+                    blnReturn = false;
 
                 if (objSvItems.Register(DataTypeId.Boolean, "&&private&&PreparetoReleaseComm", false,
                                         DTGSVItemType.NonName) ==
                     null)
-                    blnReturn = (blnReturn && false);
+                    blnReturn = false;
 
                 if (objSvItems.Register(DataTypeId.Int, "&&private&&Connect", false,
                                       DTGSVItemType.NonName) ==
                     null)
-                    blnReturn = (blnReturn && false);
+                    blnReturn = false;
 
                 if (objSvItems.Register(DataTypeId.Int, "TB3.DO1_DO2_FUNCTION", false, DTGSVItemType.NonName) == null)
-                    blnReturn = (blnReturn && false);
+                    blnReturn = false;
 
                 if (objSvItems.Register(DataTypeId.Int, "TB4.DECIMAL_PLACES_FLOWRATE", false, DTGSVItemType.NonName) ==
                     null)
-                    blnReturn = (blnReturn && false);
+                    blnReturn = false;
 
                 if (objSvItems.Register(DataTypeId.Int, "TB5.SIMULATION_MODE", false, DTGSVItemType.NonName) ==
                     null)
-                    blnReturn = (blnReturn && false);
+                    blnReturn = false;
 
                 if (objSvItems.Register(DataTypeId.Int, "TB2.MID_STATUS", false, DTGSVItemType.NonName) ==
                    null)
-                    blnReturn = (blnReturn && false);
+                    blnReturn = false;
 
                 if (objSvItems.Register(DataTypeId.Float, "TB3.SIMULATIONPULSE_RANGE_UPPER", false, DTGSVItemType.NonName) ==
                   null)
-                    blnReturn = (blnReturn && false);
+                    blnReturn = false;
 
                 if (InvokeRequired)
                     BeginInvoke(new MethodInvoker(EnableDisabledtgHeaderBarButtons));
@@ -1260,14 +1260,13 @@ namespace FEX100DP
                 // next call and is handled as an error close.
                 if (dtm == null) return false;
                 objFDTManagerRef = dtm as IFDTManagerCallback;
-                bool blnRegisterView = false;
                 IDTMStartAlwaysCallback objStartAlways = objFDTManagerRef.FetchStartAlwaysView();
                 objAlwaysView = (IAlwaysView)objStartAlways;
                 objIView = this;
 
                 // If the applet refuses the view, nothing else is set up and the control stays
                 // hidden.
-                blnRegisterView = objFDTManagerRef.InvokeSVAppletRegisterView(ref objIView, invokeId, functionCall);
+                bool blnRegisterView = objFDTManagerRef.InvokeSVAppletRegisterView(ref objIView, invokeId, functionCall);
                 if (!blnRegisterView)
                 {
                     objDebugger.DTGDebugMessage(strComponentName, Severity.Error, "Returning since not registered.");
@@ -1306,8 +1305,7 @@ namespace FEX100DP
         /// </summary>
         private void SimulationRead()
         {
-            GeneralCodes objGeneralCodes = GeneralCodes.OK;
-            objGeneralCodes = objAlwaysView.ForceSequence("SIMULATION_READ", true);
+            GeneralCodes objGeneralCodes = objAlwaysView.ForceSequence("SIMULATION_READ", true);
         
         }
 
