@@ -320,7 +320,7 @@ namespace FEX100DP
             int intMID_STATUS = FEXHelper.GetUIntObjectValue("TB2.MID_STATUS", true);
             // Only status 2 changes anything here. No code in this class enables these two fields
             // again.
-            if (intMID_STATUS == 2)
+            if (intMID_STATUS == DTMConstants.MID_STATUS_LOCKED)
             {
                 txtElecAlrmMaxEP.Enabled = false;
                 txtElecAlrmMin.Enabled = false;

@@ -227,7 +227,7 @@ namespace FEX100DP
 			//get the MID status
 			int intMIDStatus = FEXHelper.GetUIntObjectValue("TB2.MID_STATUS", true);
 			// Check if MID status is Lock
-			if (intMIDStatus == 2)
+			if (intMIDStatus == DTMConstants.MID_STATUS_LOCKED)
 			{
 				// All four reset buttons are disabled together, including the reset for all
 				// totals.
