@@ -168,11 +168,11 @@ namespace FEX100DP
                         // the notification; values other than STATE_UP and ENABLE_DISABLE leave
                         // blnConnected unchanged.
                         eEnabled = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
-                        if (eEnabled == (ConnectState)ConnectState.STATE_UP)
+                        if (eEnabled == ConnectState.STATE_UP)
                         {
                             blnConnected = true;
                         }
-                        else if (eEnabled == (ConnectState)ConnectState.ENABLE_DISABLE)
+                        else if (eEnabled == ConnectState.ENABLE_DISABLE)
                         {
                             blnConnected = false;
                         }
