@@ -288,7 +288,7 @@ namespace FEX100DP
                     //Trace debug message
                     objDTGDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Failure, "Failed to Register SVD Object" + "&&private&&Connect");
                     //Return failure
-                    blnRetStatus = (blnRetStatus) ? false : false;
+                    blnRetStatus = false;
                 }
                 /*******************************Parameterize Start******************************/
 
@@ -298,7 +298,7 @@ namespace FEX100DP
                     //Trace debug message
                     objDTGDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Failure, "Failed to Register SVD Object" + "AI1.FSAFE_TYPE");
                     //Return failure
-                    blnRetStatus = (blnRetStatus) ? false : false;
+                    blnRetStatus = false;
                 }
 
                 if (objAppItemManager.fncRegisterViewAtAppletItem("AI1.OUT_UNIT_TEXT", false, lViewHandle, ref intTemp,
@@ -307,7 +307,7 @@ namespace FEX100DP
                     //Trace debug message
                     objDTGDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Failure, "Failed to Register SVD Object" + "AI1.OUT_UNIT_TEXT");
                     //Return failure
-                    blnRetStatus = (blnRetStatus) ? false : false;
+                    blnRetStatus = false;
                 }
                 if (objAppItemManager.fncRegisterViewAtAppletItem("AI1.OUT_SCALE.Units_Index", false, lViewHandle, ref intItemHandle,
                     300, (short)EventMask.VALUECHANGE) != GeneralCodes.OK)
@@ -315,7 +315,7 @@ namespace FEX100DP
                     //Trace debug message
                     objDTGDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Failure, "Failed to Register SVD Object" + "AI1.OUT_SCALE.Units_Index");
                     //Return failure
-                    blnRetStatus = (blnRetStatus) ? false : false;
+                    blnRetStatus = false;
                 }
 
                 if (objAppItemManager.fncRegisterViewAtAppletItem("AI1.OUT_SCALE.EU_at_0", false, lViewHandle, ref intItemHandle,
@@ -324,7 +324,7 @@ namespace FEX100DP
                     //Trace debug message
                     objDTGDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Failure, "Failed to Register SVD Object" + "AI1.OUT_SCALE.EU_at_0");
                     //Return failure
-                    blnRetStatus = (blnRetStatus) ? false : false;
+                    blnRetStatus = false;
                 }
                 if (objAppItemManager.fncRegisterViewAtAppletItem("AI1.OUT_SCALE.EU_at_100", false, lViewHandle, ref intItemHandle,
                     1989, (short)EventMask.VALUECHANGE) != GeneralCodes.OK)
@@ -332,7 +332,7 @@ namespace FEX100DP
                     //Trace debug message
                     objDTGDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Failure, "Failed to Register SVD Object" + "AI1.OUT_SCALE.EU_at_100");
                     //Return failure
-                    blnRetStatus = (blnRetStatus) ? false : false;
+                    blnRetStatus = false;
                 }
                 if (objAppItemManager.fncRegisterViewAtAppletItem("AI1.OUT_SCALE.Decimal_Point", false, lViewHandle, ref intItemHandle,
                     1100, (short)EventMask.VALUECHANGE) != GeneralCodes.OK)
@@ -340,7 +340,7 @@ namespace FEX100DP
                     //Trace debug message
                     objDTGDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Failure, "Failed to Register SVD Object" + "AI1.OUT_SCALE.Decimal_Point");
                     //Return failure
-                    blnRetStatus = (blnRetStatus) ? false : false;
+                    blnRetStatus = false;
                 }
                 //Check status
                 if (blnRetStatus)

@@ -96,49 +96,49 @@ namespace FEX100DP
 				if(objAppItemManager.fncRegisterViewAtAppletItem("&&private&&Connect", false, lViewHandle, ref intTemp, 1525, 0) != DRAVEVIO.DTM500.Library.GeneralCodes.BL2_APPLIC_SUCCESS)
 				{
 					objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.FATAL, "Failed to Register SVD Object&&private&&Connect");
-					blnRetValue = (blnRetValue == true) ? false : false;
+					blnRetValue = false;
 				}
 				
 				//Failsafe Type
 				if(objAppItemManager.fncRegisterViewAtAppletItem("AI3.FSAFE_TYPE", false, lViewHandle, ref intTemp, 100, 0) != DRAVEVIO.DTM500.Library.GeneralCodes.BL2_APPLIC_SUCCESS)
 				{
 					objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.FATAL, "Failed to Register SVD ObjectAI3.FSAFE_TYPE");
-					blnRetValue = (blnRetValue == true) ? false : false;
+					blnRetValue = false;
 				}
 
 				//Out scale Unit
 				if(objAppItemManager.fncRegisterViewAtAppletItem("AI3.OUT_UNIT_TEXT", false, lViewHandle, ref intTemp, 200, 0) != DRAVEVIO.DTM500.Library.GeneralCodes.BL2_APPLIC_SUCCESS)
 				{
 					objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.FATAL, "Failed to Register SVD ObjectAI3.OUT_UNIT_TEXT");
-					blnRetValue = (blnRetValue == true) ? false : false;
+					blnRetValue = false;
 				}
 				
 				//Out scale units
 				if(objAppItemManager.fncRegisterViewAtAppletItem("AI3.OUT_SCALE.Units_Index", false, lViewHandle, ref intItemHandle, 300, 0) != DRAVEVIO.DTM500.Library.GeneralCodes.BL2_APPLIC_SUCCESS)
 				{
 					objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.FATAL, "Failed to Register SVD ObjectAI3.OUT_SCALE.Units_Index");
-					blnRetValue = (blnRetValue == true) ? false : false;
+					blnRetValue = false;
 				}
 				
 				//Out scale from
 				if(objAppItemManager.fncRegisterViewAtAppletItem("AI3.OUT_SCALE.EU_at_0", false, lViewHandle, ref intItemHandle, 900, 0) != DRAVEVIO.DTM500.Library.GeneralCodes.BL2_APPLIC_SUCCESS)
 				{
 					objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.FATAL, "Failed to Register SVD ObjectAI3.OUT_SCALE.EU_at_0");
-					blnRetValue = (blnRetValue == true) ? false : false;
+					blnRetValue = false;
 				}
 				
 				//Out scale to
 				if(objAppItemManager.fncRegisterViewAtAppletItem("AI3.OUT_SCALE.EU_at_100", false, lViewHandle, ref intItemHandle, 1989, 0) != DRAVEVIO.DTM500.Library.GeneralCodes.BL2_APPLIC_SUCCESS)
 				{
 					objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.FATAL, "Failed to Register SVD ObjectAI3.OUT_SCALE.EU_at_100");
-					blnRetValue = (blnRetValue == true) ? false : false;
+					blnRetValue = false;
 				}
 				
 				//Out scale decimal point
 				if(objAppItemManager.fncRegisterViewAtAppletItem("AI3.OUT_SCALE.Decimal_Point", false, lViewHandle, ref intItemHandle, 1100, 0) != DRAVEVIO.DTM500.Library.GeneralCodes.BL2_APPLIC_SUCCESS)
 				{
 					objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.FATAL, "Failed to Register SVD ObjectAI3.OUT_SCALE.Decimal_Point");
-					blnRetValue = (blnRetValue == true) ? false : false;
+					blnRetValue = false;
 				}
 				
 				if(blnRetValue)

@@ -317,55 +317,55 @@ namespace FEX100DP
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD Object&&private&&Connect");
                     // This expression always yields false, so any failed registration marks the
                     // whole setup failed while the remaining items still get registered.
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 if (objDtgItems.Register(DataTypeId.INTEGER, "TB2.MID_STATUS", false, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD ObjectTB2.MID_STATUS");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.INTEGER, "TB2.SENSOR_TYPE", false, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD ObjectTB2.SENSOR_TYPE");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 if (objDtgItems.Register(DataTypeId.INTEGER, "TB2.SENSOR_SIZE", false, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD ObjectTB2.SENSOR_SIZE");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 if (objDtgItems.Register(DataTypeId.INTEGER, "TB1.MAINS_FREQUENCY", false, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD ObjectTB1.MAINS_FREQUENCY");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 if (objDtgItems.Register(DataTypeId.INTEGER, "&&private&&CurrentSource", false, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD Object&&private&&CurrentSource");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 if (objDtgItems.Register(DataTypeId.FLOAT, "TB5.SIMULATION_FLOW_VELOCITY_RANGE_UPPER", true, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD ObjectTB5.SIMULATION_FLOW_VELOCITY_RANGE_UPPER");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 if (objDtgItems.Register(DataTypeId.FLOAT, "TB5.SIMULATION_FLOW_VELOCITY_RANGE_LOWER", true, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD ObjectTB5.SIMULATION_FLOW_VELOCITY_RANGE_LOWER");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 if (objDtgItems.Register(DataTypeId.FLOAT, "TB5.SIMULATION_FLOW_VELOCITY", true, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD ObjectTB5.SIMULATION_FLOW_VELOCITY");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 // The volume flow unit is registered as FLOAT here although it is read elsewhere
                 // with GetUIntObjectValue.
                 if (objDtgItems.Register(DataTypeId.FLOAT, "TB1.VOLUME_FLOW_UNITS", false, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD ObjectTB1.VOLUME_FLOW_UNITS");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 // One failed registration is enough to return CREATE_FAILED, even though the item
                 // set and sequence manager are already created.

@@ -195,13 +195,13 @@ namespace FEX100DP
                 if (objAppItemManager.fncRegisterViewAtAppletItem("TB2.SENSOR_TYPE", false, lViewHandle, ref lAppItem, 100, (short)0) != 0)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.sWarning, "Failed to Register SVD Object" + "TB2.SENSOR_TYPE");
-                    blnRetVal = blnRetVal ? false : false;
+                    blnRetVal = false;
                 }
 
                 if (objAppItemManager.fncRegisterViewAtAppletItem("TB2.SENSOR_SIZE", false, lViewHandle, ref lAppItem, 100, (short)0) != 0)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.sWarning, "Failed to Register SVD Object" + "TB2.SENSOR_SIZE");
-                    blnRetVal = blnRetVal ? false : false;
+                    blnRetVal = false;
                 }
 
                 // Flow unit changes come back with user value 2200 and update the special QmaxDN
@@ -209,14 +209,14 @@ namespace FEX100DP
                 if (objAppItemManager.fncRegisterViewAtAppletItem("TB1.VOLUME_FLOW_UNITS", false, lViewHandle, ref lAppItem, 2200, (short)0) != 0)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.sWarning, "Failed to Register SVD Object" + "TB1.VOLUME_FLOW_UNITS");
-                    blnRetVal = blnRetVal ? false : false;
+                    blnRetVal = false;
                 }
 
                 // Connection changes come back with user value 1211 and update blnConnected.
                 if (objAppItemManager.fncRegisterViewAtAppletItem("&&private&&Connect", false, lViewHandle, ref lAppItem, 1211, (short)0) != 0)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.sWarning, "Failed to Register SVD Object" + "&&private&&Connect");
-                    blnRetVal = blnRetVal ? false : false;
+                    blnRetVal = false;
                 }
 
                 // Each registration is tried even if an earlier one failed. A single failure makes
