@@ -226,10 +226,9 @@ namespace FEX100DP
                         }
                         break;
                     case 1525:
-                        ConnectState enmConnectionState = ConnectState.DISCONNECTED;
                         // Any state other than CONNECTED or DISCONNECTED leaves blnConnected as it
                         // was, but the icons are refreshed anyway.
-                        enmConnectionState = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
+                        ConnectState enmConnectionState = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
                         if (enmConnectionState == ConnectState.CONNECTED)
                         {
                             blnConnected = true;

@@ -258,7 +258,6 @@ namespace FEX100DP
 						break;
 						
 					case 1525:
-						enmConnectStatus = ConnectState.CONNECTSTATE_NOT_CONNECTED;
 						enmConnectStatus = (DRAVEVIO.DTM500.Library.ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
 						
 						// States other than these two leave blnConnected as it was.

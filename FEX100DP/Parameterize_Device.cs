@@ -163,11 +163,10 @@ namespace FEX100DP
                 switch (objDtgSvItem.ItemName)
                 {
                     case "&&private&&Connect":
-                        ConnectState eEnabled = ConnectState.ENABLE_DISABLE;
                         // The connection state is re-read from the stored object rather than from
                         // the notification; values other than STATE_UP and ENABLE_DISABLE leave
                         // blnConnected unchanged.
-                        eEnabled = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
+                        ConnectState eEnabled = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
                         if (eEnabled == ConnectState.STATE_UP)
                         {
                             blnConnected = true;

@@ -139,8 +139,7 @@ namespace FEX100DP
                         break;
 
                     case 1211:
-                        ConnectState enmConnStatus = new ConnectState();
-                        enmConnStatus = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
+                        ConnectState enmConnStatus = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
 
                         // Only the complete and disconnected states change blnConnected. Any other
                         // connect state keeps the previous value, so a connection still in

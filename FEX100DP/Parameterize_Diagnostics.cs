@@ -133,9 +133,8 @@ namespace FEX100DP
                 switch (lUserlong)
                 {
                     case 300:
-                        ConnectState connect = default(ConnectState);
                         // Any connect state other than Disconnect counts as connected.
-                        connect = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
+                        ConnectState connect = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
                         if (connect == ConnectState.Disconnect)
                         {
                             blnConnected = false;

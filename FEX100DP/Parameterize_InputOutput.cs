@@ -93,9 +93,8 @@ namespace FEX100DP
                 switch (lUserlong)
                 {
                     case 300:
-                        ConnectState enmOnlineOffline = ConnectState.Offline;
                         // Getting the Connection State from SVD
-                        enmOnlineOffline = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false); //0 - Offline, 1 - Online
+                        ConnectState enmOnlineOffline = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false); //0 - Offline, 1 - Online
 
                         if (enmOnlineOffline == ConnectState.Offline)
                         {
