@@ -354,11 +354,10 @@ namespace FEX100DP
 		{
 			try
 			{
-				// If the dialog returns neither Yes nor No, the default leaves the handler without
-				// resetting anything.
-				DialogResult ReturnMessage = DialogResult.No;
+				// If the dialog returns neither Yes nor No, the handler leaves without resetting
+				// anything.
 				//Show confirmation pop up when reset is clicked
-				ReturnMessage = objDlg.DTGMessageBox(objAlwView.LoadResString("FEX_TotalizerDialogVolFwd"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, objAlwView.LoadResString("FEX_ResetTotalizer"));
+				DialogResult ReturnMessage = objDlg.DTGMessageBox(objAlwView.LoadResString("FEX_TotalizerDialogVolFwd"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, objAlwView.LoadResString("FEX_ResetTotalizer"));
 				// The zero is written to the reset variable before the sequence starts, so the
 				// sequence starts with the value already in place. Keep this order.
 				if (ReturnMessage == DialogResult.Yes)
@@ -395,9 +394,8 @@ namespace FEX100DP
 		{
 			try
 			{
-				DialogResult ReturnMessage = DialogResult.No;
 				//Show confirmation pop up when reset is clicked
-				ReturnMessage = objDlg.DTGMessageBox(objAlwView.LoadResString("FEX_TotalizerDialogVolRev"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, objAlwView.LoadResString("FEX_ResetTotalizer"));
+				DialogResult ReturnMessage = objDlg.DTGMessageBox(objAlwView.LoadResString("FEX_TotalizerDialogVolRev"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, objAlwView.LoadResString("FEX_ResetTotalizer"));
 				// The zero is written to the reverse reset variable before the sequence starts.
 				// Keep this order.
 				if (ReturnMessage == DialogResult.Yes)
@@ -432,9 +430,8 @@ namespace FEX100DP
 		{
 			try
 			{
-				DialogResult ReturnMessage = DialogResult.No;
 				//Show confirmation pop up when reset is clicked
-				ReturnMessage = objDlg.DTGMessageBox(objAlwView.LoadResString("FEX_TotalizerDialogVolNet"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, objAlwView.LoadResString("FEX_ResetTotalizer"));
+				DialogResult ReturnMessage = objDlg.DTGMessageBox(objAlwView.LoadResString("FEX_TotalizerDialogVolNet"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, objAlwView.LoadResString("FEX_ResetTotalizer"));
 				// The zero is written to the net reset variable before the sequence starts. Keep
 				// this order.
 				if (ReturnMessage == DialogResult.Yes)
@@ -469,9 +466,8 @@ namespace FEX100DP
 		{
 			try
 			{
-				DialogResult ReturnMessage = DialogResult.No;
 				//Show confirmation pop up when reset is clicked
-				ReturnMessage = objDlg.DTGMessageBox(objAlwView.LoadResString("FEX_TotalizerDialogAll"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, objAlwView.LoadResString("FEX_ResetTotalizer"));
+				DialogResult ReturnMessage = objDlg.DTGMessageBox(objAlwView.LoadResString("FEX_TotalizerDialogAll"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, 0, objAlwView.LoadResString("FEX_ResetTotalizer"));
 				// A single reset variable and sequence cover all totals; the three per-total
 				// resets are not called here.
 				if (ReturnMessage == DialogResult.Yes)
