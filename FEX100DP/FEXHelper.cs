@@ -50,12 +50,10 @@ namespace FEX100DP
 
             try
             {
-                Hashtable htMenudata = new Hashtable();
-                string strSection = string.Empty;
                 // The hashtable must contain "Sections" and "FunctionName". A missing key makes
                 // ToString throw NullReferenceException, which is logged, and no nodes are added.
-                htMenudata = objDTGSVItems.GetNormalMenuData(strParam);
-                strSection = htMenudata["Sections"].ToString();
+                Hashtable htMenudata = objDTGSVItems.GetNormalMenuData(strParam);
+                string strSection = htMenudata["Sections"].ToString();
                 sFunc = htMenudata["FunctionName"].ToString();
                 string[] strMenuItem = strSection.Trim().Split(',');
                 // Keeps only the text after the last dot, so "A.B.Open" becomes "Open". With no
@@ -189,8 +187,7 @@ namespace FEX100DP
                 }
                 if (!flag)
                 {
-                    Font font1 = new Font(font, FontStyle.Bold);
-                    nodeInfo.Node.Font = font1;
+                    nodeInfo.Node.Font = new Font(font, FontStyle.Bold);
                     // Nodes reaching this point have a non-null Tag: either a section key or the
                     // parent's function name.
                     strTag = nodeInfo.Node.Tag.ToString();
@@ -306,9 +303,8 @@ namespace FEX100DP
         {
             try
             {
-                GeneralCodes ePrintRetCode = GeneralCodes.GnrlCdDefault;
                 IView printview = new DTMPrintView();
-                ePrintRetCode = objAppManager.fncRegisterView(printview);
+                GeneralCodes ePrintRetCode = objAppManager.fncRegisterView(printview);
                 if (ePrintRetCode == GeneralCodes.SuccessfulNoErr)
                     printview.Show();
             }
