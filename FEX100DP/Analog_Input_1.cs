@@ -393,7 +393,7 @@ namespace FEX100DP
 
             // Index 1995 enables the free unit text box and rebinds every unit label to
             // AI1.OUT_UNIT_TEXT.
-            if (intUnitsIndex == 1995)
+            if (intUnitsIndex == DTMConstants.TEXTUAL_UNITDEFINITION)
             {
                 txtUnitText.Enabled = true;
                 strUnit = FEXHelper.GetStringObjectValue("AI1.OUT_UNIT_TEXT", false);
@@ -406,7 +406,7 @@ namespace FEX100DP
 
                 // Labels are rebound to Units_Index only when the previous index was 1995. A
                 // change between two other indices leaves them bound where they already are.
-                if (intOldUnitsIndex == 1995)
+                if (intOldUnitsIndex == DTMConstants.TEXTUAL_UNITDEFINITION)
                 {                    
                     RegisterWithUnit();
                 }

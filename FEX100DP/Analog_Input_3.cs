@@ -325,7 +325,7 @@ namespace FEX100DP
 			int intOldUnitIndex = FEXHelper.GetUIntObjectOldValue("AI3.OUT_SCALE.Units_Index", false);
 			
 			//If special unit is selected then enable the text box else disable it
-			if(intUnitIndex == 1995)
+			if(intUnitIndex == DTMConstants.TEXTUAL_UNITDEFINITION)
 			{
 				txtUnitText.Enabled = true;
 				strUnit = FEXHelper.GetStringObjectValue("AI3.OUT_UNIT_TEXT", false);				
@@ -334,7 +334,7 @@ namespace FEX100DP
 			else
 			{
 				txtUnitText.Enabled = false;
-				if(intOldUnitIndex == 1995)
+				if(intOldUnitIndex == DTMConstants.TEXTUAL_UNITDEFINITION)
 				{
 					RegisterWithUnit();
 				}

@@ -338,7 +338,7 @@ namespace FEX100DP
                     return;
                 string strTrendFilter = string.Empty;
                 int intLinearOrCustomUnit = FEXHelper.GetUIntObjectValue("AI4.OUT_SCALE.Units_Index", true);
-                if (intLinearOrCustomUnit == 1995)
+                if (intLinearOrCustomUnit == DTMConstants.TEXTUAL_UNITDEFINITION)
                 {
                     strTrendFilter = "1;2;3;4;6;7;9";
                 }
@@ -377,7 +377,7 @@ namespace FEX100DP
             int intAI4UnitIndex = FEXHelper.GetUIntObjectValue("AI4.OUT_SCALE.Units_Index", true);
             // The filter is rebuilt only when the unit moves to or away from 1995. Moving between
             // two other units leaves the trend alone.
-            if (intAI4UnitIndex == 1995)
+            if (intAI4UnitIndex == DTMConstants.TEXTUAL_UNITDEFINITION)
             {
                 if (this.InvokeRequired)
                     this.BeginInvoke(new MethodInvoker(UpdateTrendFilter));
