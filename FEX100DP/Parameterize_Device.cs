@@ -559,7 +559,7 @@ namespace FEX100DP
             txtQmax.Enabled = true;
             // Type 0 enables the probe fields and disables both nominal-diameter Qmax fields; any
             // positive type disables the probe fields.
-            if (iSensorType == 0)
+            if (iSensorType == DTMConstants.SENSORTYPE_PROBE)
             {
                 txtProbePipeBore.Enabled = true;
                 txtProfileFactor.Enabled = true;
@@ -574,7 +574,7 @@ namespace FEX100DP
                 txtInsertionFactor.Enabled = false;
                 // Type 9 disables every Qmax field and is outside the 1..8 range below, so nothing
                 // re-enables them.
-                if(iSensorType == 9)
+                if(iSensorType == DTMConstants.NOSENSOR)
                 {
                     txtQmaxDN.Enabled = false;
                     txtQmaxDNSpl.Enabled = false;
@@ -588,12 +588,12 @@ namespace FEX100DP
             // selects the normal one; exactly one of the two is enabled.
             if (iSensorType >= 1 && iSensorType <= 8)
             {
-                if (iSensorSize == 40)
+                if (iSensorSize == DTMConstants.SENSORSIZE_SPECIAL)
                 {
                     txtQmaxDNSpl.Enabled = true;
                     txtQmaxDN.Enabled = false;
                 }
-                else if (iSensorSize != 40)
+                else if (iSensorSize != DTMConstants.SENSORSIZE_SPECIAL)
                 {
                     txtQmaxDNSpl.Enabled = false;
                     txtQmaxDN.Enabled = true;
@@ -601,7 +601,7 @@ namespace FEX100DP
             }
             // This runs last so that, with size 40 and no connection, it overrides the enabling
             // done above for any sensor type.
-            if (iSensorSize == 40 && !blnConnected)
+            if (iSensorSize == DTMConstants.SENSORSIZE_SPECIAL && !blnConnected)
             {
                 txtQmax.Enabled = false;
                 txtQmaxDN.Enabled = false;

@@ -276,7 +276,7 @@ namespace FEX100DP
             // Type 9 disables all five parameter fields. Type 0 leaves only the probe pipe bore
             // enabled. Every other type enables size, special bore and QmaxDN, and leaves the
             // special QmaxDN disabled.
-            if (iSensorSelected == 9)
+            if (iSensorSelected == DTMConstants.NOSENSOR)
             {
                 this.txtSensorSize.Enabled = false;
                 this.txtSplSizeBore.Enabled = false;
@@ -285,7 +285,7 @@ namespace FEX100DP
                 this.txtQmaxDn.Enabled = false;
             }
 
-            else if (iSensorSelected == 0)
+            else if (iSensorSelected == DTMConstants.SENSORTYPE_PROBE)
             {
                 this.txtSensorSize.Enabled = false;
                 this.txtSplSizeBore.Enabled = false;
@@ -294,7 +294,7 @@ namespace FEX100DP
                 this.txtQmaxDn.Enabled = false;
             }
 
-            else if (iSensorSelected != 0 && iSensorSelected != 9)
+            else if (iSensorSelected != DTMConstants.SENSORTYPE_PROBE && iSensorSelected != DTMConstants.NOSENSOR)
             {
                 this.txtSensorSize.Enabled = true;
                 this.txtSplSizeBore.Enabled = true;
@@ -305,14 +305,14 @@ namespace FEX100DP
 
             // For sensor types 1 to 8 with size code 40, the special QmaxDN field replaces QmaxDN.
             // Other types with size 40 keep the special field disabled.
-            if (iSensorSelected >= 1 && iSensorSelected <= 8 && iSizeSelected == 40)
+            if (iSensorSelected >= 1 && iSensorSelected <= 8 && iSizeSelected == DTMConstants.SENSORSIZE_SPECIAL)
             {
-                if (iSizeSelected == 40)
+                if (iSizeSelected == DTMConstants.SENSORSIZE_SPECIAL)
                 {
                     this.txtQmaxDNSpl.Enabled = true;
                     this.txtQmaxDn.Enabled = false;
                 }
-                else if (iSizeSelected != 40)
+                else if (iSizeSelected != DTMConstants.SENSORSIZE_SPECIAL)
                 {
                     this.txtSplSizeBore.Enabled = false;
                     this.txtQmaxDNSpl.Enabled = false;
@@ -322,7 +322,7 @@ namespace FEX100DP
 
             // This check runs last, so it overrides the branches above. With size code 40 and no
             // completed connection, QmaxDN is disabled for every sensor type.
-            if (iSizeSelected == 40 && !blnConnected)
+            if (iSizeSelected == DTMConstants.SENSORSIZE_SPECIAL && !blnConnected)
             {
                 txtQmaxDn.Enabled = false;
             }
