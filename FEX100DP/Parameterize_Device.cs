@@ -652,7 +652,7 @@ namespace FEX100DP
                     }
                     // Velocity limits are 1 when SI only and 5 otherwise, applied after the
                     // current velocity unit is moved to 1061 if it falls outside the SI set.
-                    SetLimitsForFlowVelocity(1);
+                    SetLimitsForFlowVelocity(DTMConstants.SIUNIT_CHECKED_FLOWVELOCITY_LIMIT);
 
                     int iVolFlowRateUnit = FEXHelper.GetUIntObjectValue("TB1.VOLUME_FLOW_UNITS", false);
                     switch (iVolFlowRateUnit)
@@ -702,7 +702,7 @@ namespace FEX100DP
                     }
                     FEXHelper.UpdateOctetsSVDObject("&&ObjectLimit&&TB3.VOLUME_AND_PULSE_UNIT", iVolPulUnits);
 
-                    SetLimitsForFlowVelocity(5);
+                    SetLimitsForFlowVelocity(DTMConstants.SIUNIT_UNCHECKED_FLOWVELOCITY_LIMIT);
                                         
                     int[] iVolflowRateUnits = new int[29];
                     for (int i = 0; i < 29; i++)
