@@ -158,7 +158,7 @@ namespace FEX100DP
 			try
 			{
 				//if UI is not refreshed, do no need to do any painting, just return			
-				if((lStateInfo & 0x10) != 0)
+				if((lStateInfo & (int)ChangeType.TYPE_READ_DEVICE) != 0)
 				{
 					return DRAVEVIO.DTM500.Library.ViewResult.VIEW_RESULT_OK;
 				}

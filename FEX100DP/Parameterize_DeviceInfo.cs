@@ -113,7 +113,7 @@ namespace FEX100DP
             {
                 // Notifications with bit 4 (value 16) set in lStateInfo are dropped before any
                 // rule runs, whatever lUserlong holds.
-                if ((lStateInfo & 16) != 0)
+                if ((lStateInfo & (int)ChangeType.TYPE_READ_DEVICE) != 0)
                     return ViewResult.Ok;
 
                 // lUserlong carries back the user value given at registration. 100 means sensor

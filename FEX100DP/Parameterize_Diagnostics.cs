@@ -123,7 +123,7 @@ namespace FEX100DP
             {
                 // Any notification with this bit set in the state info is acknowledged as
                 // succeeded before the switch, so none of the handlers below run for it.
-                if ((lStateInfo & 0x10) != 0)
+                if ((lStateInfo & (int)ChangeType.TYPE_READ_DEVICE) != 0)
                     return ViewResult.ViewSucceed;
 
                 // These cases match the user context values passed at registration: 300 for the

@@ -81,7 +81,7 @@ namespace FEX100DP
             {
                 // Bit 16 of lStateInfo is the only state flag tested here; every other bit is
                 // ignored and the notification is handled.
-                if ((lStateInfo & 16) != 0)
+                if ((lStateInfo & (int)ChangeType.TYPE_READ_DEVICE) != 0)
                 {
                     // The Applet Item is Disabled. Do not need to update this Applet Item in the UI.
                     return ViewResult.RESULT_OK;

@@ -84,7 +84,7 @@ namespace FEX100DP
 
 				// Notifications with bit 16 set in lStateInfo are accepted as Ok and skipped, so
 				// no item lookup or rule runs for them.
-				if ((lStateInfo & 16) != 0)
+				if ((lStateInfo & (int)ChangeType.TYPE_READ_DEVICE) != 0)
 				{
 					return ViewResult.Ok;
 				}
