@@ -226,10 +226,9 @@ namespace FEX100DP
                         }
                         break;
                     case 1525:
-                        ConnectState enmConnectionState = ConnectState.DISCONNECTED;
                         // Any state other than CONNECTED or DISCONNECTED leaves blnConnected as it
                         // was, but the icons are refreshed anyway.
-                        enmConnectionState = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
+                        ConnectState enmConnectionState = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
                         if (enmConnectionState == ConnectState.CONNECTED)
                         {
                             blnConnected = true;
@@ -288,7 +287,7 @@ namespace FEX100DP
                     //Trace debug message
                     objDTGDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Failure, "Failed to Register SVD Object" + "&&private&&Connect");
                     //Return failure
-                    blnRetStatus = (blnRetStatus) ? false : false;
+                    blnRetStatus = false;
                 }
                 /*******************************Parameterize Start******************************/
 
@@ -298,7 +297,7 @@ namespace FEX100DP
                     //Trace debug message
                     objDTGDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Failure, "Failed to Register SVD Object" + "AI1.FSAFE_TYPE");
                     //Return failure
-                    blnRetStatus = (blnRetStatus) ? false : false;
+                    blnRetStatus = false;
                 }
 
                 if (objAppItemManager.fncRegisterViewAtAppletItem("AI1.OUT_UNIT_TEXT", false, lViewHandle, ref intTemp,
@@ -307,7 +306,7 @@ namespace FEX100DP
                     //Trace debug message
                     objDTGDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Failure, "Failed to Register SVD Object" + "AI1.OUT_UNIT_TEXT");
                     //Return failure
-                    blnRetStatus = (blnRetStatus) ? false : false;
+                    blnRetStatus = false;
                 }
                 if (objAppItemManager.fncRegisterViewAtAppletItem("AI1.OUT_SCALE.Units_Index", false, lViewHandle, ref intItemHandle,
                     300, (short)EventMask.VALUECHANGE) != GeneralCodes.OK)
@@ -315,7 +314,7 @@ namespace FEX100DP
                     //Trace debug message
                     objDTGDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Failure, "Failed to Register SVD Object" + "AI1.OUT_SCALE.Units_Index");
                     //Return failure
-                    blnRetStatus = (blnRetStatus) ? false : false;
+                    blnRetStatus = false;
                 }
 
                 if (objAppItemManager.fncRegisterViewAtAppletItem("AI1.OUT_SCALE.EU_at_0", false, lViewHandle, ref intItemHandle,
@@ -324,7 +323,7 @@ namespace FEX100DP
                     //Trace debug message
                     objDTGDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Failure, "Failed to Register SVD Object" + "AI1.OUT_SCALE.EU_at_0");
                     //Return failure
-                    blnRetStatus = (blnRetStatus) ? false : false;
+                    blnRetStatus = false;
                 }
                 if (objAppItemManager.fncRegisterViewAtAppletItem("AI1.OUT_SCALE.EU_at_100", false, lViewHandle, ref intItemHandle,
                     1989, (short)EventMask.VALUECHANGE) != GeneralCodes.OK)
@@ -332,7 +331,7 @@ namespace FEX100DP
                     //Trace debug message
                     objDTGDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Failure, "Failed to Register SVD Object" + "AI1.OUT_SCALE.EU_at_100");
                     //Return failure
-                    blnRetStatus = (blnRetStatus) ? false : false;
+                    blnRetStatus = false;
                 }
                 if (objAppItemManager.fncRegisterViewAtAppletItem("AI1.OUT_SCALE.Decimal_Point", false, lViewHandle, ref intItemHandle,
                     1100, (short)EventMask.VALUECHANGE) != GeneralCodes.OK)
@@ -340,7 +339,7 @@ namespace FEX100DP
                     //Trace debug message
                     objDTGDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.Failure, "Failed to Register SVD Object" + "AI1.OUT_SCALE.Decimal_Point");
                     //Return failure
-                    blnRetStatus = (blnRetStatus) ? false : false;
+                    blnRetStatus = false;
                 }
                 //Check status
                 if (blnRetStatus)
@@ -394,7 +393,7 @@ namespace FEX100DP
 
             // Index 1995 enables the free unit text box and rebinds every unit label to
             // AI1.OUT_UNIT_TEXT.
-            if (intUnitsIndex == 1995)
+            if (intUnitsIndex == DTMConstants.TEXTUAL_UNITDEFINITION)
             {
                 txtUnitText.Enabled = true;
                 strUnit = FEXHelper.GetStringObjectValue("AI1.OUT_UNIT_TEXT", false);
@@ -407,7 +406,7 @@ namespace FEX100DP
 
                 // Labels are rebound to Units_Index only when the previous index was 1995. A
                 // change between two other indices leaves them bound where they already are.
-                if (intOldUnitsIndex == 1995)
+                if (intOldUnitsIndex == DTMConstants.TEXTUAL_UNITDEFINITION)
                 {                    
                     RegisterWithUnit();
                 }

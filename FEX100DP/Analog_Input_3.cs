@@ -96,49 +96,49 @@ namespace FEX100DP
 				if(objAppItemManager.fncRegisterViewAtAppletItem("&&private&&Connect", false, lViewHandle, ref intTemp, 1525, 0) != DRAVEVIO.DTM500.Library.GeneralCodes.BL2_APPLIC_SUCCESS)
 				{
 					objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.FATAL, "Failed to Register SVD Object&&private&&Connect");
-					blnRetValue = (blnRetValue == true) ? false : false;
+					blnRetValue = false;
 				}
 				
 				//Failsafe Type
 				if(objAppItemManager.fncRegisterViewAtAppletItem("AI3.FSAFE_TYPE", false, lViewHandle, ref intTemp, 100, 0) != DRAVEVIO.DTM500.Library.GeneralCodes.BL2_APPLIC_SUCCESS)
 				{
 					objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.FATAL, "Failed to Register SVD ObjectAI3.FSAFE_TYPE");
-					blnRetValue = (blnRetValue == true) ? false : false;
+					blnRetValue = false;
 				}
 
 				//Out scale Unit
 				if(objAppItemManager.fncRegisterViewAtAppletItem("AI3.OUT_UNIT_TEXT", false, lViewHandle, ref intTemp, 200, 0) != DRAVEVIO.DTM500.Library.GeneralCodes.BL2_APPLIC_SUCCESS)
 				{
 					objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.FATAL, "Failed to Register SVD ObjectAI3.OUT_UNIT_TEXT");
-					blnRetValue = (blnRetValue == true) ? false : false;
+					blnRetValue = false;
 				}
 				
 				//Out scale units
 				if(objAppItemManager.fncRegisterViewAtAppletItem("AI3.OUT_SCALE.Units_Index", false, lViewHandle, ref intItemHandle, 300, 0) != DRAVEVIO.DTM500.Library.GeneralCodes.BL2_APPLIC_SUCCESS)
 				{
 					objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.FATAL, "Failed to Register SVD ObjectAI3.OUT_SCALE.Units_Index");
-					blnRetValue = (blnRetValue == true) ? false : false;
+					blnRetValue = false;
 				}
 				
 				//Out scale from
 				if(objAppItemManager.fncRegisterViewAtAppletItem("AI3.OUT_SCALE.EU_at_0", false, lViewHandle, ref intItemHandle, 900, 0) != DRAVEVIO.DTM500.Library.GeneralCodes.BL2_APPLIC_SUCCESS)
 				{
 					objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.FATAL, "Failed to Register SVD ObjectAI3.OUT_SCALE.EU_at_0");
-					blnRetValue = (blnRetValue == true) ? false : false;
+					blnRetValue = false;
 				}
 				
 				//Out scale to
 				if(objAppItemManager.fncRegisterViewAtAppletItem("AI3.OUT_SCALE.EU_at_100", false, lViewHandle, ref intItemHandle, 1989, 0) != DRAVEVIO.DTM500.Library.GeneralCodes.BL2_APPLIC_SUCCESS)
 				{
 					objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.FATAL, "Failed to Register SVD ObjectAI3.OUT_SCALE.EU_at_100");
-					blnRetValue = (blnRetValue == true) ? false : false;
+					blnRetValue = false;
 				}
 				
 				//Out scale decimal point
 				if(objAppItemManager.fncRegisterViewAtAppletItem("AI3.OUT_SCALE.Decimal_Point", false, lViewHandle, ref intItemHandle, 1100, 0) != DRAVEVIO.DTM500.Library.GeneralCodes.BL2_APPLIC_SUCCESS)
 				{
 					objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.FATAL, "Failed to Register SVD ObjectAI3.OUT_SCALE.Decimal_Point");
-					blnRetValue = (blnRetValue == true) ? false : false;
+					blnRetValue = false;
 				}
 				
 				if(blnRetValue)
@@ -158,7 +158,7 @@ namespace FEX100DP
 			try
 			{
 				//if UI is not refreshed, do no need to do any painting, just return			
-				if((lStateInfo & 0x10) != 0)
+				if((lStateInfo & (int)ChangeType.TYPE_READ_DEVICE) != 0)
 				{
 					return DRAVEVIO.DTM500.Library.ViewResult.VIEW_RESULT_OK;
 				}
@@ -258,7 +258,6 @@ namespace FEX100DP
 						break;
 						
 					case 1525:
-						enmConnectStatus = ConnectState.CONNECTSTATE_NOT_CONNECTED;
 						enmConnectStatus = (DRAVEVIO.DTM500.Library.ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
 						
 						// States other than these two leave blnConnected as it was.
@@ -326,7 +325,7 @@ namespace FEX100DP
 			int intOldUnitIndex = FEXHelper.GetUIntObjectOldValue("AI3.OUT_SCALE.Units_Index", false);
 			
 			//If special unit is selected then enable the text box else disable it
-			if(intUnitIndex == 1995)
+			if(intUnitIndex == DTMConstants.TEXTUAL_UNITDEFINITION)
 			{
 				txtUnitText.Enabled = true;
 				strUnit = FEXHelper.GetStringObjectValue("AI3.OUT_UNIT_TEXT", false);				
@@ -335,7 +334,7 @@ namespace FEX100DP
 			else
 			{
 				txtUnitText.Enabled = false;
-				if(intOldUnitIndex == 1995)
+				if(intOldUnitIndex == DTMConstants.TEXTUAL_UNITDEFINITION)
 				{
 					RegisterWithUnit();
 				}

@@ -163,16 +163,15 @@ namespace FEX100DP
                 switch (objDtgSvItem.ItemName)
                 {
                     case "&&private&&Connect":
-                        ConnectState eEnabled = ConnectState.ENABLE_DISABLE;
                         // The connection state is re-read from the stored object rather than from
                         // the notification; values other than STATE_UP and ENABLE_DISABLE leave
                         // blnConnected unchanged.
-                        eEnabled = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
-                        if (eEnabled == (ConnectState)ConnectState.STATE_UP)
+                        ConnectState eEnabled = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
+                        if (eEnabled == ConnectState.STATE_UP)
                         {
                             blnConnected = true;
                         }
-                        else if (eEnabled == (ConnectState)ConnectState.ENABLE_DISABLE)
+                        else if (eEnabled == ConnectState.ENABLE_DISABLE)
                         {
                             blnConnected = false;
                         }
@@ -317,55 +316,55 @@ namespace FEX100DP
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD Object&&private&&Connect");
                     // This expression always yields false, so any failed registration marks the
                     // whole setup failed while the remaining items still get registered.
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 if (objDtgItems.Register(DataTypeId.INTEGER, "TB2.MID_STATUS", false, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD ObjectTB2.MID_STATUS");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
 
                 if (objDtgItems.Register(DataTypeId.INTEGER, "TB2.SENSOR_TYPE", false, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD ObjectTB2.SENSOR_TYPE");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 if (objDtgItems.Register(DataTypeId.INTEGER, "TB2.SENSOR_SIZE", false, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD ObjectTB2.SENSOR_SIZE");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 if (objDtgItems.Register(DataTypeId.INTEGER, "TB1.MAINS_FREQUENCY", false, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD ObjectTB1.MAINS_FREQUENCY");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 if (objDtgItems.Register(DataTypeId.INTEGER, "&&private&&CurrentSource", false, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD Object&&private&&CurrentSource");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 if (objDtgItems.Register(DataTypeId.FLOAT, "TB5.SIMULATION_FLOW_VELOCITY_RANGE_UPPER", true, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD ObjectTB5.SIMULATION_FLOW_VELOCITY_RANGE_UPPER");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 if (objDtgItems.Register(DataTypeId.FLOAT, "TB5.SIMULATION_FLOW_VELOCITY_RANGE_LOWER", true, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD ObjectTB5.SIMULATION_FLOW_VELOCITY_RANGE_LOWER");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 if (objDtgItems.Register(DataTypeId.FLOAT, "TB5.SIMULATION_FLOW_VELOCITY", true, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD ObjectTB5.SIMULATION_FLOW_VELOCITY");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 // The volume flow unit is registered as FLOAT here although it is read elsewhere
                 // with GetUIntObjectValue.
                 if (objDtgItems.Register(DataTypeId.FLOAT, "TB1.VOLUME_FLOW_UNITS", false, DTGSVItemType.CONFIGURATION) == null)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.ERROR, "Failed to Register SVD ObjectTB1.VOLUME_FLOW_UNITS");
-                    blnDtgObj = blnDtgObj == false ? false : false;
+                    blnDtgObj = false;
                 }
                 // One failed registration is enough to return CREATE_FAILED, even though the item
                 // set and sequence manager are already created.
@@ -560,7 +559,7 @@ namespace FEX100DP
             txtQmax.Enabled = true;
             // Type 0 enables the probe fields and disables both nominal-diameter Qmax fields; any
             // positive type disables the probe fields.
-            if (iSensorType == 0)
+            if (iSensorType == DTMConstants.SENSORTYPE_PROBE)
             {
                 txtProbePipeBore.Enabled = true;
                 txtProfileFactor.Enabled = true;
@@ -575,7 +574,7 @@ namespace FEX100DP
                 txtInsertionFactor.Enabled = false;
                 // Type 9 disables every Qmax field and is outside the 1..8 range below, so nothing
                 // re-enables them.
-                if(iSensorType == 9)
+                if(iSensorType == DTMConstants.NOSENSOR)
                 {
                     txtQmaxDN.Enabled = false;
                     txtQmaxDNSpl.Enabled = false;
@@ -589,12 +588,12 @@ namespace FEX100DP
             // selects the normal one; exactly one of the two is enabled.
             if (iSensorType >= 1 && iSensorType <= 8)
             {
-                if (iSensorSize == 40)
+                if (iSensorSize == DTMConstants.SENSORSIZE_SPECIAL)
                 {
                     txtQmaxDNSpl.Enabled = true;
                     txtQmaxDN.Enabled = false;
                 }
-                else if (iSensorSize != 40)
+                else if (iSensorSize != DTMConstants.SENSORSIZE_SPECIAL)
                 {
                     txtQmaxDNSpl.Enabled = false;
                     txtQmaxDN.Enabled = true;
@@ -602,7 +601,7 @@ namespace FEX100DP
             }
             // This runs last so that, with size 40 and no connection, it overrides the enabling
             // done above for any sensor type.
-            if (iSensorSize == 40 && !blnConnected)
+            if (iSensorSize == DTMConstants.SENSORSIZE_SPECIAL && !blnConnected)
             {
                 txtQmax.Enabled = false;
                 txtQmaxDN.Enabled = false;
@@ -653,7 +652,7 @@ namespace FEX100DP
                     }
                     // Velocity limits are 1 when SI only and 5 otherwise, applied after the
                     // current velocity unit is moved to 1061 if it falls outside the SI set.
-                    SetLimitsForFlowVelocity(1);
+                    SetLimitsForFlowVelocity(DTMConstants.SIUNIT_CHECKED_FLOWVELOCITY_LIMIT);
 
                     int iVolFlowRateUnit = FEXHelper.GetUIntObjectValue("TB1.VOLUME_FLOW_UNITS", false);
                     switch (iVolFlowRateUnit)
@@ -703,7 +702,7 @@ namespace FEX100DP
                     }
                     FEXHelper.UpdateOctetsSVDObject("&&ObjectLimit&&TB3.VOLUME_AND_PULSE_UNIT", iVolPulUnits);
 
-                    SetLimitsForFlowVelocity(5);
+                    SetLimitsForFlowVelocity(DTMConstants.SIUNIT_UNCHECKED_FLOWVELOCITY_LIMIT);
                                         
                     int[] iVolflowRateUnits = new int[29];
                     for (int i = 0; i < 29; i++)

@@ -113,7 +113,7 @@ namespace FEX100DP
             {
                 // Notifications with bit 4 (value 16) set in lStateInfo are dropped before any
                 // rule runs, whatever lUserlong holds.
-                if ((lStateInfo & 16) != 0)
+                if ((lStateInfo & (int)ChangeType.TYPE_READ_DEVICE) != 0)
                     return ViewResult.Ok;
 
                 // lUserlong carries back the user value given at registration. 100 means sensor
@@ -139,8 +139,7 @@ namespace FEX100DP
                         break;
 
                     case 1211:
-                        ConnectState enmConnStatus = new ConnectState();
-                        enmConnStatus = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
+                        ConnectState enmConnStatus = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
 
                         // Only the complete and disconnected states change blnConnected. Any other
                         // connect state keeps the previous value, so a connection still in
@@ -195,13 +194,13 @@ namespace FEX100DP
                 if (objAppItemManager.fncRegisterViewAtAppletItem("TB2.SENSOR_TYPE", false, lViewHandle, ref lAppItem, 100, (short)0) != 0)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.sWarning, "Failed to Register SVD Object" + "TB2.SENSOR_TYPE");
-                    blnRetVal = blnRetVal ? false : false;
+                    blnRetVal = false;
                 }
 
                 if (objAppItemManager.fncRegisterViewAtAppletItem("TB2.SENSOR_SIZE", false, lViewHandle, ref lAppItem, 100, (short)0) != 0)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.sWarning, "Failed to Register SVD Object" + "TB2.SENSOR_SIZE");
-                    blnRetVal = blnRetVal ? false : false;
+                    blnRetVal = false;
                 }
 
                 // Flow unit changes come back with user value 2200 and update the special QmaxDN
@@ -209,14 +208,14 @@ namespace FEX100DP
                 if (objAppItemManager.fncRegisterViewAtAppletItem("TB1.VOLUME_FLOW_UNITS", false, lViewHandle, ref lAppItem, 2200, (short)0) != 0)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.sWarning, "Failed to Register SVD Object" + "TB1.VOLUME_FLOW_UNITS");
-                    blnRetVal = blnRetVal ? false : false;
+                    blnRetVal = false;
                 }
 
                 // Connection changes come back with user value 1211 and update blnConnected.
                 if (objAppItemManager.fncRegisterViewAtAppletItem("&&private&&Connect", false, lViewHandle, ref lAppItem, 1211, (short)0) != 0)
                 {
                     objDebugger.DTGDebugMessage(COMPONENT_NAME, Severity.sWarning, "Failed to Register SVD Object" + "&&private&&Connect");
-                    blnRetVal = blnRetVal ? false : false;
+                    blnRetVal = false;
                 }
 
                 // Each registration is tried even if an earlier one failed. A single failure makes
@@ -277,7 +276,7 @@ namespace FEX100DP
             // Type 9 disables all five parameter fields. Type 0 leaves only the probe pipe bore
             // enabled. Every other type enables size, special bore and QmaxDN, and leaves the
             // special QmaxDN disabled.
-            if (iSensorSelected == 9)
+            if (iSensorSelected == DTMConstants.NOSENSOR)
             {
                 this.txtSensorSize.Enabled = false;
                 this.txtSplSizeBore.Enabled = false;
@@ -286,7 +285,7 @@ namespace FEX100DP
                 this.txtQmaxDn.Enabled = false;
             }
 
-            else if (iSensorSelected == 0)
+            else if (iSensorSelected == DTMConstants.SENSORTYPE_PROBE)
             {
                 this.txtSensorSize.Enabled = false;
                 this.txtSplSizeBore.Enabled = false;
@@ -295,7 +294,7 @@ namespace FEX100DP
                 this.txtQmaxDn.Enabled = false;
             }
 
-            else if (iSensorSelected != 0 && iSensorSelected != 9)
+            else if (iSensorSelected != DTMConstants.SENSORTYPE_PROBE && iSensorSelected != DTMConstants.NOSENSOR)
             {
                 this.txtSensorSize.Enabled = true;
                 this.txtSplSizeBore.Enabled = true;
@@ -306,14 +305,14 @@ namespace FEX100DP
 
             // For sensor types 1 to 8 with size code 40, the special QmaxDN field replaces QmaxDN.
             // Other types with size 40 keep the special field disabled.
-            if (iSensorSelected >= 1 && iSensorSelected <= 8 && iSizeSelected == 40)
+            if (iSensorSelected >= 1 && iSensorSelected <= 8 && iSizeSelected == DTMConstants.SENSORSIZE_SPECIAL)
             {
-                if (iSizeSelected == 40)
+                if (iSizeSelected == DTMConstants.SENSORSIZE_SPECIAL)
                 {
                     this.txtQmaxDNSpl.Enabled = true;
                     this.txtQmaxDn.Enabled = false;
                 }
-                else if (iSizeSelected != 40)
+                else if (iSizeSelected != DTMConstants.SENSORSIZE_SPECIAL)
                 {
                     this.txtSplSizeBore.Enabled = false;
                     this.txtQmaxDNSpl.Enabled = false;
@@ -323,7 +322,7 @@ namespace FEX100DP
 
             // This check runs last, so it overrides the branches above. With size code 40 and no
             // completed connection, QmaxDN is disabled for every sensor type.
-            if (iSizeSelected == 40 && !blnConnected)
+            if (iSizeSelected == DTMConstants.SENSORSIZE_SPECIAL && !blnConnected)
             {
                 txtQmaxDn.Enabled = false;
             }

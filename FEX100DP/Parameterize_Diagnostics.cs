@@ -123,7 +123,7 @@ namespace FEX100DP
             {
                 // Any notification with this bit set in the state info is acknowledged as
                 // succeeded before the switch, so none of the handlers below run for it.
-                if ((lStateInfo & 0x10) != 0)
+                if ((lStateInfo & (int)ChangeType.TYPE_READ_DEVICE) != 0)
                     return ViewResult.ViewSucceed;
 
                 // These cases match the user context values passed at registration: 300 for the
@@ -133,9 +133,8 @@ namespace FEX100DP
                 switch (lUserlong)
                 {
                     case 300:
-                        ConnectState connect = default(ConnectState);
                         // Any connect state other than Disconnect counts as connected.
-                        connect = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
+                        ConnectState connect = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false);
                         if (connect == ConnectState.Disconnect)
                         {
                             blnConnected = false;
@@ -320,7 +319,7 @@ namespace FEX100DP
             int intMID_STATUS = FEXHelper.GetUIntObjectValue("TB2.MID_STATUS", true);
             // Only status 2 changes anything here. No code in this class enables these two fields
             // again.
-            if (intMID_STATUS == 2)
+            if (intMID_STATUS == DTMConstants.MID_STATUS_LOCKED)
             {
                 txtElecAlrmMaxEP.Enabled = false;
                 txtElecAlrmMin.Enabled = false;
@@ -339,7 +338,7 @@ namespace FEX100DP
                     return;
                 string strTrendFilter = string.Empty;
                 int intLinearOrCustomUnit = FEXHelper.GetUIntObjectValue("AI4.OUT_SCALE.Units_Index", true);
-                if (intLinearOrCustomUnit == 1995)
+                if (intLinearOrCustomUnit == DTMConstants.TEXTUAL_UNITDEFINITION)
                 {
                     strTrendFilter = "1;2;3;4;6;7;9";
                 }
@@ -378,7 +377,7 @@ namespace FEX100DP
             int intAI4UnitIndex = FEXHelper.GetUIntObjectValue("AI4.OUT_SCALE.Units_Index", true);
             // The filter is rebuilt only when the unit moves to or away from 1995. Moving between
             // two other units leaves the trend alone.
-            if (intAI4UnitIndex == 1995)
+            if (intAI4UnitIndex == DTMConstants.TEXTUAL_UNITDEFINITION)
             {
                 if (this.InvokeRequired)
                     this.BeginInvoke(new MethodInvoker(UpdateTrendFilter));

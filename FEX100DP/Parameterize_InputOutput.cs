@@ -81,7 +81,7 @@ namespace FEX100DP
             {
                 // Bit 16 of lStateInfo is the only state flag tested here; every other bit is
                 // ignored and the notification is handled.
-                if ((lStateInfo & 16) != 0)
+                if ((lStateInfo & (int)ChangeType.TYPE_READ_DEVICE) != 0)
                 {
                     // The Applet Item is Disabled. Do not need to update this Applet Item in the UI.
                     return ViewResult.RESULT_OK;
@@ -93,9 +93,8 @@ namespace FEX100DP
                 switch (lUserlong)
                 {
                     case 300:
-                        ConnectState enmOnlineOffline = ConnectState.Offline;
                         // Getting the Connection State from SVD
-                        enmOnlineOffline = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false); //0 - Offline, 1 - Online
+                        ConnectState enmOnlineOffline = (ConnectState)FEXHelper.GetUIntObjectValue("&&private&&Connect", false); //0 - Offline, 1 - Online
 
                         if (enmOnlineOffline == ConnectState.Offline)
                         {
