@@ -731,7 +731,7 @@ namespace FEX100DP
                 }
                 if (objSequenceManager.GetSequenceByIdentifier(strSequenceObjectName) == null)
                 {
-                    // These three flags drive the Fault, Adjust and dispatch steps in
+                    // These three flags drive the read, Adjust and dispatch steps in
                     // OnActualModeReadSequenceStateChanged. They must be reset before the new
                     // sequence can raise events.
                     blnActualModeReadActive = false;
@@ -759,9 +759,10 @@ namespace FEX100DP
         }                
 
         /// <summary>
-        /// Handles each state change of the actual-mode read sequence with a two-pass scheme. A
-        /// Fault marks the read as active. The next Idle runs Adjust once. The Idle after that
-        /// dispatches to the Enable method that matches the sequence identifier.
+        /// Handles each state change of the actual-mode read sequence with a two-pass scheme, as
+        /// the target-mode read does. SC_COMMUNICATION_OP marks the read as active. The next
+        /// SC_INACTIVE runs Adjust once. The SC_INACTIVE after that dispatches to the Enable
+        /// method that matches the sequence identifier.
         /// </summary>
         void OnActualModeReadSequenceStateChanged(object sender, SequenceStateEventArgs e)
         {
@@ -769,16 +770,16 @@ namespace FEX100DP
             {
                 switch (e.SeqState)
                 {
-                    case Sequence.Fault:
+                    case Sequence.SC_COMMUNICATION_OP:
                         blnActualModeReadActive = true;
                         break;
-                    case Sequence.Idle:
-                        // Adjust runs only after a Fault has been seen. blnAdjustActualModeRead
-                        // guards against an Idle raised while Adjust itself is running, so Adjust
-                        // is not re-entered.
+                    case Sequence.SC_INACTIVE:
+                        // Adjust runs only after a read has been seen. blnAdjustActualModeRead
+                        // guards against an SC_INACTIVE raised while Adjust itself is running, so
+                        // Adjust is not re-entered.
                         if (blnActualModeReadActive && !blnAdjustActualModeRead)
                         {
-                            // Set before Adjust is called, so the next Idle falls into the
+                            // Set before Adjust is called, so the next SC_INACTIVE falls into the
                             // dispatch branch rather than adjusting again.
                             blnActualModeReadAdjustComplete = true;
                             blnAdjustActualModeRead = true;
@@ -789,7 +790,7 @@ namespace FEX100DP
                         else if(blnActualModeReadAdjustComplete)
                         {
                             // Cleared first so that each adjust leads to exactly one Enable call,
-                            // even if further Idle events arrive.
+                            // even if further SC_INACTIVE events arrive.
                             blnActualModeReadAdjustComplete = false;
                             String sequenceID = objSeqActualModeRead.Identifier;
                             // These identifiers must match the sequence names chosen in
@@ -843,21 +844,21 @@ namespace FEX100DP
                         }
                         break;
                 }
-                // Every state other than Idle asks the sequence to repeat, so a faulted read is
-                // retried until it settles at Idle.
-                if (e.SeqState != Sequence.Idle)
+                // The sequence is stopped after every state other than SC_INACTIVE, including
+                // SC_COMMUNICATION_OP.
+                if (e.SeqState != Sequence.SC_INACTIVE)
                     if (objSeqActualModeRead != null)
-                        objSeqActualModeRead.DOAction(Sequence.Repeat);
+                        objSeqActualModeRead.DOAction(Sequence.SA_STOP);
             }
             catch (Exception objException)
             {
                 objAlwaysView.CommunicationActive = false;
                 DebugTrace.LogError(strComponentName, objException.Message);
-                // The repeat request is also issued after an exception, so a failure while
+                // The stop request is also issued after an exception, so a failure while
                 // handling an event does not leave the sequence stalled.
-                if (e.SeqState != Sequence.Idle)
+                if (e.SeqState != Sequence.SC_INACTIVE)
                     if (objSeqActualModeRead != null)
-                        objSeqActualModeRead.DOAction(Sequence.Repeat);
+                        objSeqActualModeRead.DOAction(Sequence.SA_STOP);
             }
         }
     }

@@ -251,8 +251,8 @@ namespace DRAVEVIO.DTM500.Library
     /// States and actions of a sequence, as the three callers spell them; each spelling its own value.
     /// AlwaysView (1-7): states START_REQ, PREPARED, EXECUTED, END; actions USER_CONT, ABORT, OtherSequences.
     /// Simulation (11-14): states Started, Executing, OK; action Me_Execute.
-    /// FunctionalBlockSimulation (21-30): target-mode read SC_COMMUNICATION_OP, SC_INACTIVE, action SA_STOP;
-    /// mode-block read Fault, Idle, action Repeat; writes SEQUENCE_BUSY, SEQUENCE_COMPLETED, NONE, action RESPONSE_OK.
+    /// FunctionalBlockSimulation (21-30): target-mode and mode-block reads SC_COMMUNICATION_OP, SC_INACTIVE, action
+    /// SA_STOP; writes SEQUENCE_BUSY, SEQUENCE_COMPLETED, NONE, action RESPONSE_OK.
     /// </summary>
     public enum Sequence
     {
@@ -270,9 +270,6 @@ namespace DRAVEVIO.DTM500.Library
         SC_COMMUNICATION_OP = 21,
         SC_INACTIVE = 22,
         SA_STOP = 23,
-        Fault = 24,
-        Idle = 25,
-        Repeat = 26,
         SEQUENCE_BUSY = 27,
         SEQUENCE_COMPLETED = 28,
         NONE = 29,

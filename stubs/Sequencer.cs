@@ -65,14 +65,10 @@ namespace DRAVEVIO.DTM500.Library
                     : AppletSequenceState.APPLETSTATE_AI4PARAMETERIZEMODEBLOCKREAD;
                 return blnAdjust ? new int[0][] : Steps((int)enmState, 0, (int)SequenceResult.SEQUENCERESULT_SUCCESS, 0);
             }
-            if (strUpper.StartsWith("READ_") && strUpper.EndsWith("_TARGET_MODE"))
+            if ((strUpper.StartsWith("READ_") && strUpper.EndsWith("_TARGET_MODE")) || strUpper.EndsWith("MODEBLOCKREAD"))
             {
                 return blnAdjust ? Steps((int)Sequence.SC_INACTIVE, 0)
                     : Steps((int)Sequence.SC_COMMUNICATION_OP, (int)Sequence.SA_STOP, (int)Sequence.SC_INACTIVE, 0);
-            }
-            if (strUpper.EndsWith("MODEBLOCKREAD"))
-            {
-                return blnAdjust ? Steps((int)Sequence.Idle, 0) : Steps((int)Sequence.Fault, (int)Sequence.Repeat, (int)Sequence.Idle, 0);
             }
             if ((strUpper.StartsWith("SIMULATION_") && strUpper != "SIMULATION_READ") || strUpper == "DATA_SIMULATION_OFF" || strUpper == "WRITE_ALL_SIMULATION_OFF")
             {
