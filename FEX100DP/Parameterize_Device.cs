@@ -770,8 +770,8 @@ namespace FEX100DP
         private void ExecuteMIDStatusBusinessRule()
         {
             int intMidStatus = FEXHelper.GetUIntObjectValue("TB2.MID_STATUS", true);
-            // Busy communication locks the unit, mode and cut-off fields; no other status
-            // re-enables them here, so ApplyAllBusinessRules or a reload must do so.
+            // Busy communication locks the unit, mode and cut-off fields; any other status
+            // offers them again.
             if (intMidStatus == (int)MidStatus.COMMUNICATION_BUSY)
             {
                 cboVolumePulseUnit.Enabled = false;
@@ -782,6 +782,16 @@ namespace FEX100DP
                 txtCutOffLevel.Enabled = false;
                 txtHysteresis.Enabled = false;
             }            
+            else
+            {
+                cboVolumePulseUnit.Enabled = true;
+                cboMeterMode.Enabled = true;
+                cboFlowIndication.Enabled = true;
+                txtUserZero.Enabled = true;
+                txtUserSpan.Enabled = true;
+                txtCutOffLevel.Enabled = true;
+                txtHysteresis.Enabled = true;
+            }
         }
 
         private void objAlwaysView_MainsFrequencyWritten(object sender, CustomEventArgs e)

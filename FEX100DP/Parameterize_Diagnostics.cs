@@ -317,12 +317,16 @@ namespace FEX100DP
         private void ExecuteMIDStatusBusinessRule()
         {
             int intMID_STATUS = FEXHelper.GetUIntObjectValue("TB2.MID_STATUS", true);
-            // Only status 2 changes anything here. No code in this class enables these two fields
-            // again.
+            // Status 2 locks these two fields; any other status offers them again.
             if (intMID_STATUS == DTMConstants.MID_STATUS_LOCKED)
             {
                 txtElecAlrmMaxEP.Enabled = false;
                 txtElecAlrmMin.Enabled = false;
+            }
+            else
+            {
+                txtElecAlrmMaxEP.Enabled = true;
+                txtElecAlrmMin.Enabled = true;
             }
         }
         /// <summary>
