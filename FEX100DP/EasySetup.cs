@@ -258,6 +258,7 @@ namespace FEX100DP
                 timerEasySetup = null;
                 objFDTManagerRef = null;
                 objAlwaysView.CommunicationActive = false;
+                objAlwaysView.CultureChanged -= objAlwaysView_CultureChanged;
                 objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
                 objDlg = null;
@@ -479,11 +480,15 @@ namespace FEX100DP
         private void ExecuteMIDStatusBusinessRule()
         {
             int intMidStatusvalue = FEXHelper.GetUIntObjectValue("TB2.MID_STATUS", true);
-            // Only status 2 disables the unit combo. Nothing in this view enables it again.
+            // Status 2 disables the unit combo; any other status offers it again.
             if (intMidStatusvalue == DTMConstants.MID_STATUS_LOCKED)
             {
              cboVolumeandPulseUnit.Enabled = false;
            }
+            else
+            {
+                cboVolumeandPulseUnit.Enabled = true;
+            }
 
         }
 
