@@ -593,6 +593,7 @@ namespace FEX100DP
                 // Both lock and user-level changes use the same handler, as registered in
                 // RegisterEvent. It must be removed from both events.
                 objAlwaysView.SimulationReadSequenceCompleted -= objAlwaysView_SimulationReadSequenceCompleted;
+                objAlwaysView.CultureChanged -= objAlwaysView_CultureChanged;
                 objAlwaysView.UserLevelUpdate -= objAlwaysView_UserLevelUpdate;
                 objAlwaysView.FDTLockStatus -= objAlwaysView_UserLevelUpdate;
                 objFDTManagerRef = null;
@@ -1295,7 +1296,7 @@ namespace FEX100DP
             catch (NullReferenceException ex)
             {
                 CloseOnError(ex);
-                objAlwaysView.CommunicationActive = false;
+                if (objAlwaysView != null) objAlwaysView.CommunicationActive = false;
                 return false;
             }
         }
@@ -1389,8 +1390,9 @@ namespace FEX100DP
             objDebugger.DTGDebugMessage(strComponentName, Severity.Error, "Stack Trace :" + ex.StackTrace);
             // Reuses the Close handler, so an error closes the view the same way a user close
             // would: any running simulation is switched off first. The sender is only a
-            // placeholder.
-            dtgButtonControl1_CancelButtonClick(new object(), new EventArgs());
+            // placeholder. Before the item set exists (an early error in Init) there is nothing
+            // to close.
+            if (objSvItems != null) dtgButtonControl1_CancelButtonClick(new object(), new EventArgs());
         }
 
         /// <summary>
@@ -1645,11 +1647,12 @@ namespace FEX100DP
             {
                 objSvItems.CloseActivex(strInvokeID);                
             }
-            // Unlike Close, OK goes on to MessagesForSimulationGUI even after calling
-            // CloseActivex.
-            blnCloseFromFrame = false;
-            if (blnUserlevel) MessagesForSimulationGUI();
-            else objSvItems.CloseActivex(strInvokeID);
+            else
+            {
+                blnCloseFromFrame = false;
+                if (blnUserlevel) MessagesForSimulationGUI();
+                else objSvItems.CloseActivex(strInvokeID);
+            }
         }
 
         private void dtgButtonControl1_ApplyButtonClick(object sender, EventArgs e)
