@@ -67,7 +67,7 @@ namespace FEX100DP
                 }
             }
 
-            return nValue.ToString();
+            return ConvertToString(nValue);
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace FEX100DP
         /// </summary>
         /// <param name="objectName">Item to Get value</param>
         /// <param name="shadow">true, false </param>
-        /// <returns>Value</returns>
+        /// <returns>Value: the elements of the date array, separated by spaces</returns>
         private string GetHartDateObjectValue(string objectName, bool shadow)
         {
             int nApiHandle = -1;
@@ -94,7 +94,7 @@ namespace FEX100DP
                 }
             }
 
-            return nValue.ToString();
+            return string.Join(" ", nValue);
         }
 
         /// <summary>
@@ -313,7 +313,7 @@ namespace FEX100DP
                     break;
 
                 case DataTypeId.DTG_FLOAT:
-                    strGetValue = this.GetUIntObjectValue(strSVDObjectName, false).ToString();
+                    strGetValue = this.GetFloatObjectValue(strSVDObjectName, false).ToString();
                     if (!string.IsNullOrEmpty(strGetValue))
                     {
                         Dataset[intCount].Parameter = strSVDObjectName;
@@ -328,7 +328,7 @@ namespace FEX100DP
                     break;
 
                 case DataTypeId.DTG_ASCII:
-                    strGetValue = this.GetUIntObjectValue(strSVDObjectName, false).ToString();
+                    strGetValue = this.GetStringObjectValue(strSVDObjectName, false);
                     if (!string.IsNullOrEmpty(strGetValue))
                     {
                         Dataset[intCount].Parameter = strSVDObjectName;
@@ -622,9 +622,11 @@ namespace FEX100DP
             if (this.blnIsDisposed == false)
             {
                 // Event handlers are removed before the managers are released, while the record
-                // list can still be fetched.
-                UnRegisterSequenceEvents();
-                UnRegisterRecordEvents();
+                // list can still be fetched. Without an applet item manager no manager was made.
+                if (this.objSeqMgr != null)
+                    UnRegisterSequenceEvents();
+                if (this.objRecordManager != null)
+                    UnRegisterRecordEvents();
                 if (this.objAppItmMgr != null)
                 {
                     // The view is taken off the item manager before the reference is dropped, so
@@ -641,7 +643,8 @@ namespace FEX100DP
                 }
 
                 objFDTManagerCallback = null;
-                objDtgItems.Dispose();
+                if (objDtgItems != null)
+                    objDtgItems.Dispose();
                 this.objResourseServer = null;
                 this.objMenuManager = null;
             }
@@ -821,7 +824,7 @@ namespace FEX100DP
         /// </returns>
         private byte[] IntArrayToByteArray(int[] intarry)
         {
-            byte[] abyteArray = new byte[8];
+            byte[] abyteArray = new byte[intarry.Length];
             // Convert.ToByte throws an OverflowException for an element below 0 or above 255.
             for (int iLoppCntr = 0; iLoppCntr < intarry.Length; iLoppCntr++)
             {
