@@ -26,11 +26,12 @@ namespace FEX100DP.Tests
 
 		/// <summary>
 		/// Connect enables the online menus, registers the sequences (a load runs through them) and Disconnect
-		/// disables them again.
+		/// disables them again. An AlwaysView the frame never handed an item manager disposes cleanly.
 		/// </summary>
 		[Fact]
 		public void ConnectEnablesMenusAndRegistersSequences()
 		{
+			new AlwaysView().Dispose();
 			Assert.False(Menu("Simulation").Enabled);
 			objDtm.Connect();
 			Assert.True(((IAlwaysView)objAlwaysView).IsConnected);

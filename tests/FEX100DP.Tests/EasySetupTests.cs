@@ -44,7 +44,8 @@ namespace FEX100DP.Tests
 
 		/// <summary>
 		/// The fields hold the device's values; a Qmax edit makes AlwaysView recompute the full-scale frequency the
-		/// field shows; Save writes the edit to the device.
+		/// field shows; Save writes the edit to the device. After the view is released a language change still reaches
+		/// AlwaysView's other listeners.
 		/// </summary>
 		[Fact]
 		public void ShowsDeviceValuesAndQmaxDrivesFullScaleFrequency()
@@ -62,11 +63,18 @@ namespace FEX100DP.Tests
 
 			objDtm.SaveToDevice();
 			Assert.Equal(180.0, Convert.ToDouble(objDtm.ItemManager.Device.Read("TB1.Q_MAX")), 3);
+
+			((IDtmActiveXControl)objView).PrepareToRelease();
+			frmView.Hide();
+			bool blnHeard = false;
+			objAlwaysView.CultureChanged += (s, e) => blnHeard = true;
+			objDtm.PutFrameItem("&&private&&CountryCode", 1031);
+			Assert.True(blnHeard);
 		}
 
 		/// <summary>
 		/// Pulse mode 1 (frequency) enables the full-scale frequency and greys pulses per unit, 0 the reverse; MID
-		/// status 2 greys the volume and pulse unit.
+		/// status 2 greys the volume and pulse unit, and another status offers it again.
 		/// </summary>
 		[Theory]
 		[InlineData(0, 0)]
@@ -79,6 +87,8 @@ namespace FEX100DP.Tests
 			Assert.Equal(intPulseMode == 1, Find<Control>("txtFullscaleFrequency").Enabled);
 			Assert.Equal(intPulseMode == 0, Find<Control>("txtPulsesperUnit").Enabled);
 			Assert.Equal(intMidStatus != 2, Find<Control>("cboVolumeandPulseUnit").Enabled);
+			objDtm.ItemManager.Put(objDtm.ItemManager.Item("TB2.MID_STATUS"), 0, true);
+			Assert.True(Find<Control>("cboVolumeandPulseUnit").Enabled);
 		}
 
 		/// <summary>

@@ -114,24 +114,30 @@ namespace FEX100DP.Tests
 		}
 
 		/// <summary>
-		/// MID status 2 from the device locks the unit, mode and cut-off fields and the totalizer resets, also through
-		/// later user level changes.
+		/// MID status 2 from the device locks the unit, mode and cut-off fields, the electrode alarm limits and the
+		/// totalizer resets, also through later user level changes; status 0 offers the fields again.
 		/// </summary>
 		[Fact]
 		public void MidStatusLocksNamedFields()
 		{
 			Parameterize_Device objPage = Page<Parameterize_Device>("FEX_DevSet");
+			Parameterize_Diagnostics objDiagnosticsPage = Page<Parameterize_Diagnostics>("Diagnostics");
+			string[] strFields = { "cboVolumePulseUnit", "cboMeterMode", "cboFlowIndication", "txtUserZero", "txtUserSpan", "txtCutOffLevel", "txtHysteresis" };
 			objDtm.ItemManager.Put(objDtm.ItemManager.Item("TB2.MID_STATUS"), 2, true);
-			foreach (string strField in new[] { "cboVolumePulseUnit", "cboMeterMode", "cboFlowIndication", "txtUserZero", "txtUserSpan", "txtCutOffLevel", "txtHysteresis" })
+			foreach (string strField in strFields)
 			{
 				Assert.False(Field<Control>(objPage, strField).Enabled, strField);
 			}
 			Assert.True(Field<Control>(objPage, "txtDamping").Enabled);
+			Assert.False(Field<Control>(objDiagnosticsPage, "txtElecAlrmMin").Enabled);
 			Control btnResetAll = Field<Control>(Page<Parameterize_Totalizer>("FEX_Tot"), "btnResetAllVolume");
 			Assert.False(btnResetAll.Enabled);
 			objDtm.PutFrameItem("&&private&&UserLevel", 2);
 			objDtm.PutFrameItem("&&private&&UserLevel", 3);
 			Assert.False(btnResetAll.Enabled);
+			objDtm.ItemManager.Put(objDtm.ItemManager.Item("TB2.MID_STATUS"), 0, true);
+			Assert.All(strFields, s => Assert.True(Field<Control>(objPage, s).Enabled, s));
+			Assert.True(Field<Control>(objDiagnosticsPage, "txtElecAlrmMaxEP").Enabled);
 		}
 
 		#endregion

@@ -39,11 +39,12 @@ namespace FEX100DP.Tests
 
 		/// <summary>
 		/// The view shows its header and both pages, SIMULATION_READ ran; mode 2 (Q) with 55.5 m3/h, Simulate:
-		/// SIMULATION_Q writes both to the device.
+		/// SIMULATION_Q writes both to the device. A DTM object that is not the frame's callback is refused.
 		/// </summary>
 		[Fact]
 		public void SimulateWritesTheModeAndValue()
 		{
+			Assert.False(((IDtmActiveXControl)new Simulation()).Init(INVOKE_ID, "FEX100DP.Simulation", new PlainDtm()));
 			Open();
 			RadTreeView objTree = Field<RadTreeView>(objView, "radTreeView1");
 			Assert.Equal(new[] { "DTM_DATA_SIMULATION", "FEX_FuncBlkSimulation" },
@@ -58,7 +59,8 @@ namespace FEX100DP.Tests
 		/// <summary>
 		/// Close while simulating asks; Yes writes mode 0 through WRITE_ALL_SIMULATION_OFF (then unregistered) and
 		/// the view asks the frame to close. Simulating again, Close and No keep it simulating; the frame's close
-		/// (PrepareToRelease) informs and writes mode 0.
+		/// (PrepareToRelease) informs and writes mode 0. A language change after that still reaches AlwaysView's other
+		/// listeners.
 		/// </summary>
 		[Fact]
 		public void CloseWhileSimulatingSwitchesAllOffAndCloses()
@@ -79,6 +81,10 @@ namespace FEX100DP.Tests
 			Dlg.TestAnswer = DialogResult.OK;
 			Assert.True(((IDtmActiveXControl)objView).PrepareToRelease());
 			Assert.Equal(0, Device("TB5.SIMULATION_MODE"));
+			bool blnHeard = false;
+			((IAlwaysView)objDtm.AlwaysView).CultureChanged += (s, e) => blnHeard = true;
+			objDtm.PutFrameItem("&&private&&CountryCode", 1031);
+			Assert.True(blnHeard);
 		}
 
 		/// <summary>
@@ -158,6 +164,11 @@ namespace FEX100DP.Tests
 		#endregion
 
 		#region Helpers
+
+		/// <summary>A DTM object that is not an IFDTManagerCallback.</summary>
+		private sealed class PlainDtm : Jigfdt.Fdt100.IDtm
+		{
+		}
 
 		/// <summary>Connects, loads and opens the view in a window as the example does (on the test's thread).</summary>
 		private void Open()
